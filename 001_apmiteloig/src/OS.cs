@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Concurrent;
+
+using Timers = System.Timers;
+using System.Net.Sockets;
+
+using log4net;
+
+namespace apmiteloig
+{
+    class OS
+    {
+    	public static bool IsUnix()
+    	{
+    		// Casting to int lets 128, which has no named PlatformID member, be compared with 4
+    		// and 6.
+    		int p = (int) Environment.OSVersion.Platform;
+    		return (p == 4) || (p == 6) || (p == 128);
+        }
+    }
+}

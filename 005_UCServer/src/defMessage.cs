@@ -1,0 +1,11 @@
+namespace UCServer
+{
+	/// <summary>
+	/// Adds nothing to defBase.
+	/// </summary>
+	class defMessage : defBase
+	{
+
+	}
+
+}

@@ -1,0 +1,30 @@
+[System.Serializable]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+[System.Xml.Serialization.XmlRoot(Namespace = "http://www.ecma.ch/standards/ecma-323/csta/ed2", IsNullable = false)]
+[System.CodeDom.Compiler.GeneratedCode("xsd", "2.0.50727.42")]
+[System.Xml.Serialization.XmlType(AnonymousType = true)]
+public class CallBackMessageResponse {
+    
+    private DeviceID targetDeviceField;
+    
+    private CSTACommonArguments extensionsField;
+    
+    public DeviceID targetDevice {
+        get {
+            return this.targetDeviceField;
+        }
+        set {
+            this.targetDeviceField = value;
+        }
+    }
+    
+    public CSTACommonArguments extensions {
+        get {
+            return this.extensionsField;
+        }
+        set {
+            this.extensionsField = value;
+        }
+    }
+}

@@ -1,0 +1,108 @@
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma.ch/standards/ecma-323/csta/ed2")]
+public partial class CancelCallBackMsgCaps {
+    
+    private bool privateDataField;
+    
+    private bool privateDataFieldSpecified;
+    
+    private bool privateDataInAckField;
+    
+    private bool privateDataInAckFieldSpecified;
+    
+    private bool ackModelMultiStepField;
+    
+    private bool ackModelMultiStepFieldSpecified;
+    
+    private bool supportsClearingField;
+    
+    private bool supportsClearingFieldSpecified;
+    
+    /// <remarks/>
+    public bool privateData {
+        get {
+            return this.privateDataField;
+        }
+        set {
+            this.privateDataField = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool privateDataSpecified {
+        get {
+            return this.privateDataFieldSpecified;
+        }
+        set {
+            this.privateDataFieldSpecified = value;
+        }
+    }
+    
+    /// <remarks/>
+    public bool privateDataInAck {
+        get {
+            return this.privateDataInAckField;
+        }
+        set {
+            this.privateDataInAckField = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool privateDataInAckSpecified {
+        get {
+            return this.privateDataInAckFieldSpecified;
+        }
+        set {
+            this.privateDataInAckFieldSpecified = value;
+        }
+    }
+    
+    /// <remarks/>
+    public bool ackModelMultiStep {
+        get {
+            return this.ackModelMultiStepField;
+        }
+        set {
+            this.ackModelMultiStepField = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool ackModelMultiStepSpecified {
+        get {
+            return this.ackModelMultiStepFieldSpecified;
+        }
+        set {
+            this.ackModelMultiStepFieldSpecified = value;
+        }
+    }
+    
+    /// <remarks/>
+    public bool supportsClearing {
+        get {
+            return this.supportsClearingField;
+        }
+        set {
+            this.supportsClearingField = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool supportsClearingSpecified {
+        get {
+            return this.supportsClearingFieldSpecified;
+        }
+        set {
+            this.supportsClearingFieldSpecified = value;
+        }
+    }
+}

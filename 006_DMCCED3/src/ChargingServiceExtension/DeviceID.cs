@@ -1,0 +1,153 @@
+namespace ChargingServiceExtension {
+    using System.Xml.Serialization;
+
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma.ch/standards/ecma-323/csta/ed2")]
+    public class DeviceID {
+        
+        private DeviceIDTypeOfNumber typeOfNumberField;
+        
+        private MediaClassComponents[] mediaClassField;
+        
+        private long connectionRateField;
+
+        private bool connectionRateFieldSpecified;
+
+        private DeviceIDBitRate bitRateField;
+        
+        private long delayToleranceField;
+
+        private bool delayToleranceFieldSpecified;
+
+        private DeviceIDSwitchingSubDomainCCIEType switchingSubDomainCCIETypeField;
+
+        private bool switchingSubDomainCCIETypeFieldSpecified;
+
+        private byte[] switchingSubDomainInformationElementsField;
+
+        private string valueField;
+        
+        public DeviceID() {
+            this.typeOfNumberField = DeviceIDTypeOfNumber.dialingNumber;
+            this.mediaClassField = new MediaClassComponents[] {
+                    MediaClassComponents.notKnown};
+            this.bitRateField = DeviceIDBitRate.constant;
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute(DeviceIDTypeOfNumber.dialingNumber)]
+        public DeviceIDTypeOfNumber typeOfNumber {
+            get {
+                return this.typeOfNumberField;
+            }
+            set {
+                this.typeOfNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public MediaClassComponents[] mediaClass {
+            get {
+                return this.mediaClassField;
+            }
+            set {
+                this.mediaClassField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public long connectionRate {
+            get {
+                return this.connectionRateField;
+            }
+            set {
+                this.connectionRateField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool connectionRateSpecified {
+            get {
+                return this.connectionRateFieldSpecified;
+            }
+            set {
+                this.connectionRateFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute(DeviceIDBitRate.constant)]
+        public DeviceIDBitRate bitRate {
+            get {
+                return this.bitRateField;
+            }
+            set {
+                this.bitRateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public long delayTolerance {
+            get {
+                return this.delayToleranceField;
+            }
+            set {
+                this.delayToleranceField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool delayToleranceSpecified {
+            get {
+                return this.delayToleranceFieldSpecified;
+            }
+            set {
+                this.delayToleranceFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public DeviceIDSwitchingSubDomainCCIEType switchingSubDomainCCIEType {
+            get {
+                return this.switchingSubDomainCCIETypeField;
+            }
+            set {
+                this.switchingSubDomainCCIETypeField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool switchingSubDomainCCIETypeSpecified {
+            get {
+                return this.switchingSubDomainCCIETypeFieldSpecified;
+            }
+            set {
+                this.switchingSubDomainCCIETypeFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="hexBinary")]
+        public byte[] switchingSubDomainInformationElements {
+            get {
+                return this.switchingSubDomainInformationElementsField;
+            }
+            set {
+                this.switchingSubDomainInformationElementsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+}

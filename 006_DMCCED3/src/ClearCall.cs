@@ -1,0 +1,41 @@
+[System.Serializable]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+[System.Xml.Serialization.XmlType(AnonymousType = true)]
+[System.Xml.Serialization.XmlRoot(Namespace = "http://www.ecma.ch/standards/ecma-323/csta/ed2", IsNullable = false)]
+[System.CodeDom.Compiler.GeneratedCode("xsd", "2.0.50727.42")]
+public class ClearCall {
+    
+    private ConnectionID callToBeClearedField;
+    
+    private UserData userDataField;
+    
+    private CSTACommonArguments extensionsField;
+    
+    public ConnectionID callToBeCleared {
+        get {
+            return this.callToBeClearedField;
+        }
+        set {
+            this.callToBeClearedField = value;
+        }
+    }
+    
+    public UserData userData {
+        get {
+            return this.userDataField;
+        }
+        set {
+            this.userDataField = value;
+        }
+    }
+    
+    public CSTACommonArguments extensions {
+        get {
+            return this.extensionsField;
+        }
+        set {
+            this.extensionsField = value;
+        }
+    }
+}

@@ -1,0 +1,41 @@
+[System.Serializable]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+[System.Xml.Serialization.XmlRoot(Namespace = "http://www.ecma.ch/standards/ecma-323/csta/ed2", IsNullable = false)]
+[System.CodeDom.Compiler.GeneratedCode("xsd", "2.0.50727.42")]
+[System.Xml.Serialization.XmlType(AnonymousType = true)]
+public class ConferenceCall {
+    
+    private ConnectionID heldCallField;
+    
+    private ConnectionID activeCallField;
+    
+    private CSTACommonArguments extensionsField;
+    
+    public ConnectionID heldCall {
+        get {
+            return this.heldCallField;
+        }
+        set {
+            this.heldCallField = value;
+        }
+    }
+    
+    public ConnectionID activeCall {
+        get {
+            return this.activeCallField;
+        }
+        set {
+            this.activeCallField = value;
+        }
+    }
+    
+    public CSTACommonArguments extensions {
+        get {
+            return this.extensionsField;
+        }
+        set {
+            this.extensionsField = value;
+        }
+    }
+}

@@ -1,0 +1,192 @@
+namespace DMCCED3 {
+    using System.Xml.Serialization;
+    using System;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3", IsNullable=false)]
+    public class CallInformationEvent {
+        
+        private string monitorCrossRefIDField;
+        
+        private ConnectionID connectionField;
+        
+        private SubjectDeviceID deviceField;
+        
+        private CallingDeviceID callingDeviceField;
+        
+        private byte[] accountInfoField;
+        
+        private byte[] authCodeField;
+        
+        private CorrelatorData correlatorDataField;
+        
+        private ServicesPermitted servicesPermittedField;
+        
+        private UserData userDataField;
+        
+        private byte[] callQualifyingDataField;
+        
+        private ConnectionInformation connectionInfoField;
+        
+        private CallLinkageDataList callLinkageDataListField;
+        
+        private CallCharacteristics callCharacteristicsField;
+        
+        private string subjectOfCallField;
+        
+        private string languagePreferencesField;
+        
+        private CSTACommonArguments extensionsField;
+        
+        public string monitorCrossRefID {
+            get {
+                return this.monitorCrossRefIDField;
+            }
+            set {
+                this.monitorCrossRefIDField = value;
+            }
+        }
+        
+        public ConnectionID connection {
+            get {
+                return this.connectionField;
+            }
+            set {
+                this.connectionField = value;
+            }
+        }
+        
+        public SubjectDeviceID device {
+            get {
+                return this.deviceField;
+            }
+            set {
+                this.deviceField = value;
+            }
+        }
+        
+        public CallingDeviceID callingDevice {
+            get {
+                return this.callingDeviceField;
+            }
+            set {
+                this.callingDeviceField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="hexBinary")]
+        public byte[] accountInfo {
+            get {
+                return this.accountInfoField;
+            }
+            set {
+                this.accountInfoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="hexBinary")]
+        public byte[] authCode {
+            get {
+                return this.authCodeField;
+            }
+            set {
+                this.authCodeField = value;
+            }
+        }
+        
+        public CorrelatorData correlatorData {
+            get {
+                return this.correlatorDataField;
+            }
+            set {
+                this.correlatorDataField = value;
+            }
+        }
+        
+        public ServicesPermitted servicesPermitted {
+            get {
+                return this.servicesPermittedField;
+            }
+            set {
+                this.servicesPermittedField = value;
+            }
+        }
+        
+        public UserData userData {
+            get {
+                return this.userDataField;
+            }
+            set {
+                this.userDataField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="hexBinary")]
+        public byte[] callQualifyingData {
+            get {
+                return this.callQualifyingDataField;
+            }
+            set {
+                this.callQualifyingDataField = value;
+            }
+        }
+        
+        public ConnectionInformation connectionInfo {
+            get {
+                return this.connectionInfoField;
+            }
+            set {
+                this.connectionInfoField = value;
+            }
+        }
+        
+        public CallLinkageDataList callLinkageDataList {
+            get {
+                return this.callLinkageDataListField;
+            }
+            set {
+                this.callLinkageDataListField = value;
+            }
+        }
+        
+        public CallCharacteristics callCharacteristics {
+            get {
+                return this.callCharacteristicsField;
+            }
+            set {
+                this.callCharacteristicsField = value;
+            }
+        }
+        
+        public string subjectOfCall {
+            get {
+                return this.subjectOfCallField;
+            }
+            set {
+                this.subjectOfCallField = value;
+            }
+        }
+        
+        public string languagePreferences {
+            get {
+                return this.languagePreferencesField;
+            }
+            set {
+                this.languagePreferencesField = value;
+            }
+        }
+        
+        public CSTACommonArguments extensions {
+            get {
+                return this.extensionsField;
+            }
+            set {
+                this.extensionsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,38 @@
+namespace DMCCED3 {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3", IsNullable=false)]
+    [System.Serializable()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ConcatenateMessage {
+        
+        private string[] messagesToConcatenateField;
+        
+        private CSTACommonArguments extensionsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("messageIDItem", IsNullable=false)]
+        public string[] messagesToConcatenate {
+            get {
+                return this.messagesToConcatenateField;
+            }
+            set {
+                this.messagesToConcatenateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public CSTACommonArguments extensions {
+            get {
+                return this.extensionsField;
+            }
+            set {
+                this.extensionsField = value;
+            }
+        }
+    }
+}

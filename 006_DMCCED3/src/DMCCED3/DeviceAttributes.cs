@@ -1,0 +1,162 @@
+namespace DMCCED3 {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public class DeviceAttributes {
+        
+        private bool mediaAccessDeviceField;
+        
+        private bool mediaAccessDeviceFieldSpecified;
+        
+        private bool routeingDeviceField;
+        
+        private bool routeingDeviceFieldSpecified;
+        
+        private bool groupACDField;
+        
+        private bool groupACDFieldSpecified;
+        
+        private bool groupHuntField;
+        
+        private bool groupHuntFieldSpecified;
+        
+        private bool groupPickField;
+        
+        private bool groupPickFieldSpecified;
+        
+        private bool groupUserField;
+        
+        private bool groupUserFieldSpecified;
+        
+        /// <remarks/>
+        public bool mediaAccessDevice {
+            get {
+                return this.mediaAccessDeviceField;
+            }
+            set {
+                this.mediaAccessDeviceField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool mediaAccessDeviceSpecified {
+            get {
+                return this.mediaAccessDeviceFieldSpecified;
+            }
+            set {
+                this.mediaAccessDeviceFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool routeingDevice {
+            get {
+                return this.routeingDeviceField;
+            }
+            set {
+                this.routeingDeviceField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool routeingDeviceSpecified {
+            get {
+                return this.routeingDeviceFieldSpecified;
+            }
+            set {
+                this.routeingDeviceFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool groupACD {
+            get {
+                return this.groupACDField;
+            }
+            set {
+                this.groupACDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool groupACDSpecified {
+            get {
+                return this.groupACDFieldSpecified;
+            }
+            set {
+                this.groupACDFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool groupHunt {
+            get {
+                return this.groupHuntField;
+            }
+            set {
+                this.groupHuntField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool groupHuntSpecified {
+            get {
+                return this.groupHuntFieldSpecified;
+            }
+            set {
+                this.groupHuntFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool groupPick {
+            get {
+                return this.groupPickField;
+            }
+            set {
+                this.groupPickField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool groupPickSpecified {
+            get {
+                return this.groupPickFieldSpecified;
+            }
+            set {
+                this.groupPickFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool groupUser {
+            get {
+                return this.groupUserField;
+            }
+            set {
+                this.groupUserField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool groupUserSpecified {
+            get {
+                return this.groupUserFieldSpecified;
+            }
+            set {
+                this.groupUserFieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,92 @@
+namespace DMCCED3 {
+    using System.Xml.Serialization;
+    using System;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3", IsNullable=false)]
+    public class DigitsGeneratedEvent {
+        
+        private string monitorCrossRefIDField;
+        
+        private ConnectionID connectionField;
+        
+        private string digitGeneratedListField;
+        
+        private long[] digitDurationListField;
+        
+        private long[] pauseDurationListField;
+        
+        private ConnectionInformation connectionInfoField;
+        
+        private CSTACommonArguments extensionsField;
+        
+        public string monitorCrossRefID {
+            get {
+                return this.monitorCrossRefIDField;
+            }
+            set {
+                this.monitorCrossRefIDField = value;
+            }
+        }
+        
+        public ConnectionID connection {
+            get {
+                return this.connectionField;
+            }
+            set {
+                this.connectionField = value;
+            }
+        }
+        
+        public string digitGeneratedList {
+            get {
+                return this.digitGeneratedListField;
+            }
+            set {
+                this.digitGeneratedListField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("digitDuration", IsNullable=false)]
+        public long[] digitDurationList {
+            get {
+                return this.digitDurationListField;
+            }
+            set {
+                this.digitDurationListField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("pauseDuration", IsNullable=false)]
+        public long[] pauseDurationList {
+            get {
+                return this.pauseDurationListField;
+            }
+            set {
+                this.pauseDurationListField = value;
+            }
+        }
+        
+        public ConnectionInformation connectionInfo {
+            get {
+                return this.connectionInfoField;
+            }
+            set {
+                this.connectionInfoField = value;
+            }
+        }
+        
+        public CSTACommonArguments extensions {
+            get {
+                return this.extensionsField;
+            }
+            set {
+                this.extensionsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,43 @@
+namespace DMCCED3 {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3", IsNullable=false)]
+    public class JoinCallResponse {
+        private ConnectionID conferencedCallField;
+
+        private ConnectionInformation conferencedCallInfoField;
+
+        private CSTACommonArguments extensionsField;
+
+        public ConnectionID conferencedCall {
+            get {
+                return this.conferencedCallField;
+            }
+            set {
+                this.conferencedCallField = value;
+            }
+        }
+
+        public ConnectionInformation conferencedCallInfo {
+            get {
+                return this.conferencedCallInfoField;
+            }
+            set {
+                this.conferencedCallInfoField = value;
+            }
+        }
+
+        public CSTACommonArguments extensions {
+            get {
+                return this.extensionsField;
+            }
+            set {
+                this.extensionsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,43 @@
+namespace DMCCED3 {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3", IsNullable=false)]
+    public class MakePredictiveCallResponse {
+        private ConnectionID initiatedCallField;
+
+        private ConnectionInformation initiatedCallInfoField;
+
+        private CSTACommonArguments extensionsField;
+
+        public ConnectionID initiatedCall {
+            get {
+                return this.initiatedCallField;
+            }
+            set {
+                this.initiatedCallField = value;
+            }
+        }
+
+        public ConnectionInformation initiatedCallInfo {
+            get {
+                return this.initiatedCallInfoField;
+            }
+            set {
+                this.initiatedCallInfoField = value;
+            }
+        }
+
+        public CSTACommonArguments extensions {
+            get {
+                return this.extensionsField;
+            }
+            set {
+                this.extensionsField = value;
+            }
+        }
+    }
+}

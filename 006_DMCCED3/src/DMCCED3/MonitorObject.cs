@@ -1,0 +1,17 @@
+using System;
+using System.Xml.Serialization;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.CodeDom.Compiler;
+
+namespace DMCCED3
+{
+    [GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [SerializableAttribute()]
+    [XmlTypeAttribute(Namespace = "http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    [DesignerCategoryAttribute("code")]
+    [DebuggerStepThroughAttribute()]
+    public class MonitorObject : CSTAObject
+    {
+    }
+}

@@ -1,0 +1,50 @@
+namespace DMCCED3 {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3", IsNullable=false)]
+    public partial class ReconnectCall {
+        
+        private ConnectionID activeCallField;
+        
+        private ConnectionID heldCallField;
+        
+        private CSTACommonArguments extensionsField;
+        
+        /// <remarks/>
+        public ConnectionID activeCall {
+            get {
+                return this.activeCallField;
+            }
+            set {
+                this.activeCallField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ConnectionID heldCall {
+            get {
+                return this.heldCallField;
+            }
+            set {
+                this.heldCallField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public CSTACommonArguments extensions {
+            get {
+                return this.extensionsField;
+            }
+            set {
+                this.extensionsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,43 @@
+namespace DMCCED3 {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3", IsNullable=false)]
+    public class ReconnectCall {
+        private ConnectionID activeCallField;
+
+        private ConnectionID heldCallField;
+
+        private CSTACommonArguments extensionsField;
+
+        public ConnectionID activeCall {
+            get {
+                return this.activeCallField;
+            }
+            set {
+                this.activeCallField = value;
+            }
+        }
+
+        public ConnectionID heldCall {
+            get {
+                return this.heldCallField;
+            }
+            set {
+                this.heldCallField = value;
+            }
+        }
+
+        public CSTACommonArguments extensions {
+            get {
+                return this.extensionsField;
+            }
+            set {
+                this.extensionsField = value;
+            }
+        }
+    }
+}

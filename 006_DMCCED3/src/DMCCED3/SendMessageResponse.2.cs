@@ -1,0 +1,51 @@
+namespace DMCCED3 {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3", IsNullable=false)]
+    public partial class SendMessageResponse {
+        
+        private ConnectionID[] connectionListField;
+        
+        private MediaCallCharacteristics mediaCallCharacteristicsField;
+        
+        private CSTACommonArguments extensionsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("connection", IsNullable=false)]
+        public ConnectionID[] connectionList {
+            get {
+                return this.connectionListField;
+            }
+            set {
+                this.connectionListField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public MediaCallCharacteristics mediaCallCharacteristics {
+            get {
+                return this.mediaCallCharacteristicsField;
+            }
+            set {
+                this.mediaCallCharacteristicsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public CSTACommonArguments extensions {
+            get {
+                return this.extensionsField;
+            }
+            set {
+                this.extensionsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,44 @@
+namespace DMCCED3 {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3", IsNullable=false)]
+    public class SendMessageResponse {
+        private ConnectionID[] connectionListField;
+
+        private MediaCallCharacteristics mediaCallCharacteristicsField;
+
+        private CSTACommonArguments extensionsField;
+
+        [System.Xml.Serialization.XmlArrayItemAttribute("connection", IsNullable=false)]
+        public ConnectionID[] connectionList {
+            get {
+                return this.connectionListField;
+            }
+            set {
+                this.connectionListField = value;
+            }
+        }
+
+        public MediaCallCharacteristics mediaCallCharacteristics {
+            get {
+                return this.mediaCallCharacteristicsField;
+            }
+            set {
+                this.mediaCallCharacteristicsField = value;
+            }
+        }
+
+        public CSTACommonArguments extensions {
+            get {
+                return this.extensionsField;
+            }
+            set {
+                this.extensionsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,46 @@
+namespace DMCCED3 {
+    using System.Xml.Serialization;
+    using System;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3", IsNullable=false)]
+    public class SendUserInformation {
+        
+        private ConnectionID existingCallField;
+        
+        private UserData userDataField;
+        
+        private CSTACommonArguments extensionsField;
+        
+        public ConnectionID existingCall {
+            get {
+                return this.existingCallField;
+            }
+            set {
+                this.existingCallField = value;
+            }
+        }
+        
+        public UserData userData {
+            get {
+                return this.userDataField;
+            }
+            set {
+                this.userDataField = value;
+            }
+        }
+        
+        public CSTACommonArguments extensions {
+            get {
+                return this.extensionsField;
+            }
+            set {
+                this.extensionsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,113 @@
+namespace DMCCED3 {
+	using System.Xml.Serialization;
+	
+	
+	/// <remarks/>
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	public class SynthesizeMsgCaps {
+		
+		private bool genderMaleField;
+		
+		private bool genderMaleFieldSpecified;
+		
+		private bool genderFemaleField;
+		
+		private bool genderFemaleFieldSpecified;
+		
+		private bool privateDataField;
+		
+		private bool privateDataFieldSpecified;
+		
+		private bool privateDataInAckField;
+		
+		private bool privateDataInAckFieldSpecified;
+		
+		/// <remarks/>
+		public bool genderMale {
+			get {
+				return this.genderMaleField;
+			}
+			set {
+				this.genderMaleField = value;
+			}
+		}
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool genderMaleSpecified {
+			get {
+				return this.genderMaleFieldSpecified;
+			}
+			set {
+				this.genderMaleFieldSpecified = value;
+			}
+		}
+		
+		/// <remarks/>
+		public bool genderFemale {
+			get {
+				return this.genderFemaleField;
+			}
+			set {
+				this.genderFemaleField = value;
+			}
+		}
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool genderFemaleSpecified {
+			get {
+				return this.genderFemaleFieldSpecified;
+			}
+			set {
+				this.genderFemaleFieldSpecified = value;
+			}
+		}
+		
+		/// <remarks/>
+		public bool privateData {
+			get {
+				return this.privateDataField;
+			}
+			set {
+				this.privateDataField = value;
+			}
+		}
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool privateDataSpecified {
+			get {
+				return this.privateDataFieldSpecified;
+			}
+			set {
+				this.privateDataFieldSpecified = value;
+			}
+		}
+		
+		/// <remarks/>
+		public bool privateDataInAck {
+			get {
+				return this.privateDataInAckField;
+			}
+			set {
+				this.privateDataInAckField = value;
+			}
+		}
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool privateDataInAckSpecified {
+			get {
+				return this.privateDataInAckFieldSpecified;
+			}
+			set {
+				this.privateDataInAckFieldSpecified = value;
+			}
+		}
+	}
+}

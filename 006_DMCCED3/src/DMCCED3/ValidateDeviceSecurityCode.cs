@@ -1,0 +1,34 @@
+namespace DMCCED3 {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.galdevia.com/csta")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.galdevia.com/csta", IsNullable=false)]
+    public partial class ValidateDeviceSecurityCode {
+        
+        private DeviceID deviceField;
+        
+        private string securityCodeField;
+        
+        public DeviceID device {
+            get {
+                return this.deviceField;
+            }
+            set {
+                this.deviceField = value;
+            }
+        }
+        
+        public string securityCode {
+            get {
+                return this.securityCodeField;
+            }
+            set {
+                this.securityCodeField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace DMCCED5 {
+	[Serializable]
+	[DebuggerStepThrough]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+	[DesignerCategory("code")]
+	[XmlType(Namespace = "http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+	public class CallOrigination {
+		private bool internalField;
+		private bool internalFieldSpecified;
+		private bool externalField;
+		private bool externalFieldSpecified;
+
+		public bool @internal {
+			get {
+				return this.internalField;
+			}
+			set {
+				this.internalField = value;
+			}
+		}
+
+		[XmlIgnore]
+		public bool internalSpecified {
+			get {
+				return this.internalFieldSpecified;
+			}
+			set {
+				this.internalFieldSpecified = value;
+			}
+		}
+
+		public bool external {
+			get {
+				return this.externalField;
+			}
+			set {
+				this.externalField = value;
+			}
+		}
+
+		[XmlIgnore]
+		public bool externalSpecified {
+			get {
+				return this.externalFieldSpecified;
+			}
+			set {
+				this.externalFieldSpecified = value;
+			}
+		}
+	}
+}

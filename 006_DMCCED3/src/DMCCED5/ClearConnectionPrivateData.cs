@@ -1,0 +1,33 @@
+namespace DMCCED5
+{
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.galdevia.com/csta")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.galdevia.com/csta", IsNullable=false)]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+	public partial class ClearConnectionPrivateData {
+		private DropResource dropResourceField;
+
+		private bool dropResourceFieldSpecified;
+
+		public DropResource dropResource {
+			get {
+				return this.dropResourceField;
+			}
+			set {
+				this.dropResourceField = value;
+			}
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool dropResourceSpecified {
+			get {
+				return this.dropResourceFieldSpecified;
+			}
+			set {
+				this.dropResourceFieldSpecified = value;
+			}
+		}
+	}
+}

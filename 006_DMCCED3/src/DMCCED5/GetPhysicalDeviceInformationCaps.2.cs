@@ -1,0 +1,238 @@
+namespace DMCCED5 {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public class GetPhysicalDeviceInformationCaps {
+        
+        private bool privateDataInReqField;
+        
+        private bool privateDataInReqFieldSpecified;
+        
+        private bool namedDeviceTypesInAckField;
+        
+        private bool namedDeviceTypesInAckFieldSpecified;
+        
+        private bool otherLogicalDeviceListInAckField;
+        
+        private bool otherLogicalDeviceListInAckFieldSpecified;
+        
+        private bool deviceModelNameInAckField;
+        
+        private bool deviceModelNameInAckFieldSpecified;
+        
+        private bool maxDisplaysInAckField;
+        
+        private bool maxDisplaysInAckFieldSpecified;
+        
+        private bool maxButtonsInAckField;
+        
+        private bool maxButtonsInAckFieldSpecified;
+        
+        private bool maxLampsInAckField;
+        
+        private bool maxLampsInAckFieldSpecified;
+        
+        private bool maxRingPatternsInAckField;
+        
+        private bool maxRingPatternsInAckFieldSpecified;
+        
+        private bool privateDataInAckField;
+        
+        private bool privateDataInAckFieldSpecified;
+        
+        /// <remarks/>
+        public bool privateDataInReq {
+            get {
+                return this.privateDataInReqField;
+            }
+            set {
+                this.privateDataInReqField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataInReqSpecified {
+            get {
+                return this.privateDataInReqFieldSpecified;
+            }
+            set {
+                this.privateDataInReqFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool namedDeviceTypesInAck {
+            get {
+                return this.namedDeviceTypesInAckField;
+            }
+            set {
+                this.namedDeviceTypesInAckField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool namedDeviceTypesInAckSpecified {
+            get {
+                return this.namedDeviceTypesInAckFieldSpecified;
+            }
+            set {
+                this.namedDeviceTypesInAckFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool otherLogicalDeviceListInAck {
+            get {
+                return this.otherLogicalDeviceListInAckField;
+            }
+            set {
+                this.otherLogicalDeviceListInAckField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool otherLogicalDeviceListInAckSpecified {
+            get {
+                return this.otherLogicalDeviceListInAckFieldSpecified;
+            }
+            set {
+                this.otherLogicalDeviceListInAckFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool deviceModelNameInAck {
+            get {
+                return this.deviceModelNameInAckField;
+            }
+            set {
+                this.deviceModelNameInAckField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool deviceModelNameInAckSpecified {
+            get {
+                return this.deviceModelNameInAckFieldSpecified;
+            }
+            set {
+                this.deviceModelNameInAckFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool maxDisplaysInAck {
+            get {
+                return this.maxDisplaysInAckField;
+            }
+            set {
+                this.maxDisplaysInAckField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool maxDisplaysInAckSpecified {
+            get {
+                return this.maxDisplaysInAckFieldSpecified;
+            }
+            set {
+                this.maxDisplaysInAckFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool maxButtonsInAck {
+            get {
+                return this.maxButtonsInAckField;
+            }
+            set {
+                this.maxButtonsInAckField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool maxButtonsInAckSpecified {
+            get {
+                return this.maxButtonsInAckFieldSpecified;
+            }
+            set {
+                this.maxButtonsInAckFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool maxLampsInAck {
+            get {
+                return this.maxLampsInAckField;
+            }
+            set {
+                this.maxLampsInAckField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool maxLampsInAckSpecified {
+            get {
+                return this.maxLampsInAckFieldSpecified;
+            }
+            set {
+                this.maxLampsInAckFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool maxRingPatternsInAck {
+            get {
+                return this.maxRingPatternsInAckField;
+            }
+            set {
+                this.maxRingPatternsInAckField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool maxRingPatternsInAckSpecified {
+            get {
+                return this.maxRingPatternsInAckFieldSpecified;
+            }
+            set {
+                this.maxRingPatternsInAckFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool privateDataInAck {
+            get {
+                return this.privateDataInAckField;
+            }
+            set {
+                this.privateDataInAckField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataInAckSpecified {
+            get {
+                return this.privateDataInAckFieldSpecified;
+            }
+            set {
+                this.privateDataInAckFieldSpecified = value;
+            }
+        }
+    }
+}

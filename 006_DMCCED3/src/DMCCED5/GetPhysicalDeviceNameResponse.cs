@@ -1,0 +1,44 @@
+namespace DMCCED5
+{
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.galdevia.com/csta")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.galdevia.com/csta", IsNullable=false)]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+	public partial class GetPhysicalDeviceNameResponse {
+		
+		private DeviceType deviceTypeField;
+		
+		private string deviceField;
+		
+		private string nameField;
+		
+		public DeviceType deviceType {
+			get {
+				return this.deviceTypeField;
+			}
+			set {
+				this.deviceTypeField = value;
+			}
+		}
+		
+		public string device {
+			get {
+				return this.deviceField;
+			}
+			set {
+				this.deviceField = value;
+			}
+		}
+		
+		public string name {
+			get {
+				return this.nameField;
+			}
+			set {
+				this.nameField = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,436 @@
+namespace DMCCED5 {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public class SetForwardingCaps {
+        
+        private bool forwardingTypeBusyField;
+        
+        private bool forwardingTypeBusyFieldSpecified;
+        
+        private bool forwardingTypeBusyIntField;
+        
+        private bool forwardingTypeBusyIntFieldSpecified;
+        
+        private bool forwardingTypeBusyExtField;
+        
+        private bool forwardingTypeBusyExtFieldSpecified;
+        
+        private bool forwardingTypeDNDField;
+        
+        private bool forwardingTypeDNDFieldSpecified;
+        
+        private bool forwardingTypeDNDIntField;
+        
+        private bool forwardingTypeDNDIntFieldSpecified;
+        
+        private bool forwardingTypeDNDExtField;
+        
+        private bool forwardingTypeDNDExtFieldSpecified;
+        
+        private bool forwardingTypeNoAnsField;
+        
+        private bool forwardingTypeNoAnsFieldSpecified;
+        
+        private bool forwardingTypeNoAnsIntField;
+        
+        private bool forwardingTypeNoAnsIntFieldSpecified;
+        
+        private bool forwardingTypeNoAnsExtField;
+        
+        private bool forwardingTypeNoAnsExtFieldSpecified;
+        
+        private bool forwardingTypeImmediateField;
+        
+        private bool forwardingTypeImmediateFieldSpecified;
+        
+        private bool forwardingTypeImmIntField;
+        
+        private bool forwardingTypeImmIntFieldSpecified;
+        
+        private bool forwardingTypeImmExtField;
+        
+        private bool forwardingTypeImmExtFieldSpecified;
+        
+        private bool forwardDNField;
+        
+        private bool forwardDNFieldSpecified;
+        
+        private bool ringCountField;
+        
+        private bool ringCountFieldSpecified;
+        
+        private bool privateDataField;
+        
+        private bool privateDataFieldSpecified;
+        
+        private bool privateDataInAckField;
+        
+        private bool privateDataInAckFieldSpecified;
+        
+        private bool ackModelMultiStepField;
+        
+        private bool ackModelMultiStepFieldSpecified;
+        /// <remarks/>
+        public bool forwardingTypeBusy {
+            get {
+                return this.forwardingTypeBusyField;
+            }
+            set {
+                this.forwardingTypeBusyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool forwardingTypeBusySpecified {
+            get {
+                return this.forwardingTypeBusyFieldSpecified;
+            }
+            set {
+                this.forwardingTypeBusyFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool forwardingTypeBusyInt {
+            get {
+                return this.forwardingTypeBusyIntField;
+            }
+            set {
+                this.forwardingTypeBusyIntField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool forwardingTypeBusyIntSpecified {
+            get {
+                return this.forwardingTypeBusyIntFieldSpecified;
+            }
+            set {
+                this.forwardingTypeBusyIntFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool forwardingTypeBusyExt {
+            get {
+                return this.forwardingTypeBusyExtField;
+            }
+            set {
+                this.forwardingTypeBusyExtField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool forwardingTypeBusyExtSpecified {
+            get {
+                return this.forwardingTypeBusyExtFieldSpecified;
+            }
+            set {
+                this.forwardingTypeBusyExtFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool forwardingTypeDND {
+            get {
+                return this.forwardingTypeDNDField;
+            }
+            set {
+                this.forwardingTypeDNDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool forwardingTypeDNDSpecified {
+            get {
+                return this.forwardingTypeDNDFieldSpecified;
+            }
+            set {
+                this.forwardingTypeDNDFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool forwardingTypeDNDInt {
+            get {
+                return this.forwardingTypeDNDIntField;
+            }
+            set {
+                this.forwardingTypeDNDIntField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool forwardingTypeDNDIntSpecified {
+            get {
+                return this.forwardingTypeDNDIntFieldSpecified;
+            }
+            set {
+                this.forwardingTypeDNDIntFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool forwardingTypeDNDExt {
+            get {
+                return this.forwardingTypeDNDExtField;
+            }
+            set {
+                this.forwardingTypeDNDExtField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool forwardingTypeDNDExtSpecified {
+            get {
+                return this.forwardingTypeDNDExtFieldSpecified;
+            }
+            set {
+                this.forwardingTypeDNDExtFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool forwardingTypeNoAns {
+            get {
+                return this.forwardingTypeNoAnsField;
+            }
+            set {
+                this.forwardingTypeNoAnsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool forwardingTypeNoAnsSpecified {
+            get {
+                return this.forwardingTypeNoAnsFieldSpecified;
+            }
+            set {
+                this.forwardingTypeNoAnsFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool forwardingTypeNoAnsInt {
+            get {
+                return this.forwardingTypeNoAnsIntField;
+            }
+            set {
+                this.forwardingTypeNoAnsIntField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool forwardingTypeNoAnsIntSpecified {
+            get {
+                return this.forwardingTypeNoAnsIntFieldSpecified;
+            }
+            set {
+                this.forwardingTypeNoAnsIntFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool forwardingTypeNoAnsExt {
+            get {
+                return this.forwardingTypeNoAnsExtField;
+            }
+            set {
+                this.forwardingTypeNoAnsExtField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool forwardingTypeNoAnsExtSpecified {
+            get {
+                return this.forwardingTypeNoAnsExtFieldSpecified;
+            }
+            set {
+                this.forwardingTypeNoAnsExtFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool forwardingTypeImmediate {
+            get {
+                return this.forwardingTypeImmediateField;
+            }
+            set {
+                this.forwardingTypeImmediateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool forwardingTypeImmediateSpecified {
+            get {
+                return this.forwardingTypeImmediateFieldSpecified;
+            }
+            set {
+                this.forwardingTypeImmediateFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool forwardingTypeImmInt {
+            get {
+                return this.forwardingTypeImmIntField;
+            }
+            set {
+                this.forwardingTypeImmIntField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool forwardingTypeImmIntSpecified {
+            get {
+                return this.forwardingTypeImmIntFieldSpecified;
+            }
+            set {
+                this.forwardingTypeImmIntFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool forwardingTypeImmExt {
+            get {
+                return this.forwardingTypeImmExtField;
+            }
+            set {
+                this.forwardingTypeImmExtField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool forwardingTypeImmExtSpecified {
+            get {
+                return this.forwardingTypeImmExtFieldSpecified;
+            }
+            set {
+                this.forwardingTypeImmExtFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool forwardDN {
+            get {
+                return this.forwardDNField;
+            }
+            set {
+                this.forwardDNField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool forwardDNSpecified {
+            get {
+                return this.forwardDNFieldSpecified;
+            }
+            set {
+                this.forwardDNFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool ringCount {
+            get {
+                return this.ringCountField;
+            }
+            set {
+                this.ringCountField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ringCountSpecified {
+            get {
+                return this.ringCountFieldSpecified;
+            }
+            set {
+                this.ringCountFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool privateDataInAck {
+            get {
+                return this.privateDataInAckField;
+            }
+            set {
+                this.privateDataInAckField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataInAckSpecified {
+            get {
+                return this.privateDataInAckFieldSpecified;
+            }
+            set {
+                this.privateDataInAckFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool ackModelMultiStep {
+            get {
+                return this.ackModelMultiStepField;
+            }
+            set {
+                this.ackModelMultiStepField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ackModelMultiStepSpecified {
+            get {
+                return this.ackModelMultiStepFieldSpecified;
+            }
+            set {
+                this.ackModelMultiStepFieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,50 @@
+namespace DMCCED5 {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace=@"http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public partial class SpeakerVolumeItem {
+        
+        private string auditoryApparatusField;
+        
+        private short speakerVolAbsField;
+
+        private bool speakerVolAbsFieldSpecified;
+        
+        /// <remarks/>
+        public string auditoryApparatus {
+            get {
+                return this.auditoryApparatusField;
+            }
+            set {
+                this.auditoryApparatusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public short speakerVolAbs {
+            get {
+                return this.speakerVolAbsField;
+            }
+            set {
+                this.speakerVolAbsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool speakerVolAbsSpecified {
+            get {
+                return this.speakerVolAbsFieldSpecified;
+            }
+            set {
+                this.speakerVolAbsFieldSpecified = value;
+            }
+        }
+    }
+}

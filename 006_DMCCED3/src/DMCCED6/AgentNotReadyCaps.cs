@@ -1,0 +1,128 @@
+namespace DMCCED6 {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public class AgentNotReadyCaps {
+        
+        private bool agentIDField;
+        
+        private bool agentIDFieldSpecified;
+        
+        private bool acdGroupField;
+        
+        private bool acdGroupFieldSpecified;
+        
+        private bool causeField;
+        
+        private bool causeFieldSpecified;
+        
+        private bool privateDataField;
+        
+        private bool privateDataFieldSpecified;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool agentIDSpecified
+        {
+            get
+            {
+                return this.agentIDFieldSpecified;
+            }
+            set
+            {
+                this.agentIDFieldSpecified = value;
+            }
+        }
+        
+        public bool agentID
+        {
+            get
+            {
+                return this.agentIDField;
+            }
+            set
+            {
+                this.agentIDField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool acdGroupSpecified
+        {
+            get
+            {
+                return this.acdGroupFieldSpecified;
+            }
+            set
+            {
+                this.acdGroupFieldSpecified = value;
+            }
+        }
+        
+        public bool acdGroup
+        {
+            get
+            {
+                return this.acdGroupField;
+            }
+            set
+            {
+                this.acdGroupField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool causeSpecified
+        {
+            get
+            {
+                return this.causeFieldSpecified;
+            }
+            set
+            {
+                this.causeFieldSpecified = value;
+            }
+        }
+        
+        public bool cause
+        {
+            get
+            {
+                return this.causeField;
+            }
+            set
+            {
+                this.causeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified
+        {
+            get
+            {
+                return this.privateDataFieldSpecified;
+            }
+            set
+            {
+                this.privateDataFieldSpecified = value;
+            }
+        }
+        
+        public bool privateData
+        {
+            get
+            {
+                return this.privateDataField;
+            }
+            set
+            {
+                this.privateDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,104 @@
+namespace DMCCED6 {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public class ButtonInformationCaps {
+        
+        private bool buttonLabelField;
+        
+        private bool buttonLabelFieldSpecified;
+        
+        private bool buttonAssociatedNumberField;
+        
+        private bool buttonAssociatedNumberFieldSpecified;
+        
+        private bool buttonPressIndicatorField;
+        
+        private bool buttonPressIndicatorFieldSpecified;
+        
+        private bool privateDataField;
+        
+        private bool privateDataFieldSpecified;
+        
+        public bool buttonLabel {
+            get {
+                return this.buttonLabelField;
+            }
+            set {
+                this.buttonLabelField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool buttonLabelSpecified {
+            get {
+                return this.buttonLabelFieldSpecified;
+            }
+            set {
+                this.buttonLabelFieldSpecified = value;
+            }
+        }
+        
+        public bool buttonAssociatedNumber {
+            get {
+                return this.buttonAssociatedNumberField;
+            }
+            set {
+                this.buttonAssociatedNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool buttonAssociatedNumberSpecified {
+            get {
+                return this.buttonAssociatedNumberFieldSpecified;
+            }
+            set {
+                this.buttonAssociatedNumberFieldSpecified = value;
+            }
+        }
+
+        public bool buttonPressIndicator {
+            get {
+                return this.buttonPressIndicatorField;
+            }
+            set {
+                this.buttonPressIndicatorField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool buttonPressIndicatorSpecified {
+            get {
+                return this.buttonPressIndicatorFieldSpecified;
+            }
+            set {
+                this.buttonPressIndicatorFieldSpecified = value;
+            }
+        }
+
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+            }
+        }
+    }
+}

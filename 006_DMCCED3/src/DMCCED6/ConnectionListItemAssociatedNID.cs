@@ -1,0 +1,25 @@
+namespace DMCCED6 {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public class ConnectionListItemAssociatedNID {
+        
+        private object itemField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("deviceID", typeof(DeviceID))]
+        [System.Xml.Serialization.XmlElementAttribute("notKnown", typeof(Empty))]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+    }
+}

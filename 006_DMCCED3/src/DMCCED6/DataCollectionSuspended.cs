@@ -1,0 +1,32 @@
+namespace DMCCED6 {
+    [System.Xml.Serialization.XmlType(AnonymousType=true, Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    [System.Xml.Serialization.XmlRoot(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3", IsNullable=false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class DataCollectionSuspended {
+        
+        private string dcollCrossRefIDField;
+        
+        private CSTACommonArguments extensionsField;
+        
+        public string dcollCrossRefID {
+            get {
+                return this.dcollCrossRefIDField;
+            }
+            set {
+                this.dcollCrossRefIDField = value;
+            }
+        }
+        
+        public CSTACommonArguments extensions {
+            get {
+                return this.extensionsField;
+            }
+            set {
+                this.extensionsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,34 @@
+namespace DMCCED6 {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public class DetectionItem {
+        
+        private DestinationCondition destinationConditionField;
+        
+        private DetectionAction detectionActionField;
+        
+        public DestinationCondition destinationCondition {
+            get {
+                return this.destinationConditionField;
+            }
+            set {
+                this.destinationConditionField = value;
+            }
+        }
+        
+        public DetectionAction detectionAction {
+            get {
+                return this.detectionActionField;
+            }
+            set {
+                this.detectionActionField = value;
+            }
+        }
+    }
+}

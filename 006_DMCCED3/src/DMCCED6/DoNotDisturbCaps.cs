@@ -1,0 +1,157 @@
+namespace DMCCED6 {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public class DoNotDisturbCaps {
+        
+        private bool callOriginationParameterField;
+        
+        private bool callOriginationParameterFieldSpecified;
+        
+        private bool callOriginationInternalField;
+        
+        private bool callOriginationInternalFieldSpecified;
+        
+        private bool callOriginationExternalField;
+        
+        private bool callOriginationExternalFieldSpecified;
+        
+        private bool callingDeviceListField;
+        
+        private bool callingDeviceListFieldSpecified;
+        
+        private bool privateDataField;
+        
+        private bool privateDataFieldSpecified;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callOriginationParameterSpecified
+        {
+            get
+            {
+                return this.callOriginationParameterFieldSpecified;
+            }
+            set
+            {
+                this.callOriginationParameterFieldSpecified = value;
+            }
+        }
+        
+        public bool callOriginationParameter
+        {
+            get
+            {
+                return this.callOriginationParameterField;
+            }
+            set
+            {
+                this.callOriginationParameterField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callOriginationInternalSpecified
+        {
+            get
+            {
+                return this.callOriginationInternalFieldSpecified;
+            }
+            set
+            {
+                this.callOriginationInternalFieldSpecified = value;
+            }
+        }
+        
+        public bool callOriginationInternal
+        {
+            get
+            {
+                return this.callOriginationInternalField;
+            }
+            set
+            {
+                this.callOriginationInternalField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callOriginationExternalSpecified
+        {
+            get
+            {
+                return this.callOriginationExternalFieldSpecified;
+            }
+            set
+            {
+                this.callOriginationExternalFieldSpecified = value;
+            }
+        }
+        
+        public bool callOriginationExternal
+        {
+            get
+            {
+                return this.callOriginationExternalField;
+            }
+            set
+            {
+                this.callOriginationExternalField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callingDeviceListSpecified
+        {
+            get
+            {
+                return this.callingDeviceListFieldSpecified;
+            }
+            set
+            {
+                this.callingDeviceListFieldSpecified = value;
+            }
+        }
+        
+        public bool callingDeviceList
+        {
+            get
+            {
+                return this.callingDeviceListField;
+            }
+            set
+            {
+                this.callingDeviceListField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified
+        {
+            get
+            {
+                return this.privateDataFieldSpecified;
+            }
+            set
+            {
+                this.privateDataFieldSpecified = value;
+            }
+        }
+        
+        public bool privateData
+        {
+            get
+            {
+                return this.privateDataField;
+            }
+            set
+            {
+                this.privateDataField = value;
+            }
+        }
+    }
+}

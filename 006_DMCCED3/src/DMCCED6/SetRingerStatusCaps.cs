@@ -1,0 +1,173 @@
+namespace DMCCED6 {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public class SetRingerStatusCaps {
+        
+        private bool ringerModeRingingField;
+        
+        private bool ringerModeRingingFieldSpecified;
+        
+        private bool ringerModeNotRingingField;
+        
+        private bool ringerModeNotRingingFieldSpecified;
+        
+        private bool ringVolumeAbsField;
+        
+        private bool ringVolumeAbsFieldSpecified;
+        
+        private bool ringVolumeIncField;
+        
+        private bool ringVolumeIncFieldSpecified;
+        
+        private bool privateDataField;
+        
+        private bool privateDataFieldSpecified;
+        
+        private bool privateDataInAckField;
+        
+        private bool privateDataInAckFieldSpecified;
+        
+        private bool ackModelMultiStepField;
+        
+        private bool ackModelMultiStepFieldSpecified;
+        
+        public bool ringerModeRinging {
+            get {
+                return this.ringerModeRingingField;
+            }
+            set {
+                this.ringerModeRingingField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ringerModeRingingSpecified {
+            get {
+                return this.ringerModeRingingFieldSpecified;
+            }
+            set {
+                this.ringerModeRingingFieldSpecified = value;
+            }
+        }
+        
+        public bool ringerModeNotRinging {
+            get {
+                return this.ringerModeNotRingingField;
+            }
+            set {
+                this.ringerModeNotRingingField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ringerModeNotRingingSpecified {
+            get {
+                return this.ringerModeNotRingingFieldSpecified;
+            }
+            set {
+                this.ringerModeNotRingingFieldSpecified = value;
+            }
+        }
+        
+        public bool ringVolumeAbs {
+            get {
+                return this.ringVolumeAbsField;
+            }
+            set {
+                this.ringVolumeAbsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ringVolumeAbsSpecified {
+            get {
+                return this.ringVolumeAbsFieldSpecified;
+            }
+            set {
+                this.ringVolumeAbsFieldSpecified = value;
+            }
+        }
+        
+        public bool ringVolumeInc {
+            get {
+                return this.ringVolumeIncField;
+            }
+            set {
+                this.ringVolumeIncField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ringVolumeIncSpecified {
+            get {
+                return this.ringVolumeIncFieldSpecified;
+            }
+            set {
+                this.ringVolumeIncFieldSpecified = value;
+            }
+        }
+        
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+            }
+        }
+        
+        public bool privateDataInAck {
+            get {
+                return this.privateDataInAckField;
+            }
+            set {
+                this.privateDataInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataInAckSpecified {
+            get {
+                return this.privateDataInAckFieldSpecified;
+            }
+            set {
+                this.privateDataInAckFieldSpecified = value;
+            }
+        }
+        
+        public bool ackModelMultiStep {
+            get {
+                return this.ackModelMultiStepField;
+            }
+            set {
+                this.ackModelMultiStepField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ackModelMultiStepSpecified {
+            get {
+                return this.ackModelMultiStepFieldSpecified;
+            }
+            set {
+                this.ackModelMultiStepFieldSpecified = value;
+            }
+        }
+    }
+}

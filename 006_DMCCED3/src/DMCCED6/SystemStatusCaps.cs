@@ -1,0 +1,315 @@
+namespace DMCCED6 {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    using System.ComponentModel;
+    using System.Xml;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public class SystemStatusCaps {
+        
+        private bool systemStatusInitializingField;
+        
+        private bool systemStatusInitializingFieldSpecified;
+        
+        private bool systemStatusEnabledField;
+        
+        private bool systemStatusEnabledFieldSpecified;
+        
+        private bool systemStatusNormalField;
+        
+        private bool systemStatusNormalFieldSpecified;
+        
+        private bool systemStatusMessageLostField;
+        
+        private bool systemStatusMessageLostFieldSpecified;
+        
+        private bool systemStatusDisabledField;
+        
+        private bool systemStatusDisabledFieldSpecified;
+        
+        private bool systemStatusPartiallyDisabledField;
+        
+        private bool systemStatusPartiallyDisabledFieldSpecified;
+        
+        private bool systemStatusOverloadImminentField;
+        
+        private bool systemStatusOverloadImminentFieldSpecified;
+        
+        private bool systemStatusOverloadReachedField;
+        
+        private bool systemStatusOverloadReachedFieldSpecified;
+        
+        private bool systemStatusOverloadRelievedField;
+        
+        private bool systemStatusOverloadRelievedFieldSpecified;
+        
+        private bool privateDataField;
+        
+        private bool privateDataFieldSpecified;
+        
+        private bool privateDataInAckField;
+        
+        private bool privateDataInAckFieldSpecified;
+        
+        private bool switchingFunctionSupportsSendingField;
+        
+        private bool switchingFunctionSupportsSendingFieldSpecified;
+        
+        private bool switchingFunctionSupportsReceivingField;
+        
+        private bool switchingFunctionSupportsReceivingFieldSpecified;
+        
+        public bool systemStatusInitializing {
+            get {
+                return this.systemStatusInitializingField;
+            }
+            set {
+                this.systemStatusInitializingField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool systemStatusInitializingSpecified {
+            get {
+                return this.systemStatusInitializingFieldSpecified;
+            }
+            set {
+                this.systemStatusInitializingFieldSpecified = value;
+            }
+        }
+        
+        public bool systemStatusEnabled {
+            get {
+                return this.systemStatusEnabledField;
+            }
+            set {
+                this.systemStatusEnabledField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool systemStatusEnabledSpecified {
+            get {
+                return this.systemStatusEnabledFieldSpecified;
+            }
+            set {
+                this.systemStatusEnabledFieldSpecified = value;
+            }
+        }
+        
+        public bool systemStatusNormal {
+            get {
+                return this.systemStatusNormalField;
+            }
+            set {
+                this.systemStatusNormalField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool systemStatusNormalSpecified {
+            get {
+                return this.systemStatusNormalFieldSpecified;
+            }
+            set {
+                this.systemStatusNormalFieldSpecified = value;
+            }
+        }
+        
+        public bool systemStatusMessageLost {
+            get {
+                return this.systemStatusMessageLostField;
+            }
+            set {
+                this.systemStatusMessageLostField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool systemStatusMessageLostSpecified {
+            get {
+                return this.systemStatusMessageLostFieldSpecified;
+            }
+            set {
+                this.systemStatusMessageLostFieldSpecified = value;
+            }
+        }
+        
+        public bool systemStatusDisabled {
+            get {
+                return this.systemStatusDisabledField;
+            }
+            set {
+                this.systemStatusDisabledField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool systemStatusDisabledSpecified {
+            get {
+                return this.systemStatusDisabledFieldSpecified;
+            }
+            set {
+                this.systemStatusDisabledFieldSpecified = value;
+            }
+        }
+        
+        public bool systemStatusPartiallyDisabled {
+            get {
+                return this.systemStatusPartiallyDisabledField;
+            }
+            set {
+                this.systemStatusPartiallyDisabledField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool systemStatusPartiallyDisabledSpecified {
+            get {
+                return this.systemStatusPartiallyDisabledFieldSpecified;
+            }
+            set {
+                this.systemStatusPartiallyDisabledFieldSpecified = value;
+            }
+        }
+        
+        public bool systemStatusOverloadImminent {
+            get {
+                return this.systemStatusOverloadImminentField;
+            }
+            set {
+                this.systemStatusOverloadImminentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool systemStatusOverloadImminentSpecified {
+            get {
+                return this.systemStatusOverloadImminentFieldSpecified;
+            }
+            set {
+                this.systemStatusOverloadImminentFieldSpecified = value;
+            }
+        }
+        
+        public bool systemStatusOverloadReached {
+            get {
+                return this.systemStatusOverloadReachedField;
+            }
+            set {
+                this.systemStatusOverloadReachedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool systemStatusOverloadReachedSpecified {
+            get {
+                return this.systemStatusOverloadReachedFieldSpecified;
+            }
+            set {
+                this.systemStatusOverloadReachedFieldSpecified = value;
+            }
+        }
+        
+        public bool systemStatusOverloadRelieved {
+            get {
+                return this.systemStatusOverloadRelievedField;
+            }
+            set {
+                this.systemStatusOverloadRelievedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool systemStatusOverloadRelievedSpecified {
+            get {
+                return this.systemStatusOverloadRelievedFieldSpecified;
+            }
+            set {
+                this.systemStatusOverloadRelievedFieldSpecified = value;
+            }
+        }
+        
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+            }
+        }
+        
+        public bool privateDataInAck {
+            get {
+                return this.privateDataInAckField;
+            }
+            set {
+                this.privateDataInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataInAckSpecified {
+            get {
+                return this.privateDataInAckFieldSpecified;
+            }
+            set {
+                this.privateDataInAckFieldSpecified = value;
+            }
+        }
+        
+        public bool switchingFunctionSupportsSending {
+            get {
+                return this.switchingFunctionSupportsSendingField;
+            }
+            set {
+                this.switchingFunctionSupportsSendingField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool switchingFunctionSupportsSendingSpecified {
+            get {
+                return this.switchingFunctionSupportsSendingFieldSpecified;
+            }
+            set {
+                this.switchingFunctionSupportsSendingFieldSpecified = value;
+            }
+        }
+        
+        public bool switchingFunctionSupportsReceiving {
+            get {
+                return this.switchingFunctionSupportsReceivingField;
+            }
+            set {
+                this.switchingFunctionSupportsReceivingField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool switchingFunctionSupportsReceivingSpecified {
+            get {
+                return this.switchingFunctionSupportsReceivingFieldSpecified;
+            }
+            set {
+                this.switchingFunctionSupportsReceivingFieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,90 @@
+using System;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace DMCCED6
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public class VoiceErrorOccurredCaps {
+        private bool resourceField;
+        private bool resourceFieldSpecified;
+        private bool causeField;
+        private bool causeFieldSpecified;
+        private bool servicesPermittedField;
+        private bool servicesPermittedFieldSpecified;
+        private bool privateDataField;
+        private bool privateDataFieldSpecified;
+        public bool resource {
+            get {
+                return this.resourceField;
+            }
+            set {
+                this.resourceField = value;
+            }
+        }
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool resourceSpecified {
+            get {
+                return this.resourceFieldSpecified;
+            }
+            set {
+                this.resourceFieldSpecified = value;
+            }
+        }
+        public bool cause {
+            get {
+                return this.causeField;
+            }
+            set {
+                this.causeField = value;
+            }
+        }
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool causeSpecified {
+            get {
+                return this.causeFieldSpecified;
+            }
+            set {
+                this.causeFieldSpecified = value;
+            }
+        }
+        public bool servicesPermitted {
+            get {
+                return this.servicesPermittedField;
+            }
+            set {
+                this.servicesPermittedField = value;
+            }
+        }
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool servicesPermittedSpecified {
+            get {
+                return this.servicesPermittedFieldSpecified;
+            }
+            set {
+                this.servicesPermittedFieldSpecified = value;
+            }
+        }
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+            }
+        }
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,1324 @@
+namespace DMCCED6_2 {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public partial class GetCallerIDStatusCaps {
+        
+        private bool privateDataField;
+        
+        private bool privateDataFieldSpecified;
+        
+        private bool privateDataInAckField;
+        
+        private bool privateDataInAckFieldSpecified;
+        
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+            }
+        }
+        
+        public bool privateDataInAck {
+            get {
+                return this.privateDataInAckField;
+            }
+            set {
+                this.privateDataInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataInAckSpecified {
+            get {
+                return this.privateDataInAckFieldSpecified;
+            }
+            set {
+                this.privateDataInAckFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public partial class GetDoNotDisturbCaps {
+        
+        private bool privateDataField;
+        
+        private bool privateDataFieldSpecified;
+        
+        private bool callOriginParameterInAckField;
+        
+        private bool callOriginParameterInAckFieldSpecified;
+        
+        private bool callOriginInternInAckField;
+        
+        private bool callOriginInternInAckFieldSpecified;
+        
+        private bool callOriginExternInAckField;
+        
+        private bool callOriginExternInAckFieldSpecified;
+        
+        private bool callingDeviceListInAckField;
+        
+        private bool callingDeviceListInAckFieldSpecified;
+        
+        private bool privateDataInAckField;
+        
+        private bool privateDataInAckFieldSpecified;
+        
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+            }
+        }
+        
+        public bool callOriginParameterInAck {
+            get {
+                return this.callOriginParameterInAckField;
+            }
+            set {
+                this.callOriginParameterInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callOriginParameterInAckSpecified {
+            get {
+                return this.callOriginParameterInAckFieldSpecified;
+            }
+            set {
+                this.callOriginParameterInAckFieldSpecified = value;
+            }
+        }
+        
+        public bool callOriginInternInAck {
+            get {
+                return this.callOriginInternInAckField;
+            }
+            set {
+                this.callOriginInternInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callOriginInternInAckSpecified {
+            get {
+                return this.callOriginInternInAckFieldSpecified;
+            }
+            set {
+                this.callOriginInternInAckFieldSpecified = value;
+            }
+        }
+        
+        public bool callOriginExternInAck {
+            get {
+                return this.callOriginExternInAckField;
+            }
+            set {
+                this.callOriginExternInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callOriginExternInAckSpecified {
+            get {
+                return this.callOriginExternInAckFieldSpecified;
+            }
+            set {
+                this.callOriginExternInAckFieldSpecified = value;
+            }
+        }
+        
+        public bool callingDeviceListInAck {
+            get {
+                return this.callingDeviceListInAckField;
+            }
+            set {
+                this.callingDeviceListInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool callingDeviceListInAckSpecified {
+            get {
+                return this.callingDeviceListInAckFieldSpecified;
+            }
+            set {
+                this.callingDeviceListInAckFieldSpecified = value;
+            }
+        }
+        
+        public bool privateDataInAck {
+            get {
+                return this.privateDataInAckField;
+            }
+            set {
+                this.privateDataInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataInAckSpecified {
+            get {
+                return this.privateDataInAckFieldSpecified;
+            }
+            set {
+                this.privateDataInAckFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public partial class GetForwardingCaps {
+        
+        private bool privateDataField;
+        
+        private bool privateDataFieldSpecified;
+        
+        private bool forwardListInAckField;
+        
+        private bool forwardListInAckFieldSpecified;
+        
+        private bool forwardListImmediateInAckField;
+        
+        private bool forwardListImmediateInAckFieldSpecified;
+        
+        private bool forwardListBusyInAckField;
+        
+        private bool forwardListBusyInAckFieldSpecified;
+        
+        private bool forwardListDNDInAckField;
+        
+        private bool forwardListDNDInAckFieldSpecified;
+        
+        private bool forwardListNoAnsInAckField;
+        
+        private bool forwardListNoAnsInAckFieldSpecified;
+        
+        private bool forwardListBusyIntInAckField;
+        
+        private bool forwardListBusyIntInAckFieldSpecified;
+        
+        private bool forwardListBusyExtInAckField;
+        
+        private bool forwardListBusyExtInAckFieldSpecified;
+        
+        private bool forwardListDNDIntInAckField;
+        
+        private bool forwardListDNDIntInAckFieldSpecified;
+        
+        private bool forwardListDNDExtInAckField;
+        
+        private bool forwardListDNDExtInAckFieldSpecified;
+        
+        private bool forwardListNoAnsIntInAckField;
+        
+        private bool forwardListNoAnsIntInAckFieldSpecified;
+        
+        private bool forwardListNoAnsExtInAckField;
+        
+        private bool forwardListNoAnsExtInAckFieldSpecified;
+        
+        private bool forwardListImmIntInAckField;
+        
+        private bool forwardListImmIntInAckFieldSpecified;
+        
+        private bool forwardListImmExtInAckField;
+        
+        private bool forwardListImmExtInAckFieldSpecified;
+        
+        private bool forwardDNInAckField;
+        
+        private bool forwardDNInAckFieldSpecified;
+        
+        private bool forwardDefaultInAckField;
+        
+        private bool forwardDefaultInAckFieldSpecified;
+        
+        private bool forwardDefaultTypeAndDNInAckField;
+        
+        private bool forwardDefaultTypeAndDNInAckFieldSpecified;
+        
+        private bool forwardDefaultTypeInAckField;
+        
+        private bool forwardDefaultTypeInAckFieldSpecified;
+        
+        private bool forwardDefaultDNInAckField;
+        
+        private bool forwardDefaultDNInAckFieldSpecified;
+        
+        private bool ringCountInAckField;
+        
+        private bool ringCountInAckFieldSpecified;
+        
+        private bool privateDataInAckField;
+        
+        private bool privateDataInAckFieldSpecified;
+        
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+            }
+        }
+        
+        public bool forwardListInAck {
+            get {
+                return this.forwardListInAckField;
+            }
+            set {
+                this.forwardListInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool forwardListInAckSpecified {
+            get {
+                return this.forwardListInAckFieldSpecified;
+            }
+            set {
+                this.forwardListInAckFieldSpecified = value;
+            }
+        }
+        
+        public bool forwardListImmediateInAck {
+            get {
+                return this.forwardListImmediateInAckField;
+            }
+            set {
+                this.forwardListImmediateInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool forwardListImmediateInAckSpecified {
+            get {
+                return this.forwardListImmediateInAckFieldSpecified;
+            }
+            set {
+                this.forwardListImmediateInAckFieldSpecified = value;
+            }
+        }
+        
+        public bool forwardListBusyInAck {
+            get {
+                return this.forwardListBusyInAckField;
+            }
+            set {
+                this.forwardListBusyInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool forwardListBusyInAckSpecified {
+            get {
+                return this.forwardListBusyInAckFieldSpecified;
+            }
+            set {
+                this.forwardListBusyInAckFieldSpecified = value;
+            }
+        }
+        
+        public bool forwardListDNDInAck {
+            get {
+                return this.forwardListDNDInAckField;
+            }
+            set {
+                this.forwardListDNDInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool forwardListDNDInAckSpecified {
+            get {
+                return this.forwardListDNDInAckFieldSpecified;
+            }
+            set {
+                this.forwardListDNDInAckFieldSpecified = value;
+            }
+        }
+        
+        public bool forwardListNoAnsInAck {
+            get {
+                return this.forwardListNoAnsInAckField;
+            }
+            set {
+                this.forwardListNoAnsInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool forwardListNoAnsInAckSpecified {
+            get {
+                return this.forwardListNoAnsInAckFieldSpecified;
+            }
+            set {
+                this.forwardListNoAnsInAckFieldSpecified = value;
+            }
+        }
+        
+        public bool forwardListBusyIntInAck {
+            get {
+                return this.forwardListBusyIntInAckField;
+            }
+            set {
+                this.forwardListBusyIntInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool forwardListBusyIntInAckSpecified {
+            get {
+                return this.forwardListBusyIntInAckFieldSpecified;
+            }
+            set {
+                this.forwardListBusyIntInAckFieldSpecified = value;
+            }
+        }
+        
+        public bool forwardListBusyExtInAck {
+            get {
+                return this.forwardListBusyExtInAckField;
+            }
+            set {
+                this.forwardListBusyExtInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool forwardListBusyExtInAckSpecified {
+            get {
+                return this.forwardListBusyExtInAckFieldSpecified;
+            }
+            set {
+                this.forwardListBusyExtInAckFieldSpecified = value;
+            }
+        }
+        
+        public bool forwardListDNDIntInAck {
+            get {
+                return this.forwardListDNDIntInAckField;
+            }
+            set {
+                this.forwardListDNDIntInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool forwardListDNDIntInAckSpecified {
+            get {
+                return this.forwardListDNDIntInAckFieldSpecified;
+            }
+            set {
+                this.forwardListDNDIntInAckFieldSpecified = value;
+            }
+        }
+        
+        public bool forwardListDNDExtInAck {
+            get {
+                return this.forwardListDNDExtInAckField;
+            }
+            set {
+                this.forwardListDNDExtInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool forwardListDNDExtInAckSpecified {
+            get {
+                return this.forwardListDNDExtInAckFieldSpecified;
+            }
+            set {
+                this.forwardListDNDExtInAckFieldSpecified = value;
+            }
+        }
+        
+        public bool forwardListNoAnsIntInAck {
+            get {
+                return this.forwardListNoAnsIntInAckField;
+            }
+            set {
+                this.forwardListNoAnsIntInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool forwardListNoAnsIntInAckSpecified {
+            get {
+                return this.forwardListNoAnsIntInAckFieldSpecified;
+            }
+            set {
+                this.forwardListNoAnsIntInAckFieldSpecified = value;
+            }
+        }
+        
+        public bool forwardListNoAnsExtInAck {
+            get {
+                return this.forwardListNoAnsExtInAckField;
+            }
+            set {
+                this.forwardListNoAnsExtInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool forwardListNoAnsExtInAckSpecified {
+            get {
+                return this.forwardListNoAnsExtInAckFieldSpecified;
+            }
+            set {
+                this.forwardListNoAnsExtInAckFieldSpecified = value;
+            }
+        }
+        
+        public bool forwardListImmIntInAck {
+            get {
+                return this.forwardListImmIntInAckField;
+            }
+            set {
+                this.forwardListImmIntInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool forwardListImmIntInAckSpecified {
+            get {
+                return this.forwardListImmIntInAckFieldSpecified;
+            }
+            set {
+                this.forwardListImmIntInAckFieldSpecified = value;
+            }
+        }
+        
+        public bool forwardListImmExtInAck {
+            get {
+                return this.forwardListImmExtInAckField;
+            }
+            set {
+                this.forwardListImmExtInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool forwardListImmExtInAckSpecified {
+            get {
+                return this.forwardListImmExtInAckFieldSpecified;
+            }
+            set {
+                this.forwardListImmExtInAckFieldSpecified = value;
+            }
+        }
+        
+        public bool forwardDNInAck {
+            get {
+                return this.forwardDNInAckField;
+            }
+            set {
+                this.forwardDNInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool forwardDNInAckSpecified {
+            get {
+                return this.forwardDNInAckFieldSpecified;
+            }
+            set {
+                this.forwardDNInAckFieldSpecified = value;
+            }
+        }
+        
+        public bool forwardDefaultInAck {
+            get {
+                return this.forwardDefaultInAckField;
+            }
+            set {
+                this.forwardDefaultInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool forwardDefaultInAckSpecified {
+            get {
+                return this.forwardDefaultInAckFieldSpecified;
+            }
+            set {
+                this.forwardDefaultInAckFieldSpecified = value;
+            }
+        }
+        
+        public bool forwardDefaultTypeAndDNInAck {
+            get {
+                return this.forwardDefaultTypeAndDNInAckField;
+            }
+            set {
+                this.forwardDefaultTypeAndDNInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool forwardDefaultTypeAndDNInAckSpecified {
+            get {
+                return this.forwardDefaultTypeAndDNInAckFieldSpecified;
+            }
+            set {
+                this.forwardDefaultTypeAndDNInAckFieldSpecified = value;
+            }
+        }
+        
+        public bool forwardDefaultTypeInAck {
+            get {
+                return this.forwardDefaultTypeInAckField;
+            }
+            set {
+                this.forwardDefaultTypeInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool forwardDefaultTypeInAckSpecified {
+            get {
+                return this.forwardDefaultTypeInAckFieldSpecified;
+            }
+            set {
+                this.forwardDefaultTypeInAckFieldSpecified = value;
+            }
+        }
+        
+        public bool forwardDefaultDNInAck {
+            get {
+                return this.forwardDefaultDNInAckField;
+            }
+            set {
+                this.forwardDefaultDNInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool forwardDefaultDNInAckSpecified {
+            get {
+                return this.forwardDefaultDNInAckFieldSpecified;
+            }
+            set {
+                this.forwardDefaultDNInAckFieldSpecified = value;
+            }
+        }
+        
+        public bool ringCountInAck {
+            get {
+                return this.ringCountInAckField;
+            }
+            set {
+                this.ringCountInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ringCountInAckSpecified {
+            get {
+                return this.ringCountInAckFieldSpecified;
+            }
+            set {
+                this.ringCountInAckFieldSpecified = value;
+            }
+        }
+        
+        public bool privateDataInAck {
+            get {
+                return this.privateDataInAckField;
+            }
+            set {
+                this.privateDataInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataInAckSpecified {
+            get {
+                return this.privateDataInAckFieldSpecified;
+            }
+            set {
+                this.privateDataInAckFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public partial class GetLastNumberDialedCaps {
+        
+        private bool privateDataField;
+        
+        private bool privateDataFieldSpecified;
+        
+        private bool privateDataInAckField;
+        
+        private bool privateDataInAckFieldSpecified;
+        
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+            }
+        }
+        
+        public bool privateDataInAck {
+            get {
+                return this.privateDataInAckField;
+            }
+            set {
+                this.privateDataInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataInAckSpecified {
+            get {
+                return this.privateDataInAckFieldSpecified;
+            }
+            set {
+                this.privateDataInAckFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public partial class GetRouteingModeCaps {
+        
+        private bool privateDataField;
+        
+        private bool privateDataFieldSpecified;
+        
+        private bool privateDataInAckField;
+        
+        private bool privateDataInAckFieldSpecified;
+        
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+            }
+        }
+        
+        public bool privateDataInAck {
+            get {
+                return this.privateDataInAckField;
+            }
+            set {
+                this.privateDataInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataInAckSpecified {
+            get {
+                return this.privateDataInAckFieldSpecified;
+            }
+            set {
+                this.privateDataInAckFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public partial class SetAgentStateCaps {
+        
+        private bool requestedAgentStateLoggedOnField;
+        
+        private bool requestedAgentStateLoggedOnFieldSpecified;
+        
+        private bool requestedAgentStateLoggedOffField;
+        
+        private bool requestedAgentStateLoggedOffFieldSpecified;
+        
+        private bool requestedAgentStateNotReadyField;
+        
+        private bool requestedAgentStateNotReadyFieldSpecified;
+        
+        private bool requestedAgentStateReadyField;
+        
+        private bool requestedAgentStateReadyFieldSpecified;
+        
+        private bool requestedAgentStateWorkingAfterCallField;
+        
+        private bool requestedAgentStateWorkingAfterCallFieldSpecified;
+        
+        private bool agentIDField;
+        
+        private bool agentIDFieldSpecified;
+        
+        private bool passwordField;
+        
+        private bool passwordFieldSpecified;
+        
+        private bool groupField;
+        
+        private bool groupFieldSpecified;
+        
+        private bool privateDataField;
+        
+        private bool privateDataFieldSpecified;
+        
+        private bool pendingAgentStateWorkingAfterCallInAckField;
+        
+        private bool pendingAgentStateWorkingAfterCallInAckFieldSpecified;
+        
+        private bool pendingAgentStateNotReadyInAckField;
+        
+        private bool pendingAgentStateNotReadyInAckFieldSpecified;
+        
+        private bool pendingAgentStateNullInAckField;
+        
+        private bool pendingAgentStateNullInAckFieldSpecified;
+        
+        private bool privateDataInAckField;
+        
+        private bool privateDataInAckFieldSpecified;
+        
+        private bool ackModelMultiStepField;
+        
+        private bool ackModelMultiStepFieldSpecified;
+        
+        private bool groupDeviceAllowedInReqField;
+        
+        private bool groupDeviceAllowedInReqFieldSpecified;
+        
+        private bool aCDDeviceAllowedInReqField;
+        
+        private bool aCDDeviceAllowedInReqFieldSpecified;
+        
+        private bool delayTransitionIfBusyField;
+        
+        private bool delayTransitionIfBusyFieldSpecified;
+        
+        private bool delayTransitionIfWorkingAfterCallField;
+        
+        private bool delayTransitionIfWorkingAfterCallFieldSpecified;
+        
+        public bool requestedAgentStateLoggedOn {
+            get {
+                return this.requestedAgentStateLoggedOnField;
+            }
+            set {
+                this.requestedAgentStateLoggedOnField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool requestedAgentStateLoggedOnSpecified {
+            get {
+                return this.requestedAgentStateLoggedOnFieldSpecified;
+            }
+            set {
+                this.requestedAgentStateLoggedOnFieldSpecified = value;
+            }
+        }
+        
+        public bool requestedAgentStateLoggedOff {
+            get {
+                return this.requestedAgentStateLoggedOffField;
+            }
+            set {
+                this.requestedAgentStateLoggedOffField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool requestedAgentStateLoggedOffSpecified {
+            get {
+                return this.requestedAgentStateLoggedOffFieldSpecified;
+            }
+            set {
+                this.requestedAgentStateLoggedOffFieldSpecified = value;
+            }
+        }
+        
+        public bool requestedAgentStateNotReady {
+            get {
+                return this.requestedAgentStateNotReadyField;
+            }
+            set {
+                this.requestedAgentStateNotReadyField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool requestedAgentStateNotReadySpecified {
+            get {
+                return this.requestedAgentStateNotReadyFieldSpecified;
+            }
+            set {
+                this.requestedAgentStateNotReadyFieldSpecified = value;
+            }
+        }
+        
+        public bool requestedAgentStateReady {
+            get {
+                return this.requestedAgentStateReadyField;
+            }
+            set {
+                this.requestedAgentStateReadyField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool requestedAgentStateReadySpecified {
+            get {
+                return this.requestedAgentStateReadyFieldSpecified;
+            }
+            set {
+                this.requestedAgentStateReadyFieldSpecified = value;
+            }
+        }
+        
+        public bool requestedAgentStateWorkingAfterCall {
+            get {
+                return this.requestedAgentStateWorkingAfterCallField;
+            }
+            set {
+                this.requestedAgentStateWorkingAfterCallField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool requestedAgentStateWorkingAfterCallSpecified {
+            get {
+                return this.requestedAgentStateWorkingAfterCallFieldSpecified;
+            }
+            set {
+                this.requestedAgentStateWorkingAfterCallFieldSpecified = value;
+            }
+        }
+        
+        public bool agentID {
+            get {
+                return this.agentIDField;
+            }
+            set {
+                this.agentIDField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool agentIDSpecified {
+            get {
+                return this.agentIDFieldSpecified;
+            }
+            set {
+                this.agentIDFieldSpecified = value;
+            }
+        }
+        
+        public bool password {
+            get {
+                return this.passwordField;
+            }
+            set {
+                this.passwordField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool passwordSpecified {
+            get {
+                return this.passwordFieldSpecified;
+            }
+            set {
+                this.passwordFieldSpecified = value;
+            }
+        }
+        
+        public bool group {
+            get {
+                return this.groupField;
+            }
+            set {
+                this.groupField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool groupSpecified {
+            get {
+                return this.groupFieldSpecified;
+            }
+            set {
+                this.groupFieldSpecified = value;
+            }
+        }
+        
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+            }
+        }
+        
+        public bool pendingAgentStateWorkingAfterCallInAck {
+            get {
+                return this.pendingAgentStateWorkingAfterCallInAckField;
+            }
+            set {
+                this.pendingAgentStateWorkingAfterCallInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool pendingAgentStateWorkingAfterCallInAckSpecified {
+            get {
+                return this.pendingAgentStateWorkingAfterCallInAckFieldSpecified;
+            }
+            set {
+                this.pendingAgentStateWorkingAfterCallInAckFieldSpecified = value;
+            }
+        }
+        
+        public bool pendingAgentStateNotReadyInAck {
+            get {
+                return this.pendingAgentStateNotReadyInAckField;
+            }
+            set {
+                this.pendingAgentStateNotReadyInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool pendingAgentStateNotReadyInAckSpecified {
+            get {
+                return this.pendingAgentStateNotReadyInAckFieldSpecified;
+            }
+            set {
+                this.pendingAgentStateNotReadyInAckFieldSpecified = value;
+            }
+        }
+        
+        public bool pendingAgentStateNullInAck {
+            get {
+                return this.pendingAgentStateNullInAckField;
+            }
+            set {
+                this.pendingAgentStateNullInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool pendingAgentStateNullInAckSpecified {
+            get {
+                return this.pendingAgentStateNullInAckFieldSpecified;
+            }
+            set {
+                this.pendingAgentStateNullInAckFieldSpecified = value;
+            }
+        }
+        
+        public bool privateDataInAck {
+            get {
+                return this.privateDataInAckField;
+            }
+            set {
+                this.privateDataInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataInAckSpecified {
+            get {
+                return this.privateDataInAckFieldSpecified;
+            }
+            set {
+                this.privateDataInAckFieldSpecified = value;
+            }
+        }
+        
+        public bool ackModelMultiStep {
+            get {
+                return this.ackModelMultiStepField;
+            }
+            set {
+                this.ackModelMultiStepField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ackModelMultiStepSpecified {
+            get {
+                return this.ackModelMultiStepFieldSpecified;
+            }
+            set {
+                this.ackModelMultiStepFieldSpecified = value;
+            }
+        }
+        
+        public bool groupDeviceAllowedInReq {
+            get {
+                return this.groupDeviceAllowedInReqField;
+            }
+            set {
+                this.groupDeviceAllowedInReqField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool groupDeviceAllowedInReqSpecified {
+            get {
+                return this.groupDeviceAllowedInReqFieldSpecified;
+            }
+            set {
+                this.groupDeviceAllowedInReqFieldSpecified = value;
+            }
+        }
+        
+        public bool aCDDeviceAllowedInReq {
+            get {
+                return this.aCDDeviceAllowedInReqField;
+            }
+            set {
+                this.aCDDeviceAllowedInReqField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool aCDDeviceAllowedInReqSpecified {
+            get {
+                return this.aCDDeviceAllowedInReqFieldSpecified;
+            }
+            set {
+                this.aCDDeviceAllowedInReqFieldSpecified = value;
+            }
+        }
+        
+        public bool delayTransitionIfBusy {
+            get {
+                return this.delayTransitionIfBusyField;
+            }
+            set {
+                this.delayTransitionIfBusyField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool delayTransitionIfBusySpecified {
+            get {
+                return this.delayTransitionIfBusyFieldSpecified;
+            }
+            set {
+                this.delayTransitionIfBusyFieldSpecified = value;
+            }
+        }
+        
+        public bool delayTransitionIfWorkingAfterCall {
+            get {
+                return this.delayTransitionIfWorkingAfterCallField;
+            }
+            set {
+                this.delayTransitionIfWorkingAfterCallField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool delayTransitionIfWorkingAfterCallSpecified {
+            get {
+                return this.delayTransitionIfWorkingAfterCallFieldSpecified;
+            }
+            set {
+                this.delayTransitionIfWorkingAfterCallFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public partial class SetAutoAnswerCaps {
+        
+        private bool numberOfRingsField;
+        
+        private bool numberOfRingsFieldSpecified;
+        
+        private bool privateDataField;
+        
+        private bool privateDataFieldSpecified;
+        
+        private bool privateDataInAckField;
+        
+        private bool privateDataInAckFieldSpecified;
+        
+        private bool ackModelMultiStepField;
+        
+        private bool ackModelMultiStepFieldSpecified;
+        
+        public bool numberOfRings {
+            get {
+                return this.numberOfRingsField;
+            }
+            set {
+                this.numberOfRingsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool numberOfRingsSpecified {
+            get {
+                return this.numberOfRingsFieldSpecified;
+            }
+            set {
+                this.numberOfRingsFieldSpecified = value;
+            }
+        }
+        
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+            }
+        }
+        
+        public bool privateDataInAck {
+            get {
+                return this.privateDataInAckField;
+            }
+            set {
+                this.privateDataInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataInAckSpecified {
+            get {
+                return this.privateDataInAckFieldSpecified;
+            }
+            set {
+                this.privateDataInAckFieldSpecified = value;
+            }
+        }
+        
+        public bool ackModelMultiStep {
+            get {
+                return this.ackModelMultiStepField;
+            }
+            set {
+                this.ackModelMultiStepField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ackModelMultiStepSpecified {
+            get {
+                return this.ackModelMultiStepFieldSpecified;
+            }
+            set {
+                this.ackModelMultiStepFieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,104 @@
+namespace DMCCED6_2 {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public class GetSpeakerVolumeCaps {
+        
+        private bool auditoryApparatusField;
+        
+        private bool auditoryApparatusFieldSpecified;
+        
+        private bool privateDataField;
+        
+        private bool privateDataFieldSpecified;
+        
+        private bool speakerVolAbsInAckField;
+        
+        private bool speakerVolAbsInAckFieldSpecified;
+        
+        private bool privateDataInAckField;
+        
+        private bool privateDataInAckFieldSpecified;
+        
+        public bool auditoryApparatus {
+            get {
+                return this.auditoryApparatusField;
+            }
+            set {
+                this.auditoryApparatusField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool auditoryApparatusSpecified {
+            get {
+                return this.auditoryApparatusFieldSpecified;
+            }
+            set {
+                this.auditoryApparatusFieldSpecified = value;
+            }
+        }
+        
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+            }
+        }
+        
+        public bool speakerVolAbsInAck {
+            get {
+                return this.speakerVolAbsInAckField;
+            }
+            set {
+                this.speakerVolAbsInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool speakerVolAbsInAckSpecified {
+            get {
+                return this.speakerVolAbsInAckFieldSpecified;
+            }
+            set {
+                this.speakerVolAbsInAckFieldSpecified = value;
+            }
+        }
+        
+        public bool privateDataInAck {
+            get {
+                return this.privateDataInAckField;
+            }
+            set {
+                this.privateDataInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataInAckSpecified {
+            get {
+                return this.privateDataInAckFieldSpecified;
+            }
+            set {
+                this.privateDataInAckFieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,1534 @@
+namespace DMCCED6_2 
+{
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public class LogicalServList {
+        
+        private CallBackNonCallRelCaps callBackNonCallRelField;
+        
+        private CallBackMsgNonCallRelCaps callBackMsgNonCallRelField;
+        
+        private CancelCallBackCaps cancelCallBackField;
+        
+        private CancelCallBackMsgCaps cancelCallBackMsgField;
+        
+        private GetAgentStateCaps getAgentStateField;
+        
+        private GetAutoAnswerCaps getAutoAnswerField;
+        
+        private GetAutoWorkModeCaps getAutoWorkModeField;
+        
+        private GetCallerIDStatusCaps getCallerIDStatusField;
+        
+        private GetDoNotDisturbCaps getDoNotDisturbField;
+        
+        private GetForwardingCaps getForwardingField;
+        
+        private GetLastNumberDialedCaps getLastNumberDialedField;
+        
+        private GetRouteingModeCaps getRouteingModeField;
+        
+        private SetAgentStateCaps setAgentStateField;
+        
+        private SetAutoAnswerCaps setAutoAnswerField;
+        
+        private SetAutoWorkModeCaps setAutoWorkModeField;
+        
+        private SetCallerIDStatusCaps setCallerIDStatusField;
+        
+        private SetDoNotDisturbCaps setDoNotDisturbField;
+        
+        private SetForwardingCaps setForwardingField;
+        
+        private SetRouteingModeCaps setRouteingModeField;
+        
+        /// <remarks/>
+        public CallBackNonCallRelCaps callBackNonCallRel {
+            get {
+                return this.callBackNonCallRelField;
+            }
+            set {
+                this.callBackNonCallRelField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public CallBackMsgNonCallRelCaps callBackMsgNonCallRel {
+            get {
+                return this.callBackMsgNonCallRelField;
+            }
+            set {
+                this.callBackMsgNonCallRelField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public CancelCallBackCaps cancelCallBack {
+            get {
+                return this.cancelCallBackField;
+            }
+            set {
+                this.cancelCallBackField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public CancelCallBackMsgCaps cancelCallBackMsg {
+            get {
+                return this.cancelCallBackMsgField;
+            }
+            set {
+                this.cancelCallBackMsgField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public GetAgentStateCaps getAgentState {
+            get {
+                return this.getAgentStateField;
+            }
+            set {
+                this.getAgentStateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public GetAutoAnswerCaps getAutoAnswer {
+            get {
+                return this.getAutoAnswerField;
+            }
+            set {
+                this.getAutoAnswerField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public GetAutoWorkModeCaps getAutoWorkMode {
+            get {
+                return this.getAutoWorkModeField;
+            }
+            set {
+                this.getAutoWorkModeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public GetCallerIDStatusCaps getCallerIDStatus {
+            get {
+                return this.getCallerIDStatusField;
+            }
+            set {
+                this.getCallerIDStatusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public GetDoNotDisturbCaps getDoNotDisturb {
+            get {
+                return this.getDoNotDisturbField;
+            }
+            set {
+                this.getDoNotDisturbField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public GetForwardingCaps getForwarding {
+            get {
+                return this.getForwardingField;
+            }
+            set {
+                this.getForwardingField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public GetLastNumberDialedCaps getLastNumberDialed {
+            get {
+                return this.getLastNumberDialedField;
+            }
+            set {
+                this.getLastNumberDialedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public GetRouteingModeCaps getRouteingMode {
+            get {
+                return this.getRouteingModeField;
+            }
+            set {
+                this.getRouteingModeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public SetAgentStateCaps setAgentState {
+            get {
+                return this.setAgentStateField;
+            }
+            set {
+                this.setAgentStateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public SetAutoAnswerCaps setAutoAnswer {
+            get {
+                return this.setAutoAnswerField;
+            }
+            set {
+                this.setAutoAnswerField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public SetAutoWorkModeCaps setAutoWorkMode {
+            get {
+                return this.setAutoWorkModeField;
+            }
+            set {
+                this.setAutoWorkModeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public SetCallerIDStatusCaps setCallerIDStatus {
+            get {
+                return this.setCallerIDStatusField;
+            }
+            set {
+                this.setCallerIDStatusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public SetDoNotDisturbCaps setDoNotDisturb {
+            get {
+                return this.setDoNotDisturbField;
+            }
+            set {
+                this.setDoNotDisturbField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public SetForwardingCaps setForwarding {
+            get {
+                return this.setForwardingField;
+            }
+            set {
+                this.setForwardingField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public SetRouteingModeCaps setRouteingMode {
+            get {
+                return this.setRouteingModeField;
+            }
+            set {
+                this.setRouteingModeField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public class CallBackNonCallRelCaps {
+        
+        private bool privateDataField;
+        
+        private bool privateDataFieldSpecified;
+        
+        private bool privateDataInAckField;
+        
+        private bool privateDataInAckFieldSpecified;
+        
+        private bool additionalReqForbiddenField;
+        
+        private bool additionalReqForbiddenFieldSpecified;
+        
+        private bool ackModelMultiStepField;
+        
+        private bool ackModelMultiStepFieldSpecified;
+        
+        /// <remarks/>
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool privateDataInAck {
+            get {
+                return this.privateDataInAckField;
+            }
+            set {
+                this.privateDataInAckField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataInAckSpecified {
+            get {
+                return this.privateDataInAckFieldSpecified;
+            }
+            set {
+                this.privateDataInAckFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool additionalReqForbidden {
+            get {
+                return this.additionalReqForbiddenField;
+            }
+            set {
+                this.additionalReqForbiddenField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool additionalReqForbiddenSpecified {
+            get {
+                return this.additionalReqForbiddenFieldSpecified;
+            }
+            set {
+                this.additionalReqForbiddenFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool ackModelMultiStep {
+            get {
+                return this.ackModelMultiStepField;
+            }
+            set {
+                this.ackModelMultiStepField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ackModelMultiStepSpecified {
+            get {
+                return this.ackModelMultiStepFieldSpecified;
+            }
+            set {
+                this.ackModelMultiStepFieldSpecified = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public class CallBackMsgNonCallRelCaps {
+        
+        private bool privateDataField;
+        
+        private bool privateDataFieldSpecified;
+        
+        private bool privateDataInAckField;
+        
+        private bool privateDataInAckFieldSpecified;
+        
+        private bool additionalReqForbiddenField;
+        
+        private bool additionalReqForbiddenFieldSpecified;
+        
+        private bool ackModelMultiStepField;
+        
+        private bool ackModelMultiStepFieldSpecified;
+        
+        /// <remarks/>
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool privateDataInAck {
+            get {
+                return this.privateDataInAckField;
+            }
+            set {
+                this.privateDataInAckField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataInAckSpecified {
+            get {
+                return this.privateDataInAckFieldSpecified;
+            }
+            set {
+                this.privateDataInAckFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool additionalReqForbidden {
+            get {
+                return this.additionalReqForbiddenField;
+            }
+            set {
+                this.additionalReqForbiddenField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool additionalReqForbiddenSpecified {
+            get {
+                return this.additionalReqForbiddenFieldSpecified;
+            }
+            set {
+                this.additionalReqForbiddenFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool ackModelMultiStep {
+            get {
+                return this.ackModelMultiStepField;
+            }
+            set {
+                this.ackModelMultiStepField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ackModelMultiStepSpecified {
+            get {
+                return this.ackModelMultiStepFieldSpecified;
+            }
+            set {
+                this.ackModelMultiStepFieldSpecified = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public class CancelCallBackCaps {
+        
+        private bool privateDataField;
+        
+        private bool privateDataFieldSpecified;
+        
+        private bool privateDataInAckField;
+        
+        private bool privateDataInAckFieldSpecified;
+        
+        private bool ackModelMultiStepField;
+        
+        private bool ackModelMultiStepFieldSpecified;
+        
+        private bool supportsClearingField;
+        
+        private bool supportsClearingFieldSpecified;
+        
+        /// <remarks/>
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool privateDataInAck {
+            get {
+                return this.privateDataInAckField;
+            }
+            set {
+                this.privateDataInAckField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataInAckSpecified {
+            get {
+                return this.privateDataInAckFieldSpecified;
+            }
+            set {
+                this.privateDataInAckFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool ackModelMultiStep {
+            get {
+                return this.ackModelMultiStepField;
+            }
+            set {
+                this.ackModelMultiStepField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ackModelMultiStepSpecified {
+            get {
+                return this.ackModelMultiStepFieldSpecified;
+            }
+            set {
+                this.ackModelMultiStepFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool supportsClearing {
+            get {
+                return this.supportsClearingField;
+            }
+            set {
+                this.supportsClearingField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool supportsClearingSpecified {
+            get {
+                return this.supportsClearingFieldSpecified;
+            }
+            set {
+                this.supportsClearingFieldSpecified = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public class CancelCallBackMsgCaps {
+        
+        private bool privateDataField;
+        
+        private bool privateDataFieldSpecified;
+        
+        private bool privateDataInAckField;
+        
+        private bool privateDataInAckFieldSpecified;
+        
+        private bool ackModelMultiStepField;
+        
+        private bool ackModelMultiStepFieldSpecified;
+        
+        private bool supportsClearingField;
+        
+        private bool supportsClearingFieldSpecified;
+        
+        /// <remarks/>
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool privateDataInAck {
+            get {
+                return this.privateDataInAckField;
+            }
+            set {
+                this.privateDataInAckField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataInAckSpecified {
+            get {
+                return this.privateDataInAckFieldSpecified;
+            }
+            set {
+                this.privateDataInAckFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool ackModelMultiStep {
+            get {
+                return this.ackModelMultiStepField;
+            }
+            set {
+                this.ackModelMultiStepField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ackModelMultiStepSpecified {
+            get {
+                return this.ackModelMultiStepFieldSpecified;
+            }
+            set {
+                this.ackModelMultiStepFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool supportsClearing {
+            get {
+                return this.supportsClearingField;
+            }
+            set {
+                this.supportsClearingField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool supportsClearingSpecified {
+            get {
+                return this.supportsClearingFieldSpecified;
+            }
+            set {
+                this.supportsClearingFieldSpecified = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public class GetAgentStateCaps {
+        
+        private bool acdGroupField;
+        
+        private bool acdGroupFieldSpecified;
+        
+        private bool privateDataField;
+        
+        private bool privateDataFieldSpecified;
+        
+        private bool agentStateListAgentIDInAckField;
+        
+        private bool agentStateListAgentIDInAckFieldSpecified;
+        
+        private bool agentGroupInAckField;
+        
+        private bool agentGroupInAckFieldSpecified;
+        
+        private bool pendingAgentStateInAckField;
+        
+        private bool pendingAgentStateInAckFieldSpecified;
+        
+        private bool agentStateConditionForcedPauseInAckField;
+        
+        private bool agentStateConditionForcedPauseInAckFieldSpecified;
+        
+        private bool agentStateConditionPauseInAckField;
+        
+        private bool agentStateConditionPauseInAckFieldSpecified;
+        
+        private bool privateDataInAckField;
+        
+        private bool privateDataInAckFieldSpecified;
+        
+        /// <remarks/>
+        public bool acdGroup {
+            get {
+                return this.acdGroupField;
+            }
+            set {
+                this.acdGroupField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool acdGroupSpecified {
+            get {
+                return this.acdGroupFieldSpecified;
+            }
+            set {
+                this.acdGroupFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool agentStateListAgentIDInAck {
+            get {
+                return this.agentStateListAgentIDInAckField;
+            }
+            set {
+                this.agentStateListAgentIDInAckField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool agentStateListAgentIDInAckSpecified {
+            get {
+                return this.agentStateListAgentIDInAckFieldSpecified;
+            }
+            set {
+                this.agentStateListAgentIDInAckFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool agentGroupInAck {
+            get {
+                return this.agentGroupInAckField;
+            }
+            set {
+                this.agentGroupInAckField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool agentGroupInAckSpecified {
+            get {
+                return this.agentGroupInAckFieldSpecified;
+            }
+            set {
+                this.agentGroupInAckFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool pendingAgentStateInAck {
+            get {
+                return this.pendingAgentStateInAckField;
+            }
+            set {
+                this.pendingAgentStateInAckField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool pendingAgentStateInAckSpecified {
+            get {
+                return this.pendingAgentStateInAckFieldSpecified;
+            }
+            set {
+                this.pendingAgentStateInAckFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool agentStateConditionForcedPauseInAck {
+            get {
+                return this.agentStateConditionForcedPauseInAckField;
+            }
+            set {
+                this.agentStateConditionForcedPauseInAckField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool agentStateConditionForcedPauseInAckSpecified {
+            get {
+                return this.agentStateConditionForcedPauseInAckFieldSpecified;
+            }
+            set {
+                this.agentStateConditionForcedPauseInAckFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool agentStateConditionPauseInAck {
+            get {
+                return this.agentStateConditionPauseInAckField;
+            }
+            set {
+                this.agentStateConditionPauseInAckField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool agentStateConditionPauseInAckSpecified {
+            get {
+                return this.agentStateConditionPauseInAckFieldSpecified;
+            }
+            set {
+                this.agentStateConditionPauseInAckFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool privateDataInAck {
+            get {
+                return this.privateDataInAckField;
+            }
+            set {
+                this.privateDataInAckField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataInAckSpecified {
+            get {
+                return this.privateDataInAckFieldSpecified;
+            }
+            set {
+                this.privateDataInAckFieldSpecified = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public class GetAutoAnswerCaps {
+        
+        private bool privateDataField;
+        
+        private bool privateDataFieldSpecified;
+        
+        private bool numberOfRingsInAckField;
+        
+        private bool numberOfRingsInAckFieldSpecified;
+        
+        private bool privateDataInAckField;
+        
+        private bool privateDataInAckFieldSpecified;
+        
+        /// <remarks/>
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool numberOfRingsInAck {
+            get {
+                return this.numberOfRingsInAckField;
+            }
+            set {
+                this.numberOfRingsInAckField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool numberOfRingsInAckSpecified {
+            get {
+                return this.numberOfRingsInAckFieldSpecified;
+            }
+            set {
+                this.numberOfRingsInAckFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool privateDataInAck {
+            get {
+                return this.privateDataInAckField;
+            }
+            set {
+                this.privateDataInAckField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataInAckSpecified {
+            get {
+                return this.privateDataInAckFieldSpecified;
+            }
+            set {
+                this.privateDataInAckFieldSpecified = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public class GetAutoWorkModeCaps {
+        
+    private bool privateDataField;
+        
+    private bool privateDataFieldSpecified;
+        
+    private bool autoWorkIntervalInAckField;
+        
+    private bool autoWorkIntervalInAckFieldSpecified;
+        
+    private bool privateDataInAckField;
+        
+    private bool privateDataInAckFieldSpecified;
+        
+        /// <remarks/>
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool autoWorkIntervalInAck {
+            get {
+                return this.autoWorkIntervalInAckField;
+            }
+            set {
+                this.autoWorkIntervalInAckField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool autoWorkIntervalInAckSpecified {
+            get {
+                return this.autoWorkIntervalInAckFieldSpecified;
+            }
+            set {
+                this.autoWorkIntervalInAckFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool privateDataInAck {
+            get {
+                return this.privateDataInAckField;
+            }
+            set {
+                this.privateDataInAckField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataInAckSpecified {
+            get {
+                return this.privateDataInAckFieldSpecified;
+            }
+            set {
+                this.privateDataInAckFieldSpecified = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public class MessageWaitingCaps {
+        
+    private bool deviceForMsgField;
+        
+    private bool deviceForMsgFieldSpecified;
+
+    private bool privateDataField;
+
+    private bool privateDataFieldSpecified;
+
+    /// <remarks/>
+    public bool deviceForMsg {
+        get {
+            return this.deviceForMsgField;
+        }
+        set {
+            this.deviceForMsgField = value;
+        }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool deviceForMsgSpecified {
+        get {
+            return this.deviceForMsgFieldSpecified;
+        }
+        set {
+            this.deviceForMsgFieldSpecified = value;
+        }
+    }
+
+    /// <remarks/>
+    public bool privateData {
+        get {
+            return this.privateDataField;
+        }
+        set {
+            this.privateDataField = value;
+        }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool privateDataSpecified {
+        get {
+            return this.privateDataFieldSpecified;
+        }
+        set {
+            this.privateDataFieldSpecified = value;
+        }
+    }
+}
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public class MicrophoneGainCaps {
+        
+    private bool microphoneGainAbsField;
+        
+    private bool microphoneGainAbsFieldSpecified;
+        
+    private bool microphoneGainIncField;
+        
+    private bool microphoneGainIncFieldSpecified;
+        
+    private bool privateDataField;
+        
+        private bool privateDataFieldSpecified;
+        
+        /// <remarks/>
+        public bool microphoneGainAbs {
+            get {
+                return this.microphoneGainAbsField;
+            }
+            set {
+                this.microphoneGainAbsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool microphoneGainAbsSpecified {
+            get {
+                return this.microphoneGainAbsFieldSpecified;
+            }
+            set {
+                this.microphoneGainAbsFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool microphoneGainInc {
+            get {
+                return this.microphoneGainIncField;
+            }
+            set {
+                this.microphoneGainIncField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool microphoneGainIncSpecified {
+            get {
+                return this.microphoneGainIncFieldSpecified;
+            }
+            set {
+                this.microphoneGainIncFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public class MicrophoneMuteCaps {
+        
+    private bool privateDataField;
+
+    private bool privateDataFieldSpecified;
+
+    /// <remarks/>
+    public bool privateData {
+        get {
+            return this.privateDataField;
+        }
+        set {
+            this.privateDataField = value;
+        }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool privateDataSpecified {
+        get {
+            return this.privateDataFieldSpecified;
+        }
+        set {
+            this.privateDataFieldSpecified = value;
+        }
+    }
+}
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public class RingerStatusCaps {
+        
+    private bool ringerModeRingingField;
+        
+    private bool ringerModeRingingFieldSpecified;
+        
+    private bool ringerModeNotRingingField;
+        
+    private bool ringerModeNotRingingFieldSpecified;
+        
+    private bool ringCountField;
+        
+    private bool ringCountFieldSpecified;
+        
+    private bool ringPatternField;
+        
+    private bool ringPatternFieldSpecified;
+        
+    private bool ringVolumeAbsField;
+        
+    private bool ringVolumeAbsFieldSpecified;
+        
+    private bool ringVolumeIncField;
+        
+    private bool ringVolumeIncFieldSpecified;
+        
+    private bool privateDataField;
+
+    private bool privateDataFieldSpecified;
+
+    /// <remarks/>
+    public bool ringerModeRinging {
+        get {
+            return this.ringerModeRingingField;
+        }
+        set {
+            this.ringerModeRingingField = value;
+        }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool ringerModeRingingSpecified {
+        get {
+            return this.ringerModeRingingFieldSpecified;
+        }
+        set {
+            this.ringerModeRingingFieldSpecified = value;
+        }
+    }
+
+    /// <remarks/>
+    public bool ringerModeNotRinging {
+        get {
+            return this.ringerModeNotRingingField;
+        }
+        set {
+            this.ringerModeNotRingingField = value;
+        }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool ringerModeNotRingingSpecified {
+        get {
+            return this.ringerModeNotRingingFieldSpecified;
+        }
+        set {
+            this.ringerModeNotRingingFieldSpecified = value;
+        }
+    }
+
+    /// <remarks/>
+    public bool ringCount {
+        get {
+            return this.ringCountField;
+        }
+        set {
+            this.ringCountField = value;
+        }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool ringCountSpecified {
+        get {
+            return this.ringCountFieldSpecified;
+        }
+        set {
+            this.ringCountFieldSpecified = value;
+        }
+    }
+
+    /// <remarks/>
+    public bool ringPattern {
+        get {
+            return this.ringPatternField;
+        }
+        set {
+            this.ringPatternField = value;
+        }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool ringPatternSpecified {
+        get {
+            return this.ringPatternFieldSpecified;
+        }
+        set {
+            this.ringPatternFieldSpecified = value;
+        }
+    }
+
+    /// <remarks/>
+    public bool ringVolumeAbs {
+        get {
+            return this.ringVolumeAbsField;
+        }
+        set {
+            this.ringVolumeAbsField = value;
+        }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool ringVolumeAbsSpecified {
+        get {
+            return this.ringVolumeAbsFieldSpecified;
+        }
+        set {
+            this.ringVolumeAbsFieldSpecified = value;
+        }
+    }
+
+    /// <remarks/>
+    public bool ringVolumeInc {
+        get {
+            return this.ringVolumeIncField;
+        }
+        set {
+            this.ringVolumeIncField = value;
+        }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool ringVolumeIncSpecified {
+        get {
+            return this.ringVolumeIncFieldSpecified;
+        }
+        set {
+            this.ringVolumeIncFieldSpecified = value;
+        }
+    }
+
+    /// <remarks/>
+    public bool privateData {
+        get {
+            return this.privateDataField;
+        }
+        set {
+            this.privateDataField = value;
+        }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool privateDataSpecified {
+        get {
+            return this.privateDataFieldSpecified;
+        }
+        set {
+            this.privateDataFieldSpecified = value;
+        }
+    }
+}
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public class SpeakerMuteCaps {
+        
+    private bool privateDataField;
+
+    private bool privateDataFieldSpecified;
+
+    /// <remarks/>
+    public bool privateData {
+        get {
+            return this.privateDataField;
+        }
+        set {
+            this.privateDataField = value;
+        }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool privateDataSpecified {
+        get {
+            return this.privateDataFieldSpecified;
+        }
+        set {
+            this.privateDataFieldSpecified = value;
+        }
+    }
+}
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public class SpeakerVolumeCaps {
+        
+    private bool speakerVolumeAbsField;
+        
+    private bool speakerVolumeAbsFieldSpecified;
+        
+    private bool speakerVolumeIncField;
+        
+    private bool speakerVolumeIncFieldSpecified;
+        
+    private bool privateDataField;
+
+    private bool privateDataFieldSpecified;
+
+    /// <remarks/>
+    public bool speakerVolumeAbs {
+        get {
+            return this.speakerVolumeAbsField;
+        }
+        set {
+            this.speakerVolumeAbsField = value;
+        }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool speakerVolumeAbsSpecified {
+        get {
+            return this.speakerVolumeAbsFieldSpecified;
+        }
+        set {
+            this.speakerVolumeAbsFieldSpecified = value;
+        }
+    }
+
+    /// <remarks/>
+    public bool speakerVolumeInc {
+        get {
+            return this.speakerVolumeIncField;
+        }
+        set {
+            this.speakerVolumeIncField = value;
+        }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool speakerVolumeIncSpecified {
+        get {
+            return this.speakerVolumeIncFieldSpecified;
+        }
+        set {
+            this.speakerVolumeIncFieldSpecified = value;
+        }
+    }
+
+    /// <remarks/>
+    public bool privateData {
+        get {
+            return this.privateDataField;
+        }
+        set {
+            this.privateDataField = value;
+        }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool privateDataSpecified {
+        get {
+            return this.privateDataFieldSpecified;
+        }
+        set {
+            this.privateDataFieldSpecified = value;
+        }
+    }
+}
+}

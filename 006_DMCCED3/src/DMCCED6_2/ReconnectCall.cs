@@ -1,0 +1,44 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace DMCCED6_2 {
+    [GeneratedCode("xsd", "2.0.50727.42")]
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [XmlRoot(Namespace = "http://www.ecma-international.org/standards/ecma-323/csta/ed3", IsNullable = false)]
+    [XmlType(AnonymousType = true, Namespace = "http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public class ReconnectCall {
+        private ConnectionID activeCallField;
+        private ConnectionID heldCallField;
+        private CSTACommonArguments extensionsField;
+
+        public ConnectionID activeCall {
+            get {
+                return activeCallField;
+            }
+            set {
+                activeCallField = value;
+            }
+        }
+        public ConnectionID heldCall {
+            get {
+                return heldCallField;
+            }
+            set {
+                heldCallField = value;
+            }
+        }
+        public CSTACommonArguments extensions {
+            get {
+                return extensionsField;
+            }
+            set {
+                extensionsField = value;
+            }
+        }
+    }
+}

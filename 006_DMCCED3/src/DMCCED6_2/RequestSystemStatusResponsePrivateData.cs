@@ -1,0 +1,36 @@
+namespace DMCCED6_2 {
+    using System.Xml.Serialization;
+
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.galdevia.com/csta")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.galdevia.com/csta", IsNullable=false)]
+    public class RequestSystemStatusResponsePrivateData {
+        
+        private SwitchTlinkStatus[] switchTlinkStatusField;
+        
+        private string actualProtocolVersionField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("switchTlinkStatus")]
+        public SwitchTlinkStatus[] switchTlinkStatus {
+            get {
+                return this.switchTlinkStatusField;
+            }
+            set {
+                this.switchTlinkStatusField = value;
+            }
+        }
+        
+        public string actualProtocolVersion {
+            get {
+                return this.actualProtocolVersionField;
+            }
+            set {
+                this.actualProtocolVersionField = value;
+            }
+        }
+    }
+}

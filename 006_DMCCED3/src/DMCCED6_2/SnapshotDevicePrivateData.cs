@@ -1,0 +1,36 @@
+namespace DMCCED6_2 {
+    using System.Xml.Serialization;
+
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.galdevia.com/csta")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.galdevia.com/csta", IsNullable=false)]
+    public class SnapshotDevicePrivateData {
+        
+        private bool getStationStatusField;
+        
+        private bool getStationStatusFieldSpecified;
+        
+        public bool getStationStatus {
+            get {
+                return this.getStationStatusField;
+            }
+            set {
+                this.getStationStatusField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool getStationStatusSpecified {
+            get {
+                return this.getStationStatusFieldSpecified;
+            }
+            set {
+                this.getStationStatusFieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,79 @@
+namespace DMCCED8_0_1 {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public partial class GetSpeakerMuteCaps {
+        private bool auditoryApparatusField;
+        
+        private bool auditoryApparatusFieldSpecified;
+        
+        private bool privateDataInAckField;
+        
+        private bool privateDataInAckFieldSpecified;
+        
+        private bool privateDataField;
+        
+        private bool privateDataFieldSpecified;
+
+        public bool auditoryApparatus {
+            get {
+                return this.auditoryApparatusField;
+            }
+            set {
+                this.auditoryApparatusField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool auditoryApparatusSpecified {
+            get {
+                return this.auditoryApparatusFieldSpecified;
+            }
+            set {
+                this.auditoryApparatusFieldSpecified = value;
+            }
+        }
+        
+        public bool privateDataInAck {
+            get {
+                return this.privateDataInAckField;
+            }
+            set {
+                this.privateDataInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataInAckSpecified {
+            get {
+                return this.privateDataInAckFieldSpecified;
+            }
+            set {
+                this.privateDataInAckFieldSpecified = value;
+            }
+        }
+        
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+            }
+        }
+    }
+}

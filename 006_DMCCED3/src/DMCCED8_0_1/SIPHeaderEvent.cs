@@ -1,0 +1,78 @@
+#pragma warning disable 1591
+
+namespace DMCCED8_0_1 {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.galdevia.com/csta")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.galdevia.com/csta", IsNullable=false)]
+    public partial class SIPHeaderEvent {
+        
+        private DeviceID deviceField;
+        
+        private string eventListenerIdField;
+        
+        private int callIdField;
+        
+        private string buttonField;
+        
+        private string sipHeaderField;
+        
+        /// <remarks/>
+        public DeviceID device {
+            get {
+                return this.deviceField;
+            }
+            set {
+                this.deviceField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string eventListenerId {
+            get {
+                return this.eventListenerIdField;
+            }
+            set {
+                this.eventListenerIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int callId {
+            get {
+                return this.callIdField;
+            }
+            set {
+                this.callIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string button {
+            get {
+                return this.buttonField;
+            }
+            set {
+                this.buttonField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string sipHeader {
+            get {
+                return this.sipHeaderField;
+            }
+            set {
+                this.sipHeaderField = value;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

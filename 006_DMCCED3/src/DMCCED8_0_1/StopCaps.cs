@@ -1,0 +1,116 @@
+#pragma warning disable 1591
+
+namespace DMCCED8_0_1 {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public partial class StopCaps {
+        private bool msgToBeStoppedField;
+        
+        private bool msgToBeStoppedFieldSpecified;
+        
+        private bool resourceField;
+        
+        private bool resourceFieldSpecified;
+        
+        private bool privateDataField;
+        
+        private bool privateDataFieldSpecified;
+        
+        private bool privateDataInAckField;
+        
+        private bool privateDataInAckFieldSpecified;
+        
+        /// <remarks/>
+        public bool msgToBeStopped {
+            get {
+                return this.msgToBeStoppedField;
+            }
+            set {
+                this.msgToBeStoppedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool msgToBeStoppedSpecified {
+            get {
+                return this.msgToBeStoppedFieldSpecified;
+            }
+            set {
+                this.msgToBeStoppedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool resource {
+            get {
+                return this.resourceField;
+            }
+            set {
+                this.resourceField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool resourceSpecified {
+            get {
+                return this.resourceFieldSpecified;
+            }
+            set {
+                this.resourceFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool privateDataInAck {
+            get {
+                return this.privateDataInAckField;
+            }
+            set {
+                this.privateDataInAckField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataInAckSpecified {
+            get {
+                return this.privateDataInAckFieldSpecified;
+            }
+            set {
+                this.privateDataInAckFieldSpecified = value;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,195 @@
+namespace DMCCED8_1 {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3", IsNullable=false)]
+    public partial class BridgedEvent {
+        
+        private string monitorCrossRefIDField;
+        
+        private ConnectionID bridgedConnectionField;
+        
+        private SubjectDeviceID bridgedAppearanceField;
+        
+        private LocalConnectionState localConnectionInfoField;
+        
+        private bool localConnectionInfoFieldSpecified;
+        
+        private CorrelatorData correlatorDataField;
+        
+        private UserData userDataField;
+        
+        private EventCause causeField;
+        
+        private ServicesPermitted servicesPermittedField;
+        
+        private MediaCallCharacteristics mediaCallCharacteristicsField;
+        
+        private CallCharacteristics callCharacteristicsField;
+        
+        private ConnectionInformation bridgedConnectionInfoField;
+        
+        private CallLinkageData callLinkageDataField;
+        
+        private string languagePreferencesField;
+        
+        private CSTACommonArguments extensionsField;
+        
+        /// <remarks/>
+        public string monitorCrossRefID {
+            get {
+                return this.monitorCrossRefIDField;
+            }
+            set {
+                this.monitorCrossRefIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ConnectionID bridgedConnection {
+            get {
+                return this.bridgedConnectionField;
+            }
+            set {
+                this.bridgedConnectionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public SubjectDeviceID bridgedAppearance {
+            get {
+                return this.bridgedAppearanceField;
+            }
+            set {
+                this.bridgedAppearanceField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public LocalConnectionState localConnectionInfo {
+            get {
+                return this.localConnectionInfoField;
+            }
+            set {
+                this.localConnectionInfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool localConnectionInfoSpecified {
+            get {
+                return this.localConnectionInfoFieldSpecified;
+            }
+            set {
+                this.localConnectionInfoFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public CorrelatorData correlatorData {
+            get {
+                return this.correlatorDataField;
+            }
+            set {
+                this.correlatorDataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public UserData userData {
+            get {
+                return this.userDataField;
+            }
+            set {
+                this.userDataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public EventCause cause {
+            get {
+                return this.causeField;
+            }
+            set {
+                this.causeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ServicesPermitted servicesPermitted {
+            get {
+                return this.servicesPermittedField;
+            }
+            set {
+                this.servicesPermittedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public MediaCallCharacteristics mediaCallCharacteristics {
+            get {
+                return this.mediaCallCharacteristicsField;
+            }
+            set {
+                this.mediaCallCharacteristicsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public CallCharacteristics callCharacteristics {
+            get {
+                return this.callCharacteristicsField;
+            }
+            set {
+                this.callCharacteristicsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ConnectionInformation bridgedConnectionInfo {
+            get {
+                return this.bridgedConnectionInfoField;
+            }
+            set {
+                this.bridgedConnectionInfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public CallLinkageData callLinkageData {
+            get {
+                return this.callLinkageDataField;
+            }
+            set {
+                this.callLinkageDataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string languagePreferences {
+            get {
+                return this.languagePreferencesField;
+            }
+            set {
+                this.languagePreferencesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public CSTACommonArguments extensions {
+            get {
+                return this.extensionsField;
+            }
+            set {
+                this.extensionsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,40 @@
+namespace DMCCED8_1 {
+    using System.Xml.Serialization;
+    
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.galdevia.com/csta")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.galdevia.com/csta", IsNullable=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Serializable()]
+    public partial class CallClearedEventPrivateData {
+        
+        private ReasonCode reasonField;
+        
+        private bool reasonFieldSpecified;
+        
+        /// <remarks/>
+        public ReasonCode reason {
+            get {
+                return this.reasonField;
+            }
+            set {
+                this.reasonField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool reasonSpecified {
+            get {
+                return this.reasonFieldSpecified;
+            }
+            set {
+                this.reasonFieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,287 @@
+namespace DMCCED8_1 {
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public partial class GenerateDigitsCaps {
+        
+        private bool digitModeDTMFField;
+        
+        private bool digitModeDTMFFieldSpecified;
+        
+        private bool digitModePulseField;
+        
+        private bool digitModePulseFieldSpecified;
+        
+        private bool toneDurationField;
+        
+        private bool toneDurationFieldSpecified;
+        
+        private bool pulseRateField;
+        
+        private bool pulseRateFieldSpecified;
+        
+        private bool pauseDurationField;
+        
+        private bool pauseDurationFieldSpecified;
+        
+        private bool privateDataField;
+        
+        private bool privateDataFieldSpecified;
+        
+        private bool privateDataInAckField;
+        
+        private bool privateDataInAckFieldSpecified;
+        
+        private bool deviceIDOnlyField;
+        
+        private bool deviceIDOnlyFieldSpecified;
+        
+        private bool supportsDTMFTonesABCDField;
+        
+        private bool supportsDTMFTonesABCDFieldSpecified;
+        
+        private bool supportsPauseToneCharField;
+        
+        private bool supportsPauseToneCharFieldSpecified;
+        
+        private bool ackModelMultiStepField;
+        
+        private bool ackModelMultiStepFieldSpecified;
+        
+        /// <remarks/>
+        public bool digitModeDTMF {
+            get {
+                return this.digitModeDTMFField;
+            }
+            set {
+                this.digitModeDTMFField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool digitModeDTMFSpecified {
+            get {
+                return this.digitModeDTMFFieldSpecified;
+            }
+            set {
+                this.digitModeDTMFFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool digitModePulse {
+            get {
+                return this.digitModePulseField;
+            }
+            set {
+                this.digitModePulseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool digitModePulseSpecified {
+            get {
+                return this.digitModePulseFieldSpecified;
+            }
+            set {
+                this.digitModePulseFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool toneDuration {
+            get {
+                return this.toneDurationField;
+            }
+            set {
+                this.toneDurationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool toneDurationSpecified {
+            get {
+                return this.toneDurationFieldSpecified;
+            }
+            set {
+                this.toneDurationFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool pulseRate {
+            get {
+                return this.pulseRateField;
+            }
+            set {
+                this.pulseRateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool pulseRateSpecified {
+            get {
+                return this.pulseRateFieldSpecified;
+            }
+            set {
+                this.pulseRateFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool pauseDuration {
+            get {
+                return this.pauseDurationField;
+            }
+            set {
+                this.pauseDurationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool pauseDurationSpecified {
+            get {
+                return this.pauseDurationFieldSpecified;
+            }
+            set {
+                this.pauseDurationFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool privateDataInAck {
+            get {
+                return this.privateDataInAckField;
+            }
+            set {
+                this.privateDataInAckField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataInAckSpecified {
+            get {
+                return this.privateDataInAckFieldSpecified;
+            }
+            set {
+                this.privateDataInAckFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool deviceIDOnly {
+            get {
+                return this.deviceIDOnlyField;
+            }
+            set {
+                this.deviceIDOnlyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool deviceIDOnlySpecified {
+            get {
+                return this.deviceIDOnlyFieldSpecified;
+            }
+            set {
+                this.deviceIDOnlyFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool supportsDTMFTonesABCD {
+            get {
+                return this.supportsDTMFTonesABCDField;
+            }
+            set {
+                this.supportsDTMFTonesABCDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool supportsDTMFTonesABCDSpecified {
+            get {
+                return this.supportsDTMFTonesABCDFieldSpecified;
+            }
+            set {
+                this.supportsDTMFTonesABCDFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool supportsPauseToneChar {
+            get {
+                return this.supportsPauseToneCharField;
+            }
+            set {
+                this.supportsPauseToneCharField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool supportsPauseToneCharSpecified {
+            get {
+                return this.supportsPauseToneCharFieldSpecified;
+            }
+            set {
+                this.supportsPauseToneCharFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool ackModelMultiStep {
+            get {
+                return this.ackModelMultiStepField;
+            }
+            set {
+                this.ackModelMultiStepField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ackModelMultiStepSpecified {
+            get {
+                return this.ackModelMultiStepFieldSpecified;
+            }
+            set {
+                this.ackModelMultiStepFieldSpecified = value;
+            }
+        }
+    }
+}

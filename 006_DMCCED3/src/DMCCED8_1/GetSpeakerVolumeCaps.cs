@@ -1,0 +1,112 @@
+namespace DMCCED8_1 {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public partial class GetSpeakerVolumeCaps {
+        
+        private bool auditoryApparatusField;
+        
+        private bool auditoryApparatusFieldSpecified;
+        
+        private bool privateDataField;
+        
+        private bool privateDataFieldSpecified;
+        
+        private bool speakerVolAbsInAckField;
+        
+        private bool speakerVolAbsInAckFieldSpecified;
+        
+        private bool privateDataInAckField;
+        
+        private bool privateDataInAckFieldSpecified;
+        
+        /// <remarks/>
+        public bool auditoryApparatus {
+            get {
+                return this.auditoryApparatusField;
+            }
+            set {
+                this.auditoryApparatusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool auditoryApparatusSpecified {
+            get {
+                return this.auditoryApparatusFieldSpecified;
+            }
+            set {
+                this.auditoryApparatusFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        public bool speakerVolAbsInAck {
+            get {
+                return this.speakerVolAbsInAckField;
+            }
+            set {
+                this.speakerVolAbsInAckField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool speakerVolAbsInAckSpecified {
+            get {
+                return this.speakerVolAbsInAckFieldSpecified;
+            }
+            set {
+                this.speakerVolAbsInAckFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool privateDataInAck {
+            get {
+                return this.privateDataInAckField;
+            }
+            set {
+                this.privateDataInAckField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataInAckSpecified {
+            get {
+                return this.privateDataInAckFieldSpecified;
+            }
+            set {
+                this.privateDataInAckFieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,87 @@
+namespace DMCCED8_1 {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public partial class SpeakerVolumeCaps {
+        
+        private bool speakerVolumeAbsField;
+        
+        private bool speakerVolumeAbsFieldSpecified;
+        
+        private bool speakerVolumeIncField;
+        
+        private bool speakerVolumeIncFieldSpecified;
+        
+        private bool privateDataField;
+        
+        private bool privateDataFieldSpecified;
+        
+        /// <remarks/>
+        public bool speakerVolumeAbs {
+            get {
+                return this.speakerVolumeAbsField;
+            }
+            set {
+                this.speakerVolumeAbsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool speakerVolumeAbsSpecified {
+            get {
+                return this.speakerVolumeAbsFieldSpecified;
+            }
+            set {
+                this.speakerVolumeAbsFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool speakerVolumeInc {
+            get {
+                return this.speakerVolumeIncField;
+            }
+            set {
+                this.speakerVolumeIncField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool speakerVolumeIncSpecified {
+            get {
+                return this.speakerVolumeIncFieldSpecified;
+            }
+            set {
+                this.speakerVolumeIncFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,75 @@
+namespace DMCCED8_1
+{
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.galdevia.com/csta", AnonymousType = true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.galdevia.com/csta", IsNullable = false)]
+    public partial class TonesRetrievedEvent
+    {
+
+        private SubjectDeviceID deviceField;
+
+        private TcollCause tcollcauseField;
+
+        private string tonesField;
+
+        private string monitorCrossRefIDField;
+
+        /// <remarks/>
+        public SubjectDeviceID device
+        {
+            get
+            {
+                return this.deviceField;
+            }
+            set
+            {
+                this.deviceField = value;
+            }
+        }
+
+        /// <remarks/>
+        public TcollCause tcollcause
+        {
+            get
+            {
+                return this.tcollcauseField;
+            }
+            set
+            {
+                this.tcollcauseField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string tones
+        {
+            get
+            {
+                return this.tonesField;
+            }
+            set
+            {
+                this.tonesField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Namespace = "http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+        public string monitorCrossRefID
+        {
+            get
+            {
+                return this.monitorCrossRefIDField;
+            }
+            set
+            {
+                this.monitorCrossRefIDField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+/*
+ * Handler signature for diverted events, which carries
+ * ThirdPartyCallController.DivertedEventEventArgs.
+ */
+namespace Galdevia.ApplicationEnablement.DMCC
+{
+    public delegate void DivertedEventHandler(object sender, ThirdPartyCallController.DivertedEventEventArgs e);
+
+}

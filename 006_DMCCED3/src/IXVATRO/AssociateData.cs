@@ -1,0 +1,106 @@
+namespace IXVATRO {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3", IsNullable=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class AssociateData {
+        private ConnectionID existingCallField;
+        private byte[] accountCodeField;
+        private byte[] authCodeField;
+        private CorrelatorData correlatorDataField;
+        private byte[] callQualifyingDataField;
+        private CallCharacteristics callCharacteristicsField;
+        private string subjectOfCallField;
+        private string languagePreferencesField;
+        private CSTACommonArguments extensionsField;
+        /// <remarks/>
+        public ConnectionID existingCall {
+            get {
+                return this.existingCallField;
+            }
+            set {
+                this.existingCallField = value;
+            }
+        }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="hexBinary")]
+        public byte[] accountCode {
+            get {
+                return this.accountCodeField;
+            }
+            set {
+                this.accountCodeField = value;
+            }
+        }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="hexBinary")]
+        public byte[] authCode {
+            get {
+                return this.authCodeField;
+            }
+            set {
+                this.authCodeField = value;
+            }
+        }
+        /// <remarks/>
+        public CorrelatorData correlatorData {
+            get {
+                return this.correlatorDataField;
+            }
+            set {
+                this.correlatorDataField = value;
+            }
+        }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="hexBinary")]
+        public byte[] callQualifyingData {
+            get {
+                return this.callQualifyingDataField;
+            }
+            set {
+                this.callQualifyingDataField = value;
+            }
+        }
+        /// <remarks/>
+        public CallCharacteristics callCharacteristics {
+            get {
+                return this.callCharacteristicsField;
+            }
+            set {
+                this.callCharacteristicsField = value;
+            }
+        }
+        /// <remarks/>
+        public string subjectOfCall {
+            get {
+                return this.subjectOfCallField;
+            }
+            set {
+                this.subjectOfCallField = value;
+            }
+        }
+        /// <remarks/>
+        public string languagePreferences {
+            get {
+                return this.languagePreferencesField;
+            }
+            set {
+                this.languagePreferencesField = value;
+            }
+        }
+        /// <remarks/>
+        public CSTACommonArguments extensions {
+            get {
+                return this.extensionsField;
+            }
+            set {
+                this.extensionsField = value;
+            }
+        }
+    }
+} // namespace IXVATRO

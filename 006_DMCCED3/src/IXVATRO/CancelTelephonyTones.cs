@@ -1,0 +1,33 @@
+namespace IXVATRO {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3", IsNullable=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class CancelTelephonyTones {
+        private ConnectionID connectionToStopToneField;
+        private CSTACommonArguments extensionsField;
+        /// <remarks/>
+        public ConnectionID connectionToStopTone {
+            get {
+                return this.connectionToStopToneField;
+            }
+            set {
+                this.connectionToStopToneField = value;
+            }
+        }
+        /// <remarks/>
+        public CSTACommonArguments extensions {
+            get {
+                return this.extensionsField;
+            }
+            set {
+                this.extensionsField = value;
+            }
+        }
+    }
+} // namespace IXVATRO

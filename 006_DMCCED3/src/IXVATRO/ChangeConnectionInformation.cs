@@ -1,0 +1,43 @@
+namespace IXVATRO {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3", IsNullable=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ChangeConnectionInformation {
+        private ConnectionID connectionToBeChangedField;
+        private ConnectionInformation requestedConnectionInfoField;
+        private CSTACommonArguments extensionsField;
+        /// <remarks/>
+        public ConnectionID connectionToBeChanged {
+            get {
+                return this.connectionToBeChangedField;
+            }
+            set {
+                this.connectionToBeChangedField = value;
+            }
+        }
+        /// <remarks/>
+        public ConnectionInformation requestedConnectionInfo {
+            get {
+                return this.requestedConnectionInfoField;
+            }
+            set {
+                this.requestedConnectionInfoField = value;
+            }
+        }
+        /// <remarks/>
+        public CSTACommonArguments extensions {
+            get {
+                return this.extensionsField;
+            }
+            set {
+                this.extensionsField = value;
+            }
+        }
+    }
+} // namespace IXVATRO

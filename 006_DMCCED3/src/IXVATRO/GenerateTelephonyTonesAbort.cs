@@ -1,0 +1,60 @@
+namespace IXVATRO {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.galdevia.com/csta")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.galdevia.com/csta", IsNullable=false)]
+    public class GenerateTelephonyTonesAbort {
+        private ConnectionID connectionField;
+        
+        private TelephonyTone telephonyToneField;
+        
+        private TelephonyToneReasonCode failedToneResponseField;
+        
+        private string eventListenerIdField;
+        
+        /// <remarks/>
+        public ConnectionID connection {
+            get {
+                return this.connectionField;
+            }
+            set {
+                this.connectionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TelephonyTone telephonyTone {
+            get {
+                return this.telephonyToneField;
+            }
+            set {
+                this.telephonyToneField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TelephonyToneReasonCode failedToneResponse {
+            get {
+                return this.failedToneResponseField;
+            }
+            set {
+                this.failedToneResponseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string eventListenerId {
+            get {
+                return this.eventListenerIdField;
+            }
+            set {
+                this.eventListenerIdField = value;
+            }
+        }
+    }
+}

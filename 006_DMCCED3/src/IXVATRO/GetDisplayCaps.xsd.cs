@@ -1,0 +1,149 @@
+namespace IXVATRO {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public class GetDisplayCaps {
+        
+        private bool displayIDField;
+
+        private bool displayIDFieldSpecified;
+
+        private bool privateDataField;
+
+        private bool privateDataFieldSpecified;
+
+        private bool characterSetASCIIField;
+
+        private bool characterSetASCIIFieldSpecified;
+
+        private bool characterSetUnicodeField;
+
+        private bool characterSetUnicodeFieldSpecified;
+
+        private bool characterSetProprietaryField;
+
+        private bool characterSetProprietaryFieldSpecified;
+
+        private bool privateDataInAckField;
+
+        private bool privateDataInAckFieldSpecified;
+        
+        public bool displayID {
+            get {
+                return this.displayIDField;
+            }
+            set {
+                this.displayIDField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool displayIDSpecified {
+            get {
+                return this.displayIDFieldSpecified;
+            }
+            set {
+                this.displayIDFieldSpecified = value;
+            }
+        }
+        
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+            }
+        }
+        
+        public bool characterSetASCII {
+            get {
+                return this.characterSetASCIIField;
+            }
+            set {
+                this.characterSetASCIIField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool characterSetASCIISpecified {
+            get {
+                return this.characterSetASCIIFieldSpecified;
+            }
+            set {
+                this.characterSetASCIIFieldSpecified = value;
+            }
+        }
+        
+        public bool characterSetUnicode {
+            get {
+                return this.characterSetUnicodeField;
+            }
+            set {
+                this.characterSetUnicodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool characterSetUnicodeSpecified {
+            get {
+                return this.characterSetUnicodeFieldSpecified;
+            }
+            set {
+                this.characterSetUnicodeFieldSpecified = value;
+            }
+        }
+        
+        public bool characterSetProprietary {
+            get {
+                return this.characterSetProprietaryField;
+            }
+            set {
+                this.characterSetProprietaryField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool characterSetProprietarySpecified {
+            get {
+                return this.characterSetProprietaryFieldSpecified;
+            }
+            set {
+                this.characterSetProprietaryFieldSpecified = value;
+            }
+        }
+        
+        public bool privateDataInAck {
+            get {
+                return this.privateDataInAckField;
+            }
+            set {
+                this.privateDataInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataInAckSpecified {
+            get {
+                return this.privateDataInAckFieldSpecified;
+            }
+            set {
+                this.privateDataInAckFieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,218 @@
+namespace IXVATRO {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public partial class GetLampModeCaps {
+        
+        private bool lampField;
+        
+        private bool lampFieldSpecified;
+        
+        private bool privateDataField;
+        
+        private bool privateDataFieldSpecified;
+        
+        private bool lampModeInAckField;
+        
+        private bool lampModeInAckFieldSpecified;
+        
+        private bool lampBrightnessNormalField;
+        
+        private bool lampBrightnessNormalFieldSpecified;
+        
+        private bool lampBrightnessDimField;
+        
+        private bool lampBrightnessDimFieldSpecified;
+        
+        private bool lampBrightnessBrightField;
+        
+        private bool lampBrightnessBrightFieldSpecified;
+        
+        private bool lampColorInAckField;
+        
+        private bool lampColorInAckFieldSpecified;
+        
+        private bool buttonInAckField;
+        
+        private bool buttonInAckFieldSpecified;
+        
+        private bool privateDataInAckField;
+        
+        private bool privateDataInAckFieldSpecified;
+        
+        public bool lamp {
+            get {
+                return this.lampField;
+            }
+            set {
+                this.lampField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool lampSpecified {
+            get {
+                return this.lampFieldSpecified;
+            }
+            set {
+                this.lampFieldSpecified = value;
+            }
+        }
+        
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+            }
+        }
+        
+        public bool lampModeInAck {
+            get {
+                return this.lampModeInAckField;
+            }
+            set {
+                this.lampModeInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool lampModeInAckSpecified {
+            get {
+                return this.lampModeInAckFieldSpecified;
+            }
+            set {
+                this.lampModeInAckFieldSpecified = value;
+            }
+        }
+        
+        public bool lampBrightnessNormal {
+            get {
+                return this.lampBrightnessNormalField;
+            }
+            set {
+                this.lampBrightnessNormalField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool lampBrightnessNormalSpecified {
+            get {
+                return this.lampBrightnessNormalFieldSpecified;
+            }
+            set {
+                this.lampBrightnessNormalFieldSpecified = value;
+            }
+        }
+        
+        public bool lampBrightnessDim {
+            get {
+                return this.lampBrightnessDimField;
+            }
+            set {
+                this.lampBrightnessDimField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool lampBrightnessDimSpecified {
+            get {
+                return this.lampBrightnessDimFieldSpecified;
+            }
+            set {
+                this.lampBrightnessDimFieldSpecified = value;
+            }
+        }
+        
+        public bool lampBrightnessBright {
+            get {
+                return this.lampBrightnessBrightField;
+            }
+            set {
+                this.lampBrightnessBrightField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool lampBrightnessBrightSpecified {
+            get {
+                return this.lampBrightnessBrightFieldSpecified;
+            }
+            set {
+                this.lampBrightnessBrightFieldSpecified = value;
+            }
+        }
+        
+        public bool lampColorInAck {
+            get {
+                return this.lampColorInAckField;
+            }
+            set {
+                this.lampColorInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool lampColorInAckSpecified {
+            get {
+                return this.lampColorInAckFieldSpecified;
+            }
+            set {
+                this.lampColorInAckFieldSpecified = value;
+            }
+        }
+        
+        public bool buttonInAck {
+            get {
+                return this.buttonInAckField;
+            }
+            set {
+                this.buttonInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool buttonInAckSpecified {
+            get {
+                return this.buttonInAckFieldSpecified;
+            }
+            set {
+                this.buttonInAckFieldSpecified = value;
+            }
+        }
+        
+        public bool privateDataInAck {
+            get {
+                return this.privateDataInAckField;
+            }
+            set {
+                this.privateDataInAckField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataInAckSpecified {
+            get {
+                return this.privateDataInAckFieldSpecified;
+            }
+            set {
+                this.privateDataInAckFieldSpecified = value;
+            }
+        }
+    }
+}

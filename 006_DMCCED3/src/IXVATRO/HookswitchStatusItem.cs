@@ -1,0 +1,30 @@
+namespace IXVATRO {
+    using System.Xml.Serialization;
+
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public class HookswitchStatusItem {
+        private string hookswitchField;
+        private bool hookswitchOnHookField;
+        public string hookswitch {
+            get {
+                return this.hookswitchField;
+            }
+            set {
+                this.hookswitchField = value;
+            }
+        }
+        public bool hookswitchOnHook {
+            get {
+                return this.hookswitchOnHookField;
+            }
+            set {
+                this.hookswitchOnHookField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,37 @@
+namespace IXVATRO {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public partial class MiscMediaCallCharacteristics {
+        
+        private bool supportAdjustmentField;
+        
+        private bool supportAdjustmentFieldSpecified;
+        
+        /// <remarks/>
+        public bool supportAdjustment {
+            get {
+                return this.supportAdjustmentField;
+            }
+            set {
+                this.supportAdjustmentField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool supportAdjustmentSpecified {
+            get {
+                return this.supportAdjustmentFieldSpecified;
+            }
+            set {
+                this.supportAdjustmentFieldSpecified = value;
+            }
+        }
+    }
+}

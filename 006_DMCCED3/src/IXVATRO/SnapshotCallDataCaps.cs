@@ -1,0 +1,201 @@
+using System.Xml.Serialization;
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.Xml;
+using System;
+
+#pragma warning disable 1591
+
+namespace IXVATRO {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public partial class SnapshotCallDataCaps {
+        
+        private bool segmentIDField;
+        
+        private bool segmentIDFieldSpecified;
+        
+        private bool localConnectionStateField;
+        
+        private bool localConnectionStateFieldSpecified;
+        
+        private bool mediaServiceInformationListField;
+        
+        private bool mediaServiceInformationListFieldSpecified;
+        
+        private bool mediaServiceVersionField;
+        
+        private bool mediaServiceVersionFieldSpecified;
+        
+        private bool mediaServiceInstanceField;
+        
+        private bool mediaServiceInstanceFieldSpecified;
+        
+        private bool mediaStreamIDField;
+        
+        private bool mediaStreamIDFieldSpecified;
+        
+        private bool connectionInformationField;
+        
+        private bool connectionInformationFieldSpecified;
+        
+        private bool privateDataField;
+        
+        private bool privateDataFieldSpecified;
+        
+        public bool segmentID {
+            get {
+                return this.segmentIDField;
+            }
+            set {
+                this.segmentIDField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool segmentIDSpecified {
+            get {
+                return this.segmentIDFieldSpecified;
+            }
+            set {
+                this.segmentIDFieldSpecified = value;
+            }
+        }
+        
+        public bool localConnectionState {
+            get {
+                return this.localConnectionStateField;
+            }
+            set {
+                this.localConnectionStateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool localConnectionStateSpecified {
+            get {
+                return this.localConnectionStateFieldSpecified;
+            }
+            set {
+                this.localConnectionStateFieldSpecified = value;
+            }
+        }
+        
+        public bool mediaServiceInformationList {
+            get {
+                return this.mediaServiceInformationListField;
+            }
+            set {
+                this.mediaServiceInformationListField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool mediaServiceInformationListSpecified {
+            get {
+                return this.mediaServiceInformationListFieldSpecified;
+            }
+            set {
+                this.mediaServiceInformationListFieldSpecified = value;
+            }
+        }
+        
+        public bool mediaServiceVersion {
+            get {
+                return this.mediaServiceVersionField;
+            }
+            set {
+                this.mediaServiceVersionField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool mediaServiceVersionSpecified {
+            get {
+                return this.mediaServiceVersionFieldSpecified;
+            }
+            set {
+                this.mediaServiceVersionFieldSpecified = value;
+            }
+        }
+        
+        public bool mediaServiceInstance {
+            get {
+                return this.mediaServiceInstanceField;
+            }
+            set {
+                this.mediaServiceInstanceField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool mediaServiceInstanceSpecified {
+            get {
+                return this.mediaServiceInstanceFieldSpecified;
+            }
+            set {
+                this.mediaServiceInstanceFieldSpecified = value;
+            }
+        }
+        
+        public bool mediaStreamID {
+            get {
+                return this.mediaStreamIDField;
+            }
+            set {
+                this.mediaStreamIDField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool mediaStreamIDSpecified {
+            get {
+                return this.mediaStreamIDFieldSpecified;
+            }
+            set {
+                this.mediaStreamIDFieldSpecified = value;
+            }
+        }
+        
+        public bool connectionInformation {
+            get {
+                return this.connectionInformationField;
+            }
+            set {
+                this.connectionInformationField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool connectionInformationSpecified {
+            get {
+                return this.connectionInformationFieldSpecified;
+            }
+            set {
+                this.connectionInformationFieldSpecified = value;
+            }
+        }
+        
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,30 @@
+namespace IXVATRO {
+    using System.Xml.Serialization;
+
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public class SpeakerMuteItem {
+        private string auditoryApparatusField;
+        private bool speakerMuteOnField;
+        public string auditoryApparatus {
+            get {
+                return this.auditoryApparatusField;
+            }
+            set {
+                this.auditoryApparatusField = value;
+            }
+        }
+        public bool speakerMuteOn {
+            get {
+                return this.speakerMuteOnField;
+            }
+            set {
+                this.speakerMuteOnField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,37 @@
+namespace IXVATRO {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public partial class VendorSpecEvents {
+        
+        private bool privateField;
+        
+        private bool privateFieldSpecified;
+        
+        /// <remarks/>
+        public bool @private {
+            get {
+                return this.privateField;
+            }
+            set {
+                this.privateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateSpecified {
+            get {
+                return this.privateFieldSpecified;
+            }
+            set {
+                this.privateFieldSpecified = value;
+            }
+        }
+    }
+}

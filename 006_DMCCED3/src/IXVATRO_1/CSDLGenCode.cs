@@ -1,0 +1,821 @@
+namespace IXVATRO_1 {
+    using System.Xml.Serialization;
+
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public partial class MonitorObject : CSTAObject {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public partial class StatusFilter {
+        
+        private bool initializingField;
+        
+        private bool initializingFieldSpecified;
+        
+        private bool enabledField;
+        
+        private bool enabledFieldSpecified;
+        
+        private bool normalField;
+        
+        private bool normalFieldSpecified;
+        
+        private bool messageLostField;
+        
+        private bool messageLostFieldSpecified;
+        
+        private bool disabledField;
+        
+        private bool disabledFieldSpecified;
+        
+        private bool partiallyDisabledField;
+        
+        private bool partiallyDisabledFieldSpecified;
+        
+        private bool overloadImminentField;
+        
+        private bool overloadImminentFieldSpecified;
+        
+        private bool overloadReachedField;
+        
+        private bool overloadReachedFieldSpecified;
+        
+        private bool overloadRelievedField;
+        
+        private bool overloadRelievedFieldSpecified;
+        
+        public bool initializing {
+            get {
+                return this.initializingField;
+            }
+            set {
+                this.initializingField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool initializingSpecified {
+            get {
+                return this.initializingFieldSpecified;
+            }
+            set {
+                this.initializingFieldSpecified = value;
+            }
+        }
+        
+        public bool enabled {
+            get {
+                return this.enabledField;
+            }
+            set {
+                this.enabledField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool enabledSpecified {
+            get {
+                return this.enabledFieldSpecified;
+            }
+            set {
+                this.enabledFieldSpecified = value;
+            }
+        }
+        
+        public bool normal {
+            get {
+                return this.normalField;
+            }
+            set {
+                this.normalField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool normalSpecified {
+            get {
+                return this.normalFieldSpecified;
+            }
+            set {
+                this.normalFieldSpecified = value;
+            }
+        }
+        
+        public bool messageLost {
+            get {
+                return this.messageLostField;
+            }
+            set {
+                this.messageLostField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool messageLostSpecified {
+            get {
+                return this.messageLostFieldSpecified;
+            }
+            set {
+                this.messageLostFieldSpecified = value;
+            }
+        }
+        
+        public bool disabled {
+            get {
+                return this.disabledField;
+            }
+            set {
+                this.disabledField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool disabledSpecified {
+            get {
+                return this.disabledFieldSpecified;
+            }
+            set {
+                this.disabledFieldSpecified = value;
+            }
+        }
+        
+        public bool partiallyDisabled {
+            get {
+                return this.partiallyDisabledField;
+            }
+            set {
+                this.partiallyDisabledField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool partiallyDisabledSpecified {
+            get {
+                return this.partiallyDisabledFieldSpecified;
+            }
+            set {
+                this.partiallyDisabledFieldSpecified = value;
+            }
+        }
+        
+        public bool overloadImminent {
+            get {
+                return this.overloadImminentField;
+            }
+            set {
+                this.overloadImminentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool overloadImminentSpecified {
+            get {
+                return this.overloadImminentFieldSpecified;
+            }
+            set {
+                this.overloadImminentFieldSpecified = value;
+            }
+        }
+        
+        public bool overloadReached {
+            get {
+                return this.overloadReachedField;
+            }
+            set {
+                this.overloadReachedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool overloadReachedSpecified {
+            get {
+                return this.overloadReachedFieldSpecified;
+            }
+            set {
+                this.overloadReachedFieldSpecified = value;
+            }
+        }
+        
+        public bool overloadRelieved {
+            get {
+                return this.overloadRelievedField;
+            }
+            set {
+                this.overloadRelievedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool overloadRelievedSpecified {
+            get {
+                return this.overloadRelievedFieldSpecified;
+            }
+            set {
+                this.overloadRelievedFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public partial class RequestTypes {
+        
+        private bool systemStatusField;
+        
+        private bool systemStatusFieldSpecified;
+        
+        private bool requestSystemStatusField;
+        
+        private bool requestSystemStatusFieldSpecified;
+        
+        private bool switchingFunctionCapsChangedField;
+        
+        private bool switchingFunctionCapsChangedFieldSpecified;
+        
+        private bool switchingFunctionDevicesChangedField;
+        
+        private bool switchingFunctionDevicesChangedFieldSpecified;
+        
+        public bool systemStatus {
+            get {
+                return this.systemStatusField;
+            }
+            set {
+                this.systemStatusField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool systemStatusSpecified {
+            get {
+                return this.systemStatusFieldSpecified;
+            }
+            set {
+                this.systemStatusFieldSpecified = value;
+            }
+        }
+        
+        public bool requestSystemStatus {
+            get {
+                return this.requestSystemStatusField;
+            }
+            set {
+                this.requestSystemStatusField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool requestSystemStatusSpecified {
+            get {
+                return this.requestSystemStatusFieldSpecified;
+            }
+            set {
+                this.requestSystemStatusFieldSpecified = value;
+            }
+        }
+        
+        public bool switchingFunctionCapsChanged {
+            get {
+                return this.switchingFunctionCapsChangedField;
+            }
+            set {
+                this.switchingFunctionCapsChangedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool switchingFunctionCapsChangedSpecified {
+            get {
+                return this.switchingFunctionCapsChangedFieldSpecified;
+            }
+            set {
+                this.switchingFunctionCapsChangedFieldSpecified = value;
+            }
+        }
+        
+        public bool switchingFunctionDevicesChanged {
+            get {
+                return this.switchingFunctionDevicesChangedField;
+            }
+            set {
+                this.switchingFunctionDevicesChangedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool switchingFunctionDevicesChangedSpecified {
+            get {
+                return this.switchingFunctionDevicesChangedFieldSpecified;
+            }
+            set {
+                this.switchingFunctionDevicesChangedFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public partial class StatusFilterList {
+        
+        private bool initializingField;
+        
+        private bool initializingFieldSpecified;
+        
+        private bool enabledField;
+        
+        private bool enabledFieldSpecified;
+        
+        private bool normalField;
+        
+        private bool normalFieldSpecified;
+        
+        private bool messageLostField;
+        
+        private bool messageLostFieldSpecified;
+        
+        private bool disabledField;
+        
+        private bool disabledFieldSpecified;
+        
+        private bool partiallyDisabledField;
+        
+        private bool partiallyDisabledFieldSpecified;
+        
+        private bool overloadImminentField;
+        
+        private bool overloadImminentFieldSpecified;
+        
+        private bool overloadReachedField;
+        
+        private bool overloadReachedFieldSpecified;
+        
+        private bool overloadRelievedField;
+        
+        private bool overloadRelievedFieldSpecified;
+        
+        public bool initializing {
+            get {
+                return this.initializingField;
+            }
+            set {
+                this.initializingField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool initializingSpecified {
+            get {
+                return this.initializingFieldSpecified;
+            }
+            set {
+                this.initializingFieldSpecified = value;
+            }
+        }
+        
+        public bool enabled {
+            get {
+                return this.enabledField;
+            }
+            set {
+                this.enabledField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool enabledSpecified {
+            get {
+                return this.enabledFieldSpecified;
+            }
+            set {
+                this.enabledFieldSpecified = value;
+            }
+        }
+        
+        public bool normal {
+            get {
+                return this.normalField;
+            }
+            set {
+                this.normalField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool normalSpecified {
+            get {
+                return this.normalFieldSpecified;
+            }
+            set {
+                this.normalFieldSpecified = value;
+            }
+        }
+        
+        public bool messageLost {
+            get {
+                return this.messageLostField;
+            }
+            set {
+                this.messageLostField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool messageLostSpecified {
+            get {
+                return this.messageLostFieldSpecified;
+            }
+            set {
+                this.messageLostFieldSpecified = value;
+            }
+        }
+        
+        public bool disabled {
+            get {
+                return this.disabledField;
+            }
+            set {
+                this.disabledField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool disabledSpecified {
+            get {
+                return this.disabledFieldSpecified;
+            }
+            set {
+                this.disabledFieldSpecified = value;
+            }
+        }
+        
+        public bool partiallyDisabled {
+            get {
+                return this.partiallyDisabledField;
+            }
+            set {
+                this.partiallyDisabledField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool partiallyDisabledSpecified {
+            get {
+                return this.partiallyDisabledFieldSpecified;
+            }
+            set {
+                this.partiallyDisabledFieldSpecified = value;
+            }
+        }
+        
+        public bool overloadImminent {
+            get {
+                return this.overloadImminentField;
+            }
+            set {
+                this.overloadImminentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool overloadImminentSpecified {
+            get {
+                return this.overloadImminentFieldSpecified;
+            }
+            set {
+                this.overloadImminentFieldSpecified = value;
+            }
+        }
+        
+        public bool overloadReached {
+            get {
+                return this.overloadReachedField;
+            }
+            set {
+                this.overloadReachedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool overloadReachedSpecified {
+            get {
+                return this.overloadReachedFieldSpecified;
+            }
+            set {
+                this.overloadReachedFieldSpecified = value;
+            }
+        }
+        
+        public bool overloadRelieved {
+            get {
+                return this.overloadRelievedField;
+            }
+            set {
+                this.overloadRelievedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool overloadRelievedSpecified {
+            get {
+                return this.overloadRelievedFieldSpecified;
+            }
+            set {
+                this.overloadRelievedFieldSpecified = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public partial class DeviceHistoryListItem {
+        
+        private RedirectionDeviceID oldDeviceIDField;
+        
+        private EventCause eventCauseField;
+        
+        private bool eventCauseFieldSpecified;
+        
+        private ConnectionID oldConnectionIDField;
+        
+        public RedirectionDeviceID oldDeviceID {
+            get {
+                return this.oldDeviceIDField;
+            }
+            set {
+                this.oldDeviceIDField = value;
+            }
+        }
+        
+        public EventCause eventCause {
+            get {
+                return this.eventCauseField;
+            }
+            set {
+                this.eventCauseField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool eventCauseSpecified {
+            get {
+                return this.eventCauseFieldSpecified;
+            }
+            set {
+                this.eventCauseFieldSpecified = value;
+            }
+        }
+        
+        public ConnectionID oldConnectionID {
+            get {
+                return this.oldConnectionIDField;
+            }
+            set {
+                this.oldConnectionIDField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    [System.Xml.Serialization.XmlRootAttribute("lastRedirectionDevice", Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3", IsNullable=false)]
+    public partial class RedirectionDeviceID {
+        
+        private object itemField;
+        
+        private ItemChoiceType3 itemElementNameField;
+        
+        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
+        [System.Xml.Serialization.XmlElementAttribute("notKnown", typeof(Empty))]
+        [System.Xml.Serialization.XmlElementAttribute("restricted", typeof(Empty))]
+        [System.Xml.Serialization.XmlElementAttribute("notSpecified", typeof(Empty))]
+        [System.Xml.Serialization.XmlElementAttribute("notRequired", typeof(Empty))]
+        [System.Xml.Serialization.XmlElementAttribute("numberDialed", typeof(DeviceID))]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public ItemChoiceType3 ItemElementName {
+            get {
+                return this.itemElementNameField;
+            }
+            set {
+                this.itemElementNameField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public partial class MessageInfoItem {
+        
+        private string contentTypeAndSubtypeField;
+        
+        private string contentsField;
+        
+        private string contentsLengthField;
+        
+        public string contentTypeAndSubtype {
+            get {
+                return this.contentTypeAndSubtypeField;
+            }
+            set {
+                this.contentTypeAndSubtypeField = value;
+            }
+        }
+        
+        public string contents {
+            get {
+                return this.contentsField;
+            }
+            set {
+                this.contentsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger")]
+        public string contentsLength {
+            get {
+                return this.contentsLengthField;
+            }
+            set {
+                this.contentsLengthField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public partial class DeviceAttributes {
+        
+        private bool mediaAccessDeviceField;
+        
+        private bool mediaAccessDeviceFieldSpecified;
+        
+        private bool routeingDeviceField;
+        
+        private bool routeingDeviceFieldSpecified;
+        
+        private bool groupACDField;
+        
+        private bool groupACDFieldSpecified;
+        
+        private bool groupHuntField;
+        
+        private bool groupHuntFieldSpecified;
+        
+        private bool groupPickField;
+        
+        private bool groupPickFieldSpecified;
+        
+        private bool groupUserField;
+        
+        private bool groupUserFieldSpecified;
+        
+        public bool mediaAccessDevice {
+            get {
+                return this.mediaAccessDeviceField;
+            }
+            set {
+                this.mediaAccessDeviceField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool mediaAccessDeviceSpecified {
+            get {
+                return this.mediaAccessDeviceFieldSpecified;
+            }
+            set {
+                this.mediaAccessDeviceFieldSpecified = value;
+            }
+        }
+        
+        public bool routeingDevice {
+            get {
+                return this.routeingDeviceField;
+            }
+            set {
+                this.routeingDeviceField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool routeingDeviceSpecified {
+            get {
+                return this.routeingDeviceFieldSpecified;
+            }
+            set {
+                this.routeingDeviceFieldSpecified = value;
+            }
+        }
+        
+        public bool groupACD {
+            get {
+                return this.groupACDField;
+            }
+            set {
+                this.groupACDField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool groupACDSpecified {
+            get {
+                return this.groupACDFieldSpecified;
+            }
+            set {
+                this.groupACDFieldSpecified = value;
+            }
+        }
+        
+        public bool groupHunt {
+            get {
+                return this.groupHuntField;
+            }
+            set {
+                this.groupHuntField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool groupHuntSpecified {
+            get {
+                return this.groupHuntFieldSpecified;
+            }
+            set {
+                this.groupHuntFieldSpecified = value;
+            }
+        }
+        
+        public bool groupPick {
+            get {
+                return this.groupPickField;
+            }
+            set {
+                this.groupPickField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool groupPickSpecified {
+            get {
+                return this.groupPickFieldSpecified;
+            }
+            set {
+                this.groupPickFieldSpecified = value;
+            }
+        }
+        
+        public bool groupUser {
+            get {
+                return this.groupUserField;
+            }
+            set {
+                this.groupUserField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool groupUserSpecified {
+            get {
+                return this.groupUserFieldSpecified;
+            }
+            set {
+                this.groupUserFieldSpecified = value;
+            }
+        }
+    }
+}

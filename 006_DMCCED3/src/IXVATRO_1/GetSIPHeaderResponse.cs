@@ -1,0 +1,61 @@
+namespace IXVATRO_1 {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.galdevia.com/csta")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.galdevia.com/csta", IsNullable=false)]
+    public class GetSIPHeaderResponse {
+        
+        private DeviceID deviceField;
+        
+        private int callIdField;
+        
+        private string buttonField;
+        
+        private string sipHeaderField;
+        
+        /// <remarks/>
+        public DeviceID device {
+            get {
+                return this.deviceField;
+            }
+            set {
+                this.deviceField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int callId {
+            get {
+                return this.callIdField;
+            }
+            set {
+                this.callIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string button {
+            get {
+                return this.buttonField;
+            }
+            set {
+                this.buttonField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string sipHeader {
+            get {
+                return this.sipHeaderField;
+            }
+            set {
+                this.sipHeaderField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,45 @@
+namespace IXVATRO_1 {
+    using System.Xml.Serialization;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public partial class MessageInfoItem {
+        
+        private string contentTypeAndSubtypeField;
+        
+        private string contentsField;
+        
+        private string contentsLengthField;
+
+        public string contentTypeAndSubtype {
+            get {
+                return this.contentTypeAndSubtypeField;
+            }
+            set {
+                this.contentTypeAndSubtypeField = value;
+            }
+        }
+        
+        public string contents {
+            get {
+                return this.contentsField;
+            }
+            set {
+                this.contentsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger")]
+        public string contentsLength {
+            get {
+                return this.contentsLengthField;
+            }
+            set {
+                this.contentsLengthField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,88 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Web;
+using System.Web.SessionState;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.HtmlControls;
+using System.Xml.Serialization;
+
+namespace IXVATRO_1 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    public class MicrophoneGainCaps {
+        
+        private bool microphoneGainAbsField;
+        
+        private bool microphoneGainAbsFieldSpecified;
+        
+        private bool microphoneGainIncField;
+        
+        private bool microphoneGainIncFieldSpecified;
+        
+        private bool privateDataField;
+        
+        private bool privateDataFieldSpecified;
+        
+        public bool microphoneGainAbs {
+            get {
+                return this.microphoneGainAbsField;
+            }
+            set {
+                this.microphoneGainAbsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool microphoneGainAbsSpecified {
+            get {
+                return this.microphoneGainAbsFieldSpecified;
+            }
+            set {
+                this.microphoneGainAbsFieldSpecified = value;
+            }
+        }
+        
+        public bool microphoneGainInc {
+            get {
+                return this.microphoneGainIncField;
+            }
+            set {
+                this.microphoneGainIncField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool microphoneGainIncSpecified {
+            get {
+                return this.microphoneGainIncFieldSpecified;
+            }
+            set {
+                this.microphoneGainIncFieldSpecified = value;
+            }
+        }
+        
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,37 @@
+namespace IXVATRO_1 {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.galdevia.com/csta")]
+    public class ToneDetectionEvents {
+        
+        private bool toneDetectedField;
+        
+        private bool toneDetectedFieldSpecified;
+        
+        /// <remarks/>
+        public bool toneDetected {
+            get {
+                return this.toneDetectedField;
+            }
+            set {
+                this.toneDetectedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool toneDetectedSpecified {
+            get {
+                return this.toneDetectedFieldSpecified;
+            }
+            set {
+                this.toneDetectedFieldSpecified = value;
+            }
+        }
+    }
+}

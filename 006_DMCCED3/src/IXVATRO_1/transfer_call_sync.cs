@@ -1,0 +1,89 @@
+namespace IXVATRO_1 {
+    using System.Xml.Serialization;
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3", IsNullable=false)]
+    public partial class TransferCall {
+        private ConnectionID heldCallField;
+        private ConnectionID activeCallField;
+        private CSTACommonArguments extensionsField;
+        public ConnectionID heldCall {
+            get {
+                return this.heldCallField;
+            }
+            set {
+                this.heldCallField = value;
+            }
+        }
+        
+        public ConnectionID activeCall {
+            get {
+                return this.activeCallField;
+            }
+            set {
+                this.activeCallField = value;
+            }
+        }
+        
+        public CSTACommonArguments extensions {
+            get {
+                return this.extensionsField;
+            }
+            set {
+                this.extensionsField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.ecma-international.org/standards/ecma-323/csta/ed3", IsNullable=false)]
+    public partial class TransferCallResponse {
+        private ConnectionID transferredCallField;
+        private ConnectionListItem[] connectionsField;
+        private ConnectionInformation transferredCallInfoField;
+        private CSTACommonArguments extensionsField;
+        public ConnectionID transferredCall {
+            get {
+                return this.transferredCallField;
+            }
+            set {
+                this.transferredCallField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("connectionListItem", IsNullable=false)]
+        public ConnectionListItem[] connections {
+            get {
+                return this.connectionsField;
+            }
+            set {
+                this.connectionsField = value;
+            }
+        }
+        
+        public ConnectionInformation transferredCallInfo {
+            get {
+                return this.transferredCallInfoField;
+            }
+            set {
+                this.transferredCallInfoField = value;
+            }
+        }
+        
+        public CSTACommonArguments extensions {
+            get {
+                return this.extensionsField;
+            }
+            set {
+                this.extensionsField = value;
+            }
+        }
+    }
+}

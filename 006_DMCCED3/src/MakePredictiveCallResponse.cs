@@ -1,0 +1,51 @@
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+[System.Xml.Serialization.XmlRootAttribute("MakePredictiveCallResponse", Namespace = "http://www.ecma.ch/standards/ecma-323/csta/ed2", IsNullable = false)]
+public partial class MakePredictiveCallResponse
+{
+
+    private ConnectionID initiatedCallField;
+
+    private ConnectionInformation initiatedCallInfoField;
+
+    private CSTACommonArguments extensionsField;
+
+    public ConnectionID initiatedCall
+    {
+        get
+        {
+            return this.initiatedCallField;
+        }
+        set
+        {
+            this.initiatedCallField = value;
+        }
+    }
+
+    public ConnectionInformation initiatedCallInfo
+    {
+        get
+        {
+            return this.initiatedCallInfoField;
+        }
+        set
+        {
+            this.initiatedCallInfoField = value;
+        }
+    }
+
+    public CSTACommonArguments extensions
+    {
+        get
+        {
+            return this.extensionsField;
+        }
+        set
+        {
+            this.extensionsField = value;
+        }
+    }
+}

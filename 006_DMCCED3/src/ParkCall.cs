@@ -1,0 +1,93 @@
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+[System.Xml.Serialization.XmlRootAttribute("ParkCall", Namespace = "http://www.ecma.ch/standards/ecma-323/csta/ed2", IsNullable = false)]
+public partial class ParkCall
+{
+
+    private ConnectionID parkingField;
+
+    private DeviceID parkToField;
+
+    private CorrelatorData correlatorDataField;
+
+    private string subjectOfCallField;
+
+    private string languagePreferencesField;
+
+    private CSTACommonArguments extensionsField;
+
+    public ConnectionID parking
+    {
+        get
+        {
+            return this.parkingField;
+        }
+        set
+        {
+            this.parkingField = value;
+        }
+    }
+
+    public DeviceID parkTo
+    {
+        get
+        {
+            return this.parkToField;
+        }
+        set
+        {
+            this.parkToField = value;
+        }
+    }
+
+    public CorrelatorData correlatorData
+    {
+        get
+        {
+            return this.correlatorDataField;
+        }
+        set
+        {
+            this.correlatorDataField = value;
+        }
+    }
+
+    public string subjectOfCall
+    {
+        get
+        {
+            return this.subjectOfCallField;
+        }
+        set
+        {
+            this.subjectOfCallField = value;
+        }
+    }
+
+    public string languagePreferences
+    {
+        get
+        {
+            return this.languagePreferencesField;
+        }
+        set
+        {
+            this.languagePreferencesField = value;
+        }
+    }
+
+    public CSTACommonArguments extensions
+    {
+        get
+        {
+            return this.extensionsField;
+        }
+        set
+        {
+            this.extensionsField = value;
+        }
+    }
+}

@@ -1,0 +1,37 @@
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+[System.Xml.Serialization.XmlRootAttribute("ParkCallResponse", Namespace = "http://www.ecma.ch/standards/ecma-323/csta/ed2", IsNullable = false)]
+public partial class ParkCallResponse
+{
+
+    private ConnectionID parkedToField;
+
+    private CSTACommonArguments extensionsField;
+
+    public ConnectionID parkedTo
+    {
+        get
+        {
+            return this.parkedToField;
+        }
+        set
+        {
+            this.parkedToField = value;
+        }
+    }
+
+    public CSTACommonArguments extensions
+    {
+        get
+        {
+            return this.extensionsField;
+        }
+        set
+        {
+            this.extensionsField = value;
+        }
+    }
+}

@@ -1,0 +1,46 @@
+namespace ProvisioningWS {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.ecma.ch/standards/ecma-323/csta/ed2", IsNullable=false)]
+    public partial class ChangeSysStatFilter {
+        
+        private string sysStatRegisterIDField;
+        
+        private StatusFilterList requestedStatusFilterField;
+        
+        private CSTACommonArguments extensionsField;
+        
+        public string sysStatRegisterID {
+            get {
+                return this.sysStatRegisterIDField;
+            }
+            set {
+                this.sysStatRegisterIDField = value;
+            }
+        }
+        
+        public StatusFilterList requestedStatusFilter {
+            get {
+                return this.requestedStatusFilterField;
+            }
+            set {
+                this.requestedStatusFilterField = value;
+            }
+        }
+        
+        public CSTACommonArguments extensions {
+            get {
+                return this.extensionsField;
+            }
+            set {
+                this.extensionsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,51 @@
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+[System.Xml.Serialization.XmlRootAttribute("ReconnectCall", Namespace = "http://www.ecma.ch/standards/ecma-323/csta/ed2", IsNullable = false)]
+public partial class ReconnectCall
+{
+
+    private ConnectionID activeCallField;
+
+    private ConnectionID heldCallField;
+
+    private CSTACommonArguments extensionsField;
+
+    public ConnectionID activeCall
+    {
+        get
+        {
+            return this.activeCallField;
+        }
+        set
+        {
+            this.activeCallField = value;
+        }
+    }
+
+    public ConnectionID heldCall
+    {
+        get
+        {
+            return this.heldCallField;
+        }
+        set
+        {
+            this.heldCallField = value;
+        }
+    }
+
+    public CSTACommonArguments extensions
+    {
+        get
+        {
+            return this.extensionsField;
+        }
+        set
+        {
+            this.extensionsField = value;
+        }
+    }
+}

@@ -1,0 +1,360 @@
+namespace ServiceProvider.CCXML {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma.ch/standards/ecma-323/csta/ed2")]
+    public partial class DeflectCallCaps {
+        
+        private bool alertingField;
+        
+        private bool alertingFieldSpecified;
+        
+        private bool connectedField;
+        
+        private bool connectedFieldSpecified;
+        
+        private bool failedField;
+        
+        private bool failedFieldSpecified;
+        
+        private bool holdField;
+        
+        private bool holdFieldSpecified;
+        
+        private bool queuedField;
+        
+        private bool queuedFieldSpecified;
+        
+        private bool correlatorDataField;
+        
+        private bool correlatorDataFieldSpecified;
+        
+        private bool userDataField;
+        
+        private bool userDataFieldSpecified;
+        
+        private bool subjectOfCallField;
+        
+        private bool subjectOfCallFieldSpecified;
+        
+        private bool languagePreferencesField;
+        
+        private bool languagePreferencesFieldSpecified;
+        
+        private bool reasonField;
+        
+        private bool reasonFieldSpecified;
+        
+        private bool privateDataField;
+        
+        private bool privateDataFieldSpecified;
+        
+        private bool privateDataInAckField;
+        
+        private bool privateDataInAckFieldSpecified;
+        
+        private bool deviceIDOnlyField;
+        
+        private bool deviceIDOnlyFieldSpecified;
+        
+        private bool ackModelMultiStepField;
+        
+        private bool ackModelMultiStepFieldSpecified;
+        
+        /// <remarks/>
+        public bool alerting {
+            get {
+                return this.alertingField;
+            }
+            set {
+                this.alertingField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool alertingSpecified {
+            get {
+                return this.alertingFieldSpecified;
+            }
+            set {
+                this.alertingFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool connected {
+            get {
+                return this.connectedField;
+            }
+            set {
+                this.connectedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool connectedSpecified {
+            get {
+                return this.connectedFieldSpecified;
+            }
+            set {
+                this.connectedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool failed {
+            get {
+                return this.failedField;
+            }
+            set {
+                this.failedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool failedSpecified {
+            get {
+                return this.failedFieldSpecified;
+            }
+            set {
+                this.failedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool hold {
+            get {
+                return this.holdField;
+            }
+            set {
+                this.holdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool holdSpecified {
+            get {
+                return this.holdFieldSpecified;
+            }
+            set {
+                this.holdFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool queued {
+            get {
+                return this.queuedField;
+            }
+            set {
+                this.queuedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool queuedSpecified {
+            get {
+                return this.queuedFieldSpecified;
+            }
+            set {
+                this.queuedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool correlatorData {
+            get {
+                return this.correlatorDataField;
+            }
+            set {
+                this.correlatorDataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool correlatorDataSpecified {
+            get {
+                return this.correlatorDataFieldSpecified;
+            }
+            set {
+                this.correlatorDataFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool userData {
+            get {
+                return this.userDataField;
+            }
+            set {
+                this.userDataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool userDataSpecified {
+            get {
+                return this.userDataFieldSpecified;
+            }
+            set {
+                this.userDataFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool subjectOfCall {
+            get {
+                return this.subjectOfCallField;
+            }
+            set {
+                this.subjectOfCallField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool subjectOfCallSpecified {
+            get {
+                return this.subjectOfCallFieldSpecified;
+            }
+            set {
+                this.subjectOfCallFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool languagePreferences {
+            get {
+                return this.languagePreferencesField;
+            }
+            set {
+                this.languagePreferencesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool languagePreferencesSpecified {
+            get {
+                return this.languagePreferencesFieldSpecified;
+            }
+            set {
+                this.languagePreferencesFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool reason {
+            get {
+                return this.reasonField;
+            }
+            set {
+                this.reasonField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool reasonSpecified {
+            get {
+                return this.reasonFieldSpecified;
+            }
+            set {
+                this.reasonFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool privateDataInAck {
+            get {
+                return this.privateDataInAckField;
+            }
+            set {
+                this.privateDataInAckField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataInAckSpecified {
+            get {
+                return this.privateDataInAckFieldSpecified;
+            }
+            set {
+                this.privateDataInAckFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool deviceIDOnly {
+            get {
+                return this.deviceIDOnlyField;
+            }
+            set {
+                this.deviceIDOnlyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool deviceIDOnlySpecified {
+            get {
+                return this.deviceIDOnlyFieldSpecified;
+            }
+            set {
+                this.deviceIDOnlyFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool ackModelMultiStep {
+            get {
+                return this.ackModelMultiStepField;
+            }
+            set {
+                this.ackModelMultiStepField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ackModelMultiStepSpecified {
+            get {
+                return this.ackModelMultiStepFieldSpecified;
+            }
+            set {
+                this.ackModelMultiStepFieldSpecified = value;
+            }
+        }
+    }
+}

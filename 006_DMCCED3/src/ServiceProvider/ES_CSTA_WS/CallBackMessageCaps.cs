@@ -1,0 +1,263 @@
+namespace ServiceProvider.ES_CSTA_WS {
+    using System.Xml.Serialization;
+
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma.ch/standards/ecma-323/csta/ed2")]
+    public partial class CallBackMessageCaps {
+        
+        private bool alertingField;
+        
+        private bool alertingFieldSpecified;
+        
+        private bool nullField;
+        
+        private bool nullFieldSpecified;
+        
+        private bool failedField;
+        
+        private bool failedFieldSpecified;
+        
+        private bool queuedField;
+        
+        private bool queuedFieldSpecified;
+        
+        private bool privateDataField;
+        
+        private bool privateDataFieldSpecified;
+        
+        private bool targetDeviceInAckField;
+        
+        private bool targetDeviceInAckFieldSpecified;
+        
+        private bool privateDataInAckField;
+        
+        private bool privateDataInAckFieldSpecified;
+        
+        private bool deviceIDOnlyField;
+        
+        private bool deviceIDOnlyFieldSpecified;
+        
+        private bool moreCallBacksNegAckField;
+        
+        private bool moreCallBacksNegAckFieldSpecified;
+        
+        private bool ackModelMultiStepField;
+        
+        private bool ackModelMultiStepFieldSpecified;
+        
+        /// <remarks/>
+        public bool alerting {
+            get {
+                return this.alertingField;
+            }
+            set {
+                this.alertingField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool alertingSpecified {
+            get {
+                return this.alertingFieldSpecified;
+            }
+            set {
+                this.alertingFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool @null {
+            get {
+                return this.nullField;
+            }
+            set {
+                this.nullField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool nullSpecified {
+            get {
+                return this.nullFieldSpecified;
+            }
+            set {
+                this.nullFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool failed {
+            get {
+                return this.failedField;
+            }
+            set {
+                this.failedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool failedSpecified {
+            get {
+                return this.failedFieldSpecified;
+            }
+            set {
+                this.failedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool queued {
+            get {
+                return this.queuedField;
+            }
+            set {
+                this.queuedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool queuedSpecified {
+            get {
+                return this.queuedFieldSpecified;
+            }
+            set {
+                this.queuedFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool targetDeviceInAck {
+            get {
+                return this.targetDeviceInAckField;
+            }
+            set {
+                this.targetDeviceInAckField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool targetDeviceInAckSpecified {
+            get {
+                return this.targetDeviceInAckFieldSpecified;
+            }
+            set {
+                this.targetDeviceInAckFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool privateDataInAck {
+            get {
+                return this.privateDataInAckField;
+            }
+            set {
+                this.privateDataInAckField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataInAckSpecified {
+            get {
+                return this.privateDataInAckFieldSpecified;
+            }
+            set {
+                this.privateDataInAckFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool deviceIDOnly {
+            get {
+                return this.deviceIDOnlyField;
+            }
+            set {
+                this.deviceIDOnlyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool deviceIDOnlySpecified {
+            get {
+                return this.deviceIDOnlyFieldSpecified;
+            }
+            set {
+                this.deviceIDOnlyFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool moreCallBacksNegAck {
+            get {
+                return this.moreCallBacksNegAckField;
+            }
+            set {
+                this.moreCallBacksNegAckField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool moreCallBacksNegAckSpecified {
+            get {
+                return this.moreCallBacksNegAckFieldSpecified;
+            }
+            set {
+                this.moreCallBacksNegAckFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool ackModelMultiStep {
+            get {
+                return this.ackModelMultiStepField;
+            }
+            set {
+                this.ackModelMultiStepField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ackModelMultiStepSpecified {
+            get {
+                return this.ackModelMultiStepFieldSpecified;
+            }
+            set {
+                this.ackModelMultiStepFieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,120 @@
+#pragma warning disable 1591
+
+namespace ServiceProvider {
+    using System.Xml.Serialization;
+    using System;
+    using System.Diagnostics;
+    using System.Xml.Schema;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma.ch/standards/ecma-323/csta/ed2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class SetAutoAnswerCaps {
+        
+        private bool numberOfRingsField;
+        
+        private bool numberOfRingsFieldSpecified;
+        
+        private bool privateDataField;
+        
+        private bool privateDataFieldSpecified;
+        
+        private bool privateDataInAckField;
+        
+        private bool privateDataInAckFieldSpecified;
+        
+        private bool ackModelMultiStepField;
+        
+        private bool ackModelMultiStepFieldSpecified;
+        
+        /// <remarks/>
+        public bool numberOfRings {
+            get {
+                return this.numberOfRingsField;
+            }
+            set {
+                this.numberOfRingsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool numberOfRingsSpecified {
+            get {
+                return this.numberOfRingsFieldSpecified;
+            }
+            set {
+                this.numberOfRingsFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool privateData {
+            get {
+                return this.privateDataField;
+            }
+            set {
+                this.privateDataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataSpecified {
+            get {
+                return this.privateDataFieldSpecified;
+            }
+            set {
+                this.privateDataFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool privateDataInAck {
+            get {
+                return this.privateDataInAckField;
+            }
+            set {
+                this.privateDataInAckField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataInAckSpecified {
+            get {
+                return this.privateDataInAckFieldSpecified;
+            }
+            set {
+                this.privateDataInAckFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool ackModelMultiStep {
+            get {
+                return this.ackModelMultiStepField;
+            }
+            set {
+                this.ackModelMultiStepField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ackModelMultiStepSpecified {
+            get {
+                return this.ackModelMultiStepFieldSpecified;
+            }
+            set {
+                this.ackModelMultiStepFieldSpecified = value;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,46 @@
+using System;
+using System.Xml.Serialization;
+
+namespace ServiceProvider.csta.ed3
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.ecma.ch/standards/ecma-323/csta/ed2")]
+    public class PrivateDataVersionSelectionCaps
+    {
+
+        private bool privateDataInAckField;
+
+        private bool privateDataInAckFieldSpecified;
+
+        /// <remarks/>
+        public bool privateDataInAck
+        {
+            get
+            {
+                return this.privateDataInAckField;
+            }
+            set
+            {
+                this.privateDataInAckField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool privateDataInAckSpecified
+        {
+            get
+            {
+                return this.privateDataInAckFieldSpecified;
+            }
+            set
+            {
+                this.privateDataInAckFieldSpecified = value;
+            }
+        }
+    }
+}

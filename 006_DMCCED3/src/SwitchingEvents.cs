@@ -1,0 +1,267 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.CodeDom.Compiler;
+
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.ecma.ch/standards/ecma-323/csta/ed2", IsNullable=false)]
+[DebuggerStepThrough()]
+[DesignerCategory("code")]
+[GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+[Serializable()]
+public class AgentBusyEvent
+{
+
+    private string monitorCrossRefIDField;
+
+    private SubjectDeviceID agentDeviceField;
+
+    private string agentIDField;
+
+    private DeviceID acdGroupField;
+
+    private PendingAgentState pendingAgentStateField;
+
+    private bool pendingAgentStateFieldSpecified;
+
+    private EventCause causeField;
+
+    private bool causeFieldSpecified;
+
+    private CSTACommonArguments extensionsField;
+
+    public string monitorCrossRefID
+    {
+        get
+        {
+            return this.monitorCrossRefIDField;
+        }
+        set
+        {
+            this.monitorCrossRefIDField = value;
+        }
+    }
+
+    public SubjectDeviceID agentDevice
+    {
+        get
+        {
+            return this.agentDeviceField;
+        }
+        set
+        {
+            this.agentDeviceField = value;
+        }
+    }
+
+    public string agentID
+    {
+        get
+        {
+            return this.agentIDField;
+        }
+        set
+        {
+            this.agentIDField = value;
+        }
+    }
+
+    public DeviceID acdGroup
+    {
+        get
+        {
+            return this.acdGroupField;
+        }
+        set
+        {
+            this.acdGroupField = value;
+        }
+    }
+
+    public PendingAgentState pendingAgentState
+    {
+        get
+        {
+            return this.pendingAgentStateField;
+        }
+        set
+        {
+            this.pendingAgentStateField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool pendingAgentStateSpecified
+    {
+        get
+        {
+            return this.pendingAgentStateFieldSpecified;
+        }
+        set
+        {
+            this.pendingAgentStateFieldSpecified = value;
+        }
+    }
+
+    public EventCause cause
+    {
+        get
+        {
+            return this.causeField;
+        }
+        set
+        {
+            this.causeField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool causeSpecified
+    {
+        get
+        {
+            return this.causeFieldSpecified;
+        }
+        set
+        {
+            this.causeFieldSpecified = value;
+        }
+    }
+
+    public CSTACommonArguments extensions
+    {
+        get
+        {
+            return this.extensionsField;
+        }
+        set
+        {
+            this.extensionsField = value;
+        }
+    }
+}
+
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+[System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.ecma.ch/standards/ecma-323/csta/ed2", IsNullable=false)]
+[DebuggerStepThrough()]
+[DesignerCategory("code")]
+[GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+[Serializable()]
+public class AgentLoggedOffEvent
+{
+
+    private string monitorCrossRefIDField;
+
+    private SubjectDeviceID agentDeviceField;
+
+    private string agentIDField;
+
+    private DeviceID acdGroupField;
+
+    private byte[] agentPasswordField;
+
+    private EventCause causeField;
+
+    private bool causeFieldSpecified;
+
+    private CSTACommonArguments extensionsField;
+
+    public string monitorCrossRefID
+    {
+        get
+        {
+            return this.monitorCrossRefIDField;
+        }
+        set
+        {
+            this.monitorCrossRefIDField = value;
+        }
+    }
+
+    public SubjectDeviceID agentDevice
+    {
+        get
+        {
+            return this.agentDeviceField;
+        }
+        set
+        {
+            this.agentDeviceField = value;
+        }
+    }
+
+    public string agentID
+    {
+        get
+        {
+            return this.agentIDField;
+        }
+        set
+        {
+            this.agentIDField = value;
+        }
+    }
+
+    public DeviceID acdGroup
+    {
+        get
+        {
+            return this.acdGroupField;
+        }
+        set
+        {
+            this.acdGroupField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute(DataType="hexBinary")]
+    public byte[] agentPassword
+    {
+        get
+        {
+            return this.agentPasswordField;
+        }
+        set
+        {
+            this.agentPasswordField = value;
+        }
+    }
+
+    public EventCause cause
+    {
+        get
+        {
+            return this.causeField;
+        }
+        set
+        {
+            this.causeField = value;
+        }
+    }
+
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool causeSpecified
+    {
+        get
+        {
+            return this.causeFieldSpecified;
+        }
+        set
+        {
+            this.causeFieldSpecified = value;
+        }
+    }
+
+    public CSTACommonArguments extensions
+    {
+        get
+        {
+            return this.extensionsField;
+        }
+        set
+        {
+            this.extensionsField = value;
+        }
+    }
+}

@@ -1,0 +1,217 @@
+namespace VALMEMEX.CSTA.ECMA.Schema.CSTA_ED24_cstaservice_info_msg
+{
+	using System.Xml.Serialization;
+
+
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma.ch/standards/ecma-323/csta/ed2")]
+	public partial class MediaAttachedCaps
+	{
+		
+		private bool mediaServiceVersionField;
+		
+		private bool mediaServiceVersionFieldSpecified;
+		
+		private bool mediaServiceInstanceIDField;
+		
+		private bool mediaServiceInstanceIDFieldSpecified;
+		
+		private bool mediaStreamIDField;
+		
+		private bool mediaStreamIDFieldSpecified;
+		
+		private bool mediaCallCharacteristicsField;
+		
+		private bool mediaCallCharacteristicsFieldSpecified;
+		
+		private bool callCharacteristicsField;
+		
+		private bool callCharacteristicsFieldSpecified;
+		
+		private bool mediaConnectionInfoField;
+		
+		private bool mediaConnectionInfoFieldSpecified;
+		
+		private bool privateDataField;
+		
+		private bool privateDataFieldSpecified;
+		
+		public bool mediaServiceVersion
+		{
+			get
+			{
+				return this.mediaServiceVersionField;
+			}
+			set
+			{
+				this.mediaServiceVersionField = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool mediaServiceVersionSpecified
+		{
+			get
+			{
+				return this.mediaServiceVersionFieldSpecified;
+			}
+			set
+			{
+				this.mediaServiceVersionFieldSpecified = value;
+			}
+		}
+		
+		public bool mediaServiceInstanceID
+		{
+			get
+			{
+				return this.mediaServiceInstanceIDField;
+			}
+			set
+			{
+				this.mediaServiceInstanceIDField = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool mediaServiceInstanceIDSpecified
+		{
+			get
+			{
+				return this.mediaServiceInstanceIDFieldSpecified;
+			}
+			set
+			{
+				this.mediaServiceInstanceIDFieldSpecified = value;
+			}
+		}
+		
+		public bool mediaStreamID
+		{
+			get
+			{
+				return this.mediaStreamIDField;
+			}
+			set
+			{
+				this.mediaStreamIDField = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool mediaStreamIDSpecified
+		{
+			get
+			{
+				return this.mediaStreamIDFieldSpecified;
+			}
+			set
+			{
+				this.mediaStreamIDFieldSpecified = value;
+			}
+		}
+		
+		public bool mediaCallCharacteristics
+		{
+			get
+			{
+				return this.mediaCallCharacteristicsField;
+			}
+			set
+			{
+				this.mediaCallCharacteristicsField = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool mediaCallCharacteristicsSpecified
+		{
+			get
+			{
+				return this.mediaCallCharacteristicsFieldSpecified;
+			}
+			set
+			{
+				this.mediaCallCharacteristicsFieldSpecified = value;
+			}
+		}
+		
+		public bool callCharacteristics
+		{
+			get
+			{
+				return this.callCharacteristicsField;
+			}
+			set
+			{
+				this.callCharacteristicsField = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool callCharacteristicsSpecified
+		{
+			get
+			{
+				return this.callCharacteristicsFieldSpecified;
+			}
+			set
+			{
+				this.callCharacteristicsFieldSpecified = value;
+			}
+		}
+		
+		public bool mediaConnectionInfo
+		{
+			get
+			{
+				return this.mediaConnectionInfoField;
+			}
+			set
+			{
+				this.mediaConnectionInfoField = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool mediaConnectionInfoSpecified
+		{
+			get
+			{
+				return this.mediaConnectionInfoFieldSpecified;
+			}
+			set
+			{
+				this.mediaConnectionInfoFieldSpecified = value;
+			}
+		}
+		
+		public bool privateData
+		{
+			get
+			{
+				return this.privateDataField;
+			}
+			set
+			{
+				this.privateDataField = value;
+			}
+		}
+		
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool privateDataSpecified
+		{
+			get
+			{
+				return this.privateDataFieldSpecified;
+			}
+			set
+			{
+				this.privateDataFieldSpecified = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,32 @@
+using System.Xml.Serialization;
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma.ch/standards/ecma-323/csta/ed2")]
+public class VendorSpecEvents {
+    
+    private bool privateField;
+    
+    private bool privateFieldSpecified;
+    
+    public bool @private {
+        get {
+            return this.privateField;
+        }
+        set {
+            this.privateField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool privateSpecified {
+        get {
+            return this.privateFieldSpecified;
+        }
+        set {
+            this.privateFieldSpecified = value;
+        }
+    }
+}

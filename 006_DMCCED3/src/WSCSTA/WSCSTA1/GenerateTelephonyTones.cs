@@ -1,0 +1,80 @@
+namespace WSCSTA.WSCSTA1 {
+    using System;
+    using System.Web.Services;
+    using System.Diagnostics;
+    using System.Web.Services.Protocols;
+    using System.Xml.Serialization;
+    using System.ComponentModel;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.ecma.ch/standards/ecma-323/csta/ed2", IsNullable=false)]
+    public partial class GenerateTelephonyTones {
+        
+        private ConnectionID connectionToSendToneField;
+        
+        private TelephonyTone toneToSendField;
+        
+        private long toneDurationField;
+
+        private bool toneDurationFieldSpecified;
+
+        private CSTACommonArguments extensionsField;
+        
+        /// <remarks/>
+        public ConnectionID connectionToSendTone {
+            get {
+                return this.connectionToSendToneField;
+            }
+            set {
+                this.connectionToSendToneField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TelephonyTone toneToSend {
+            get {
+                return this.toneToSendField;
+            }
+            set {
+                this.toneToSendField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public long toneDuration {
+            get {
+                return this.toneDurationField;
+            }
+            set {
+                this.toneDurationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool toneDurationSpecified {
+            get {
+                return this.toneDurationFieldSpecified;
+            }
+            set {
+                this.toneDurationFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public CSTACommonArguments extensions {
+            get {
+                return this.extensionsField;
+            }
+            set {
+                this.extensionsField = value;
+            }
+        }
+    }
+}

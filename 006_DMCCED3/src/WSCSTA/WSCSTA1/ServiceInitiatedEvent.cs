@@ -1,0 +1,249 @@
+namespace WSCSTA.WSCSTA1 {
+    using System;
+    using System.Web.Services;
+    using System.Diagnostics;
+    using System.Web.Services.Protocols;
+    using System.Xml.Serialization;
+    using System.ComponentModel;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.ecma.ch/standards/ecma-323/csta/ed2", IsNullable=false)]
+    public partial class ServiceInitiatedEvent {
+        
+        private string monitorCrossRefIDField;
+        
+        private ConnectionID initiatedConnectionField;
+        
+        private SubjectDeviceID initiatingDeviceField;
+        
+        private LocalConnectionState localConnectionInfoField;
+
+        private bool localConnectionInfoFieldSpecified;
+
+        private CorrelatorData correlatorDataField;
+        
+        private EventCause causeField;
+        
+        private ServicesPermitted servicesPermittedField;
+        
+        private MediaCallCharacteristics mediaCallCharacteristicsField;
+        
+        private CallCharacteristics callCharacteristicsField;
+        
+        private ConnectionInformation initiatedConnectionInfoField;
+        
+        private NetworkCallingDeviceID networkCallingDeviceField;
+        
+        private NetworkCalledDeviceID networkCalledDeviceField;
+        
+        private AssociatedCallingDeviceID associatedCallingDeviceField;
+        
+        private CallLinkageData callLinkageDataField;
+        
+        private string subjectOfCallField;
+        
+        private MessageInfoItem[] messageInfoField;
+        
+        private string languagePreferencesField;
+        
+        private CSTACommonArguments extensionsField;
+        
+        /// <remarks/>
+        public string monitorCrossRefID {
+            get {
+                return this.monitorCrossRefIDField;
+            }
+            set {
+                this.monitorCrossRefIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ConnectionID initiatedConnection {
+            get {
+                return this.initiatedConnectionField;
+            }
+            set {
+                this.initiatedConnectionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public SubjectDeviceID initiatingDevice {
+            get {
+                return this.initiatingDeviceField;
+            }
+            set {
+                this.initiatingDeviceField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public LocalConnectionState localConnectionInfo {
+            get {
+                return this.localConnectionInfoField;
+            }
+            set {
+                this.localConnectionInfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool localConnectionInfoSpecified {
+            get {
+                return this.localConnectionInfoFieldSpecified;
+            }
+            set {
+                this.localConnectionInfoFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public CorrelatorData correlatorData {
+            get {
+                return this.correlatorDataField;
+            }
+            set {
+                this.correlatorDataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public EventCause cause {
+            get {
+                return this.causeField;
+            }
+            set {
+                this.causeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ServicesPermitted servicesPermitted {
+            get {
+                return this.servicesPermittedField;
+            }
+            set {
+                this.servicesPermittedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public MediaCallCharacteristics mediaCallCharacteristics {
+            get {
+                return this.mediaCallCharacteristicsField;
+            }
+            set {
+                this.mediaCallCharacteristicsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public CallCharacteristics callCharacteristics {
+            get {
+                return this.callCharacteristicsField;
+            }
+            set {
+                this.callCharacteristicsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ConnectionInformation initiatedConnectionInfo {
+            get {
+                return this.initiatedConnectionInfoField;
+            }
+            set {
+                this.initiatedConnectionInfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public NetworkCallingDeviceID networkCallingDevice {
+            get {
+                return this.networkCallingDeviceField;
+            }
+            set {
+                this.networkCallingDeviceField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public NetworkCalledDeviceID networkCalledDevice {
+            get {
+                return this.networkCalledDeviceField;
+            }
+            set {
+                this.networkCalledDeviceField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public AssociatedCallingDeviceID associatedCallingDevice {
+            get {
+                return this.associatedCallingDeviceField;
+            }
+            set {
+                this.associatedCallingDeviceField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public CallLinkageData callLinkageData {
+            get {
+                return this.callLinkageDataField;
+            }
+            set {
+                this.callLinkageDataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string subjectOfCall {
+            get {
+                return this.subjectOfCallField;
+            }
+            set {
+                this.subjectOfCallField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("messageInfoItem", IsNullable=false)]
+        public MessageInfoItem[] messageInfo {
+            get {
+                return this.messageInfoField;
+            }
+            set {
+                this.messageInfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string languagePreferences {
+            get {
+                return this.languagePreferencesField;
+            }
+            set {
+                this.languagePreferencesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public CSTACommonArguments extensions {
+            get {
+                return this.extensionsField;
+            }
+            set {
+                this.extensionsField = value;
+            }
+        }
+    }
+}

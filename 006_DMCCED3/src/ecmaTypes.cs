@@ -1,0 +1,206 @@
+using System;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma.ch/standards/ecma-323/csta/ed2")]
+public class StartCDRTransmissionCaps {
+    
+    private bool transferModeTransferAtEndOfCallField;
+    
+    private bool transferModeTransferAtEndOfCallFieldSpecified;
+    
+    private bool transferModeTransferOnRequestField;
+    
+    private bool transferModeTransferOnRequestFieldSpecified;
+    
+    private bool transferModeTransferOnThresholdReachedField;
+    
+    private bool transferModeTransferOnThresholdReachedFieldSpecified;
+    
+    private bool privateDataField;
+    
+    private bool privateDataFieldSpecified;
+    
+    private bool privateDataInAckField;
+    
+    private bool privateDataInAckFieldSpecified;
+
+    public bool transferModeTransferAtEndOfCall {
+        get {
+            return this.transferModeTransferAtEndOfCallField;
+        }
+        set {
+            this.transferModeTransferAtEndOfCallField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool transferModeTransferAtEndOfCallSpecified {
+        get {
+            return this.transferModeTransferAtEndOfCallFieldSpecified;
+        }
+        set {
+            this.transferModeTransferAtEndOfCallFieldSpecified = value;
+        }
+    }
+    
+    public bool transferModeTransferOnRequest {
+        get {
+            return this.transferModeTransferOnRequestField;
+        }
+        set {
+            this.transferModeTransferOnRequestField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool transferModeTransferOnRequestSpecified {
+        get {
+            return this.transferModeTransferOnRequestFieldSpecified;
+        }
+        set {
+            this.transferModeTransferOnRequestFieldSpecified = value;
+        }
+    }
+    
+    public bool transferModeTransferOnThresholdReached {
+        get {
+            return this.transferModeTransferOnThresholdReachedField;
+        }
+        set {
+            this.transferModeTransferOnThresholdReachedField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool transferModeTransferOnThresholdReachedSpecified {
+        get {
+            return this.transferModeTransferOnThresholdReachedFieldSpecified;
+        }
+        set {
+            this.transferModeTransferOnThresholdReachedFieldSpecified = value;
+        }
+    }
+    
+    public bool privateData {
+        get {
+            return this.privateDataField;
+        }
+        set {
+            this.privateDataField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool privateDataSpecified {
+        get {
+            return this.privateDataFieldSpecified;
+        }
+        set {
+            this.privateDataFieldSpecified = value;
+        }
+    }
+    
+    public bool privateDataInAck {
+        get {
+            return this.privateDataInAckField;
+        }
+        set {
+            this.privateDataInAckField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool privateDataInAckSpecified {
+        get {
+            return this.privateDataInAckFieldSpecified;
+        }
+        set {
+            this.privateDataInAckFieldSpecified = value;
+        }
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ecma.ch/standards/ecma-323/csta/ed2")]
+public class SendStoredCDRsCaps {
+    
+    private bool timePeriodField;
+    
+    private bool timePeriodFieldSpecified;
+    
+    private bool privateDataField;
+    
+    private bool privateDataFieldSpecified;
+    
+    private bool privateDataInAckField;
+    
+    private bool privateDataInAckFieldSpecified;
+
+    public bool timePeriod {
+        get {
+            return this.timePeriodField;
+        }
+        set {
+            this.timePeriodField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool timePeriodSpecified {
+        get {
+            return this.timePeriodFieldSpecified;
+        }
+        set {
+            this.timePeriodFieldSpecified = value;
+        }
+    }
+    
+    public bool privateData {
+        get {
+            return this.privateDataField;
+        }
+        set {
+            this.privateDataField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool privateDataSpecified {
+        get {
+            return this.privateDataFieldSpecified;
+        }
+        set {
+            this.privateDataFieldSpecified = value;
+        }
+    }
+    
+    public bool privateDataInAck {
+        get {
+            return this.privateDataInAckField;
+        }
+        set {
+            this.privateDataInAckField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool privateDataInAckSpecified {
+        get {
+            return this.privateDataInAckFieldSpecified;
+        }
+        set {
+            this.privateDataInAckFieldSpecified = value;
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using Galdevia.ApplicationEnablement.DMCC;
+using Galdevia.ApplicationEnablement.DMCC.GenericEventsSupport;
+using Galdevia.ApplicationEnablement.DMCC.ServiceProvider;
+using Galdevia.ApplicationEnablement.DMCC.ThirdPartyCallController;
+using OnPremServerCore;
+using OnPremUtils;
+using System;
+using System.Collections.Generic;
+
+namespace AesAgentPolling
+{
+    public class DmccServer
+    {
+        public DmccServer()
+        {
+        }
+        /// <summary>
+        /// Always returns null. The ID list only reaches the two handlers, which print it. Each
+        /// call adds the handlers again, so later replies print once per call.
+        /// </summary>
+        public List<string> GetActiveIDs()
+        {
+            AesPollingExe.This.DMCC.OnGetDeviceIdListResponse += DMCC_OnGetDeviceIdListResponse;
+            AesPollingExe.This.DMCC.OnGetDeviceIdListEvent += DMCC_OnGetDeviceIdListEvent;
+
+            AesPollingExe.This.DMCC.GetDeviceIdList(null);
+
+            return null;
+        }
+        private void DMCC_OnGetDeviceIdListResponse(object sender, GetDeviceIdListResponseArgs e)
+        {
+            Console.WriteLine(e);
+        }
+
+        private void DMCC_OnGetDeviceIdListEvent(object sender, GetDeviceIdListEventArgs e)
+        {
+            Console.WriteLine(e);
+        }
+    }
+}
