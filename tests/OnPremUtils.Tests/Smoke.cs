@@ -1,0 +1,5 @@
+using Xunit;
+namespace OnPremUtils.Tests
+{
+    public class Smoke { [Fact] public void Runs() { Assert.True(true); } }
+}
