@@ -161,5 +161,10 @@ namespace OnPremUtils
             if (sendReceiveApiTrace == 0) return true;
             return LocalLog.WriteToLog(localLogInfo, ignoreXml);
         }
+
+        public bool WriteToLog(bool ignoreXml = false)
+        {
+            return LocalLog.WriteToLog(this, ignoreXml);
+        }
     }
 }

@@ -22,6 +22,7 @@ namespace OnPremUtils
         /// "n/a". With WriteToFile, an I/O failure throws from this constructor.
         /// </summary>
         public OnPremException(object obj, OnPremExceptionFlags flags = OnPremExceptionFlags.DoNothing)
+            : base(obj is Exception ? ((Exception)obj).Message : obj as string ?? "n/a")
         {
             string msg = "n/a";
             if (obj is Exception) msg = ((Exception)obj).Message;

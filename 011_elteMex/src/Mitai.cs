@@ -391,7 +391,7 @@ public static class Mitai
     [StructLayout(LayoutKind.Sequential)]
     public struct mtDevice
     {
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 30)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 30)]
         public string Number;
         public uint DataType;
         public uint TrunkNumber;
@@ -400,7 +400,7 @@ public static class Mitai
         public short EoMainDn;
         public short SoSubDn;
         public short EoSubDn;
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 30)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 30)]
         public string NetworkNumber;
     }
 
