@@ -17,13 +17,12 @@ import datetime
 import decimal
 import os
 import re
-import socket
+import signal
 import socketserver
 import sqlite3
 import struct
 import sys
 import tempfile
-import threading
 import uuid
 
 # packet types
@@ -113,7 +112,7 @@ def split_translate(sql, schema=False):
         if not st.strip():
             continue
         # [UcServer].[dbo].[Device], UcServer.dbo.Device, dbo.Device -> Device
-        st = re.sub(r"(?i)(?:\[?\w+\]?\s*\.\s*)?\[?dbo\]?\s*\.\s*", "", st)
+        st = re.sub(r"(?i)(?<![\w.\]])(?:\[?\w+\]?\s*\.\s*)?\[?dbo\]?\s*\.\s*", "", st)
         st = re.sub(r"(?<![\w\x01])N(?=\x01)", "", st)          # N'text' -> 'text'
         st = re.sub(r"(?i)\(\s*max\s*\)", "", st)                 # nvarchar(max) -> nvarchar
         m = re.match(r"(?is)\s*select\s+(distinct\s+)?top\s*\(?\s*(\d+|@\w+)\s*\)?\s+", st)
@@ -174,11 +173,11 @@ def read_param_value(r):
     t = r.u8()
     fixed = {0x30: 1, 0x32: 1, 0x34: 2, 0x38: 4, 0x7F: 8, 0x3E: 8, 0x3B: 4, 0x3D: 8, 0x3A: 4, 0x3C: 8, 0x7A: 4, 0x1F: 0}
     if t in fixed:
-        return _decode(t, r.take(fixed[t]), None)
+        return _decode(t, r.take(fixed[t]))
     if t in (0x24, 0x26, 0x68, 0x6D, 0x6E, 0x6F):          # byte-length types
         r.u8()
         n = r.u8()
-        return None if n == 0 else _decode(t, r.take(n), None)
+        return None if n == 0 else _decode(t, r.take(n))
     if t in (0x6A, 0x6C, 0x37, 0x3F):                     # decimal / numeric
         r.u8()
         r.u8()
@@ -215,19 +214,19 @@ def read_param_value(r):
                 if n == 0:
                     break
                 chunks.append(r.take(n))
-            return _decode(t, b"".join(chunks), None)
+            return _decode(t, b"".join(chunks))
         n = r.u16()
-        return None if n == 0xFFFF else _decode(t, r.take(n), None)
+        return None if n == 0xFFFF else _decode(t, r.take(n))
     if t in (0x22, 0x23, 0x63):                            # image / text / ntext
         r.u32()
         if t != 0x22:
             r.take(5)
         n = r.u32()
-        return None if n == 0xFFFFFFFF else _decode(t, r.take(n), None)
+        return None if n == 0xFFFFFFFF else _decode(t, r.take(n))
     raise ValueError("unsupported parameter type 0x%02X" % t)
 
 
-def _decode(t, b, _):
+def _decode(t, b):
     if t == 0x1F:
         return None
     if t in (0x30,):
@@ -235,7 +234,7 @@ def _decode(t, b, _):
     if t in (0x32, 0x68):
         return bool(b[0])
     if t in (0x34, 0x38, 0x7F, 0x26):
-        return _int_le(b)
+        return _int_le(b, len(b) > 1)                      # a 1-byte INTN is an unsigned tinyint
     if t in (0x3E, 0x3B, 0x6D):
         return struct.unpack("<d" if len(b) == 8 else "<f", b)[0]
     if t in (0x3C, 0x7A, 0x6E):
@@ -384,12 +383,6 @@ ERRNUM = [("no such table", 208), ("no such column", 207), ("syntax error", 102)
           ("UNIQUE constraint", 2627), ("NOT NULL constraint", 515)]
 
 
-class EngineError(Exception):
-    def __init__(self, number, msg):
-        super().__init__(msg)
-        self.number = number
-
-
 # ---------------------------------------------------------------- one client connection
 
 class Session(socketserver.BaseRequestHandler):
@@ -518,8 +511,8 @@ class Session(socketserver.BaseRequestHandler):
             more = DONE_MORE if i < len(stmts) - 1 else final_more
             try:
                 out += self.execute(st, params, final_token, more)
-            except (sqlite3.Error, EngineError, ValueError, OverflowError) as e:
-                num = getattr(e, "number", None) or next((n for k, n in ERRNUM if k in str(e)), 50000)
+            except (sqlite3.Error, ValueError, OverflowError) as e:
+                num = next((n for k, n in ERRNUM if k in str(e)), 50000)
                 out += error_token(num, str(e)) + done(final_token, DONE_ERROR | final_more, 0, 0)
                 return out, True
         return out, False
@@ -618,6 +611,7 @@ def main():
     db.close()
     srv = Server(("127.0.0.1", opts.port), Session)
     srv.opts = opts
+    signal.signal(signal.SIGTERM, lambda *_: sys.exit(0))
     print("listening on 127.0.0.1:%d" % srv.server_address[1], flush=True)
     try:
         srv.serve_forever()
