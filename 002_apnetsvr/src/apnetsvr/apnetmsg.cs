@@ -106,7 +106,7 @@ namespace apnetsvr
             int cnt = 0;
             foreach (var thisIpPort in ipPorts)
             {
-                Block.addString(writer, (UInt16)DataId.IPPORT1, thisIpPort);
+                Block.addString(writer, (UInt16)(DataId.IPPORT1 + cnt), thisIpPort);
                 cnt++;
             }
 

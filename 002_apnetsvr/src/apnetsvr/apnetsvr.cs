@@ -76,10 +76,6 @@ namespace apnetsvr
                     case "--write":
                         packetsWriteFile = thisWarg;
                         break;
-                    case "-t":
-                    case "--realtime":
-                        realTime = true;
-                        break;
                     case "-r":
                     case "--read":
                         liveMode = false;
@@ -100,6 +96,8 @@ namespace apnetsvr
                 }
                 if (thisWarg == "-lcc" || thisWarg == "linuxcookedcapture")
                     linuxCookedCapture = true;
+                if (thisWarg == "-t" || thisWarg == "--realtime")
+                    realTime = true;
                 thisArg = thisWarg;
             }
 
@@ -300,7 +298,6 @@ namespace apnetsvr
                     filePos += packetSize;
                     log.InfoFormat("Packet size: {0}", packetSize);
 
-                    if (packetSize <= maxUdpSize)
                     {
                         // SIP request and reply packets are wrapped into pcap packets
 
@@ -621,6 +618,8 @@ namespace apnetsvr
                     {
                         log.InfoFormat("Check Connections");
 
+                        try
+                        {
                         StreamWriter sw;
                         if (IsUnix())
                         {
@@ -653,6 +652,11 @@ namespace apnetsvr
                         }
 
                         sw.Close();
+                        }
+                        catch (Exception e)
+                        {
+                            log.Error("Check Connections error", e);
+                        }
                         checkConnections = 0;
                     }
                     else
