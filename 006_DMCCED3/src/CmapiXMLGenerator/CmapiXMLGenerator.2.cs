@@ -3,10 +3,10 @@ using System.Linq;
 using System.Xml.Serialization;
 using System.Xml;
 using System.Windows.Forms;
-using Galdevia.ApplicationEnablement.DMCC.ServiceProvider;
+using static Galdevia.ApplicationEnablement.DMCC.ServiceProvider;
 using Galdevia.ApplicationEnablement.DMCC;
-using Galdevia.ApplicationEnablement.DMCC.ThirdPartyCallController;
-using Galdevia.ApplicationEnablement.DMCC.Device;
+using static Galdevia.ApplicationEnablement.DMCC.ThirdPartyCallController;
+using static Galdevia.ApplicationEnablement.DMCC.Device;
 namespace CmapiXMLGenerator
 {
     internal partial class CmapiXmlGenerator
@@ -60,7 +60,7 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == AesVersion.VERSION4X)
                 {
-                    DMCCED3.RecordMessage callMonitor = new DMCCED3.RecordMessage();
+                    DMCCED5.RecordMessage callMonitor = new DMCCED5.RecordMessage();
                     if (duration > 0)
                     {
                         callMonitor.maxDurationSpecified = true;
@@ -70,12 +70,12 @@ namespace CmapiXMLGenerator
                     {
                         callMonitor.maxDurationSpecified = false;
                     }
-                    DMCCED3.CSTAPrivateDataPrivate cSTAPrivateDataPrivate = new DMCCED3.CSTAPrivateDataPrivate();
+                    DMCCED8_0_1.CSTAPrivateDataPrivate cSTAPrivateDataPrivate = new DMCCED8_0_1.CSTAPrivateDataPrivate();
                     callMonitor.extensions = new DMCCED3.CSTACommonArguments();
-                    callMonitor.extensions.privateData = new DMCCED3.CSTAPrivateData();
+                    callMonitor.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
                     callMonitor.extensions.privateData.Item = new object();
                     callMonitor.extensions.privateData.Item = cSTAPrivateDataPrivate;
-                    callMonitor.callToBeRecorded = new DMCCED3.ConnectionID();
+                    callMonitor.callToBeRecorded = new DMCCED5.ConnectionID();
                     callMonitor.callToBeRecorded.Items = new object[1];
                     callMonitor.callToBeRecorded.Items[0] = getDMCCED3LocalDevice(deviceId);
                     fmsg = ConstructXml(callMonitor);
@@ -92,9 +92,9 @@ namespace CmapiXMLGenerator
                     {
                         callMonitor.maxDurationSpecified = false;
                     }
-                    DMCCED5.CSTAPrivateDataPrivate cSTAPrivateDataPrivate = new DMCCED5.CSTAPrivateDataPrivate();
-                    callMonitor.extensions = new DMCCED5.CSTACommonArguments();
-                    callMonitor.extensions.privateData = new DMCCED5.CSTAPrivateData();
+                    DMCCED8_0_1.CSTAPrivateDataPrivate cSTAPrivateDataPrivate = new DMCCED8_0_1.CSTAPrivateDataPrivate();
+                    callMonitor.extensions = new DMCCED3.CSTACommonArguments();
+                    callMonitor.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
                     callMonitor.extensions.privateData.Item = new object();
                     callMonitor.extensions.privateData.Item = cSTAPrivateDataPrivate;
                     callMonitor.callToBeRecorded = new DMCCED5.ConnectionID();
@@ -115,7 +115,7 @@ namespace CmapiXMLGenerator
                     // The else branch serves every version from 5 upward. The 6.2 split relies on
                     // AesVersion values being ordered by release, so that >= and < compare
                     // versions.
-                    if (CstaProtocol >= AesVersion.VERSION6_2)
+                    if (CstaProtocol >= AesVersion.VERSION6_2X)
                     {
                         // The private record is attached only when a filename or an encoding is
                         // given. With both empty, Any stays unset and the message carries no
@@ -128,7 +128,7 @@ namespace CmapiXMLGenerator
                             // the message, as long as it happens before callMonitor is serialized.
                             cSTAPrivateDataPrivate.Any = new System.Xml.XmlElement[1];
 
-                            DMCCED6_2.RecordMessagePrivateData imessage = new DMCCED6_2.RecordMessagePrivateData();
+                            DMCCED5.RecordMessagePrivateData imessage = new DMCCED5.RecordMessagePrivateData();
                             if (!string.IsNullOrEmpty(fileName))
                             {
                                 // This is a substring test. "intro" becomes "intro.wav", but any
@@ -167,7 +167,7 @@ namespace CmapiXMLGenerator
                 // as the literal "<private />". If that text is missing, Replace changes nothing
                 // and the message goes out without a filename. Example: "greeting" becomes
                 // "<private><RecordMessagePrivateData><filename>greeting.wav</filename></RecordMessagePrivateData></private>".
-                if ((!string.IsNullOrEmpty(fileName)) && (CstaProtocol < AesVersion.VERSION6_2))
+                if ((!string.IsNullOrEmpty(fileName)) && (CstaProtocol < AesVersion.VERSION6_2X))
                 {
                     
                     if (fileName.Contains(".wav") == false)
@@ -222,8 +222,8 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == AesVersion.VERSION4X)
                 {
-                    DMCCED3.StopRecording stopRecord = new DMCCED3.StopRecording();
-                    stopRecord.connection = new DMCCED3.ConnectionID();
+                    DMCCED5.StopRecording stopRecord = new DMCCED5.StopRecording();
+                    stopRecord.connection = new DMCCED5.ConnectionID();
                     stopRecord.connection.Items = new object[1];
                     stopRecord.connection.Items[0] = getDMCCED3LocalDevice(deviceId);
                     return ConstructXml(stopRecord);
@@ -262,8 +262,8 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == AesVersion.VERSION4X)
                 {
-                    DMCCED3.SuspendRecording suspendRecord = new DMCCED3.SuspendRecording();
-                    suspendRecord.connection = new DMCCED3.ConnectionID();
+                    DMCCED5.SuspendRecording suspendRecord = new DMCCED5.SuspendRecording();
+                    suspendRecord.connection = new DMCCED5.ConnectionID();
                     suspendRecord.connection.Items = new object[1];
                     suspendRecord.connection.Items[0] = getDMCCED3LocalDevice(deviceId);
                     return ConstructXml(suspendRecord);
@@ -302,8 +302,8 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == AesVersion.VERSION4X)
                 {
-                    DMCCED3.ResumeRecording resumeRecord = new DMCCED3.ResumeRecording();
-                    resumeRecord.connection = new DMCCED3.ConnectionID();
+                    DMCCED5.ResumeRecording resumeRecord = new DMCCED5.ResumeRecording();
+                    resumeRecord.connection = new DMCCED5.ConnectionID();
                     resumeRecord.connection.Items = new object[1];
                     resumeRecord.connection.Items[0] = getDMCCED3LocalDevice(deviceId);
                     return ConstructXml(resumeRecord);
@@ -348,9 +348,9 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == AesVersion.VERSION4X)
                 {
-                    DMCCED3.StartDubbing startDubbing = new DMCCED3.StartDubbing();
+                    DMCCED5.StartDubbing startDubbing = new DMCCED5.StartDubbing();
                     startDubbing.messageToDubWith = fileName;
-                    startDubbing.connection = new DMCCED3.ConnectionID();
+                    startDubbing.connection = new DMCCED5.ConnectionID();
                     startDubbing.connection.Items = new object[1];
                     startDubbing.connection.Items[0] = getDMCCED3LocalDevice(deviceId);
                     return ConstructXml(startDubbing);
@@ -394,9 +394,9 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == AesVersion.VERSION4X)
                 {
-                    DMCCED3.StopDubbing stopDubbing = new DMCCED3.StopDubbing();
+                    IXVATRO.StopDubbing stopDubbing = new IXVATRO.StopDubbing();
                     stopDubbing.messageToDubWith = fileName;
-                    stopDubbing.connection = new DMCCED3.ConnectionID();
+                    stopDubbing.connection = new DMCCED5.ConnectionID();
                     stopDubbing.connection.Items = new object[1];
                     stopDubbing.connection.Items[0] = getDMCCED3LocalDevice(deviceId);
 
@@ -404,7 +404,7 @@ namespace CmapiXMLGenerator
                 }
                 else
                 {
-                    DMCCED5.StopDubbing stopDubbing = new DMCCED5.StopDubbing();
+                    IXVATRO.StopDubbing stopDubbing = new IXVATRO.StopDubbing();
                     stopDubbing.messageToDubWith = fileName;
                     stopDubbing.connection = new DMCCED5.ConnectionID();
                     stopDubbing.connection.Items = new object[1];
@@ -473,7 +473,7 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == AesVersion.VERSION4X)
                 {
-                    DMCCED3.GetDeviceId GetDevId = new DMCCED3.GetDeviceId();
+                    DMCCED5.GetDeviceId GetDevId = new DMCCED5.GetDeviceId();
                     GetDevId.extension = extension;
                     if (switchName != null && switchName.Length > 0)
                     {
@@ -510,13 +510,13 @@ namespace CmapiXMLGenerator
                     switch (deviceInstance)
                     {
                         case GetDeviceIdDeviceInstance.Device_0:
-                            GetDevId.deviceInstance = DMCCED5.DeviceInstance.Item0;
+                            GetDevId.deviceInstance = DMCCED6_2.DeviceInstance.Item0;
                             break;
                         case GetDeviceIdDeviceInstance.Device_1:
-                            GetDevId.deviceInstance = DMCCED5.DeviceInstance.Item1;
+                            GetDevId.deviceInstance = DMCCED6_2.DeviceInstance.Item1;
                             break;
                         case GetDeviceIdDeviceInstance.Device_2:
-                            GetDevId.deviceInstance = DMCCED5.DeviceInstance.Item2;
+                            GetDevId.deviceInstance = DMCCED6_2.DeviceInstance.Item2;
                             break;
                         default:
                             Galdevia.ApplicationEnablement.DMCC.ServiceProvider.Log.Debug("Unknown DeviceInstance type (" + deviceInstance.ToString() + ") \r\n");
@@ -554,11 +554,11 @@ namespace CmapiXMLGenerator
             {
                 // Servers below version 5 get an exception instead of a message, because this
                 // request exists only in the DMCCED5 schema.
-                if (CstaProtocol < AesVersion.VERSION5)
+                if (CstaProtocol < AesVersion.VERSION5X)
                 {
                     throw new Exception("This command only supported in AES running version 5.0 or later.");
                 }
-                DMCCED5.GaldeviaEvents galdeviaEventFilters = new DMCCED5.GaldeviaEvents();
+                DMCCED8_0_1.GaldeviaEvents galdeviaEventFilters = new DMCCED8_0_1.GaldeviaEvents();
                 galdeviaEventFilters.invertFilter = true;
                 galdeviaEventFilters.invertFilterSpecified = true;
 
@@ -605,12 +605,12 @@ namespace CmapiXMLGenerator
                 // on the last line.
                 XmlDocument xmlDoc = new XmlDocument();
                 xmlDoc.LoadXml(ConstructXml(galdeviaEventFilters));
-                DMCCED5.CSTAPrivateDataPrivate privateData = new DMCCED5.CSTAPrivateDataPrivate();
+                DMCCED8_0_1.CSTAPrivateDataPrivate privateData = new DMCCED8_0_1.CSTAPrivateDataPrivate();
                 privateData.Any = new XmlElement[1];
 
                 privateData.Any[0] = (System.Xml.XmlElement)xmlDoc.DocumentElement;
-                changeMonFilter.extensions = new DMCCED5.CSTACommonArguments();
-                changeMonFilter.extensions.privateData = new DMCCED5.CSTAPrivateData();
+                changeMonFilter.extensions = new DMCCED3.CSTACommonArguments();
+                changeMonFilter.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
                 changeMonFilter.extensions.privateData.Item = privateData;
                 return ConstructXml(changeMonFilter);
             }
@@ -633,16 +633,16 @@ namespace CmapiXMLGenerator
             // also carries the enteredDigits flag for call-control private events.
             try
             {
-                if (CstaProtocol < AesVersion.VERSION5)
+                if (CstaProtocol < AesVersion.VERSION5X)
                 {
                     throw new Exception("This command only supported in AES running version 5.0 or later.");
                 }
-                DMCCED5.GaldeviaEvents galdeviaEventFilters = new DMCCED5.GaldeviaEvents();
+                DMCCED8_0_1.GaldeviaEvents galdeviaEventFilters = new DMCCED8_0_1.GaldeviaEvents();
                 galdeviaEventFilters.invertFilter = true;
                 galdeviaEventFilters.invertFilterSpecified = true;
                 // callControlPrivate is filled before the private record is serialized below.
                 // Fields set after that serialization would not reach the message.
-                galdeviaEventFilters.callControlPrivate = new DMCCED5.CallControlPrivateEvents();
+                galdeviaEventFilters.callControlPrivate = new DMCCED6.CallControlPrivateEvents();
                 galdeviaEventFilters.callControlPrivate.enteredDigits = eventsToMonitor.EnteredDigitsEvent;
                 galdeviaEventFilters.callControlPrivate.enteredDigitsSpecified = true;
 
@@ -682,11 +682,11 @@ namespace CmapiXMLGenerator
                 changeMonFilter.requestedFilterList.callcontrol.transferredSpecified = true;
                 XmlDocument xmlDoc = new XmlDocument();
                 xmlDoc.LoadXml(ConstructXml(galdeviaEventFilters));
-                DMCCED5.CSTAPrivateDataPrivate privateData = new DMCCED5.CSTAPrivateDataPrivate();
+                DMCCED8_0_1.CSTAPrivateDataPrivate privateData = new DMCCED8_0_1.CSTAPrivateDataPrivate();
                 privateData.Any = new XmlElement[1];
                 privateData.Any[0] = (System.Xml.XmlElement)xmlDoc.DocumentElement;
-                changeMonFilter.extensions = new DMCCED5.CSTACommonArguments();
-                changeMonFilter.extensions.privateData = new DMCCED5.CSTAPrivateData();
+                changeMonFilter.extensions = new DMCCED3.CSTACommonArguments();
+                changeMonFilter.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
                 changeMonFilter.extensions.privateData.Item = privateData;
                 return ConstructXml(changeMonFilter);
             }
@@ -711,7 +711,7 @@ namespace CmapiXMLGenerator
             // them.
             try
             {
-                if (CstaProtocol < AesVersion.VERSION5)
+                if (CstaProtocol < AesVersion.VERSION5X)
                 {
                     throw new Exception("This command only supported in AES running version 5.0 or later.");
                 }
@@ -742,7 +742,7 @@ namespace CmapiXMLGenerator
                 changeMonFilter.requestedFilterList.logicalDeviceFeature.agentLoggedOnSpecified = true;
                 // The agent ready, not-ready and after-call-work flags are sent only from 6.2.
                 // Below that they are omitted whatever eventsToMonitor holds.
-                if (CstaProtocol >= AesVersion.VERSION6_2)
+                if (CstaProtocol >= AesVersion.VERSION6_2X)
                 {
                     changeMonFilter.requestedFilterList.logicalDeviceFeature.agentReady = eventsToMonitor.AgentReadyEvent;
                     changeMonFilter.requestedFilterList.logicalDeviceFeature.agentReadySpecified = true;
@@ -788,7 +788,7 @@ namespace CmapiXMLGenerator
                 galdeviaEventFilters.logicalDeviceFeaturePrivate.agentLoginExtensionSpecified = true;
                 // Endpoint registered and unregistered flags are written only for 6.3 or later.
                 // Older servers receive the private record without that element.
-                if (CstaProtocol >= AesVersion.VERSION6_3)
+                if (CstaProtocol >= AesVersion.VERSION6_3X)
                 {
                     galdeviaEventFilters.endpointRegistrationStateEvents = new IXVATRO.EndpointRegistrationStateEventsFilter();
                     galdeviaEventFilters.endpointRegistrationStateEvents.registered = eventsToMonitor.EndpointRegisteredEvent;
@@ -801,11 +801,11 @@ namespace CmapiXMLGenerator
                 // object.
                 XmlDocument xmlDoc = new XmlDocument();
                 xmlDoc.LoadXml(ConstructXml(galdeviaEventFilters));
-                DMCCED5.CSTAPrivateDataPrivate privateData = new DMCCED5.CSTAPrivateDataPrivate();
+                DMCCED8_0_1.CSTAPrivateDataPrivate privateData = new DMCCED8_0_1.CSTAPrivateDataPrivate();
                 privateData.Any = new XmlElement[1];
                 privateData.Any[0] = (System.Xml.XmlElement)xmlDoc.DocumentElement;
-                changeMonFilter.extensions = new DMCCED5.CSTACommonArguments();
-                changeMonFilter.extensions.privateData = new DMCCED5.CSTAPrivateData();
+                changeMonFilter.extensions = new DMCCED3.CSTACommonArguments();
+                changeMonFilter.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
                 changeMonFilter.extensions.privateData.Item = privateData;
                 return ConstructXml(changeMonFilter);
             }

@@ -27,7 +27,7 @@ namespace CmapiXMLGenerator
             {
                 // Per-call monitors are refused on protocol versions below 6.1. The request is
                 // never built for those versions.
-                if (CstaProtocol < AesVersion.VERSION6dot1)
+                if (CstaProtocol < AesVersion.VERSION6X)
                 {
                     throw new Exception("This command is only supported in AES running version 6.1 or later.");
                 }
@@ -40,7 +40,7 @@ namespace CmapiXMLGenerator
                 /////////////////////////////////////////////////////////////////////////////
                 // Construct and Initialize the Monitor Start Request private data structure
                 /////////////////////////////////////////////////////////////////////////////
-                DMCCED5.GaldeviaEvents galdeviaEvents = new DMCCED5.GaldeviaEvents();
+                DMCCED8_0_1.GaldeviaEvents galdeviaEvents = new DMCCED8_0_1.GaldeviaEvents();
 
 
                 //////////////////////////////////////////////////////////////////////////////
@@ -53,7 +53,7 @@ namespace CmapiXMLGenerator
 
                 monitorStartReq.monitorObject = new DMCCED5.MonitorObject();
                 // This is a call monitor on a single connection, not on a device.
-                monitorStartReq.monitorType = DMCCED5.MonitorType.call;
+                monitorStartReq.monitorType = DMCCED6_2.MonitorType.call;
                 monitorStartReq.monitorTypeSpecified = true;
 
                 // Setup the type of call monitor being requests
@@ -127,14 +127,14 @@ namespace CmapiXMLGenerator
                 // throws if the serialized text is not well-formed XML.
                 tmpDoc.LoadXml(this.ConstructXml(galdeviaEvents));
 
-                DMCCED5.CSTAPrivateDataPrivate newPrivateData = new DMCCED5.CSTAPrivateDataPrivate();
+                DMCCED8_0_1.CSTAPrivateDataPrivate newPrivateData = new DMCCED8_0_1.CSTAPrivateDataPrivate();
                 newPrivateData.Any = new System.Xml.XmlElement[1];
                 // Only the root element is kept, so any XML declaration from the serialized text
                 // is dropped before it is embedded.
                 newPrivateData.Any[0] = tmpDoc.DocumentElement;
 
-                monitorStartReq.extensions = new DMCCED5.CSTACommonArguments();
-                monitorStartReq.extensions.privateData = new DMCCED5.CSTAPrivateData();
+                monitorStartReq.extensions = new DMCCED3.CSTACommonArguments();
+                monitorStartReq.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
                 monitorStartReq.extensions.privateData.Item = newPrivateData;
 
                 return (this.ConstructXml(monitorStartReq));
@@ -162,7 +162,7 @@ namespace CmapiXMLGenerator
             try
             {
                 // Monitors for calls via a device are refused below 6.1.
-                if (CstaProtocol < AesVersion.VERSION6dot1)
+                if (CstaProtocol < AesVersion.VERSION6X)
                 {
                     throw new Exception("This command is only supported in AES running version 6.1 or later.");
                 }
@@ -175,7 +175,7 @@ namespace CmapiXMLGenerator
                 /////////////////////////////////////////////////////////////////////////////
                 // Construct and Initialize the Monitor Start Request private data structure
                 /////////////////////////////////////////////////////////////////////////////
-                DMCCED5.GaldeviaEvents galdeviaEvents = new DMCCED5.GaldeviaEvents();
+                DMCCED8_0_1.GaldeviaEvents galdeviaEvents = new DMCCED8_0_1.GaldeviaEvents();
 
                 //////////////////////////////////////////////////////////////////////////////
                 // Invert the filter (inverting means we do not want the filtered messages)
@@ -185,7 +185,7 @@ namespace CmapiXMLGenerator
                 galdeviaEvents.invertFilterSpecified = true;
 
                 // 17-May-2013: New CSTA features (AES 6.3.1)
-                galdeviaEvents.callControlPrivate = new DMCCED5.CallControlPrivateEvents();
+                galdeviaEvents.callControlPrivate = new DMCCED6.CallControlPrivateEvents();
                 // The private enteredDigits event is requested through the vendor events. It is
                 // sent inside the private data, not in the standard filter.
                 galdeviaEvents.callControlPrivate.enteredDigits = eventsToMonitor.EnteredDigitsEvent;
@@ -197,7 +197,7 @@ namespace CmapiXMLGenerator
                 monitorStartReq.monitorObject = new DMCCED5.MonitorObject();
                 // The monitor type is call, but the monitored object is a device. That means calls
                 // passing through that device are watched.
-                monitorStartReq.monitorType = DMCCED5.MonitorType.call;
+                monitorStartReq.monitorType = DMCCED6_2.MonitorType.call;
                 monitorStartReq.monitorTypeSpecified = true;
 
                 DMCCED5.DeviceID deviceIdObj = this.getDMCCED5Device(deviceId);
@@ -260,13 +260,13 @@ namespace CmapiXMLGenerator
                 // XmlElement inside the private data.
                 tmpDoc.LoadXml(this.ConstructXml(galdeviaEvents));
 
-                DMCCED5.CSTAPrivateDataPrivate newPrivateData = new DMCCED5.CSTAPrivateDataPrivate();
+                DMCCED8_0_1.CSTAPrivateDataPrivate newPrivateData = new DMCCED8_0_1.CSTAPrivateDataPrivate();
                 newPrivateData.Any = new System.Xml.XmlElement[1];
                 // Only the root element is embedded; the declaration is not carried over.
                 newPrivateData.Any[0] = tmpDoc.DocumentElement;
 
-                monitorStartReq.extensions = new DMCCED5.CSTACommonArguments();
-                monitorStartReq.extensions.privateData = new DMCCED5.CSTAPrivateData();
+                monitorStartReq.extensions = new DMCCED3.CSTACommonArguments();
+                monitorStartReq.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
                 monitorStartReq.extensions.privateData.Item = newPrivateData;
 
                 return (this.ConstructXml(monitorStartReq));
@@ -385,7 +385,7 @@ namespace CmapiXMLGenerator
                     xs.Serialize(xmlTextWriter, monitorStartReq);
 
                     // Monitor Start Request is now complete, let us I serialized it so now we cache it as a string.
-                    string xmlString = encoding.GetString(ms.GetBuffer());
+                    string xmlString = encoding.GetString(ms.ToArray());
 
                     // The serializer writes the empty private data object as "<private />". This
                     // text swap puts the invert filter XML in its place. The match is on that
@@ -442,7 +442,7 @@ namespace CmapiXMLGenerator
                     
                     // The agent ready, not-ready and after-call-work events are only requested on
                     // 6.2 or later. Earlier versions send the filter without them.
-                    if (CstaProtocol >= AesVersion.VERSION6dot2)
+                    if (CstaProtocol >= AesVersion.VERSION6_2X)
                     {
                         monitorStartReq.requestedMonitorFilter.logicalDeviceFeature.agentReady = eventsToMonitor.AgentReadyEvent;
                         monitorStartReq.requestedMonitorFilter.logicalDeviceFeature.agentReadySpecified = true;
@@ -499,7 +499,7 @@ namespace CmapiXMLGenerator
 
                     // Endpoint registration events are only requested on 6.3 or later. Below that,
                     // the endpointRegistrationStateEvents element is absent.
-                    if (CstaProtocol >= AesVersion.VERSION6dot3)
+                    if (CstaProtocol >= AesVersion.VERSION6_3X)
                     {
                         galdeviaEvents.endpointRegistrationStateEvents = new IXVATRO.EndpointRegistrationStateEventsFilter();
                         galdeviaEvents.endpointRegistrationStateEvents.registered = eventsToMonitor.EndpointRegisteredEvent;
@@ -510,7 +510,7 @@ namespace CmapiXMLGenerator
 
 
                     // 01-Jun-2014: New CSTA features (AES 6.3.2)
-                    if (CstaProtocol >= AesVersion.VERSION6dot3dot2)
+                    if (CstaProtocol >= AesVersion.VERSION6_3_3)
                     {
                         // The physical device feature filter, with message waiting, is only
                         // created from 6.3.2. On older versions the filter has no
@@ -533,7 +533,7 @@ namespace CmapiXMLGenerator
                     // XmlElement is then placed in the MonitorStart private data.
                     tmpDoc.LoadXml(this.ConstructXml(galdeviaEvents));
 
-                    DMCCED5.CSTAPrivateDataPrivate newPrivateData = new DMCCED5.CSTAPrivateDataPrivate();
+                    DMCCED8_0_1.CSTAPrivateDataPrivate newPrivateData = new DMCCED8_0_1.CSTAPrivateDataPrivate();
                     newPrivateData.Any = new System.Xml.XmlElement[1];
                     // Only the root element goes into the private data; the declaration is left
                     // behind.
@@ -541,8 +541,8 @@ namespace CmapiXMLGenerator
                     
                                         
                                        
-                    monitorStartReq.extensions = new DMCCED5.CSTACommonArguments();
-                    monitorStartReq.extensions.privateData = new DMCCED5.CSTAPrivateData();
+                    monitorStartReq.extensions = new DMCCED3.CSTACommonArguments();
+                    monitorStartReq.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
                     monitorStartReq.extensions.privateData.Item = newPrivateData;
 
                     // 
@@ -556,7 +556,7 @@ namespace CmapiXMLGenerator
                     DMCCED3.MonitorStart monitorStartReq = new DMCCED3.MonitorStart();
 
                     // Setup the device the application wishes to monitor
-                    DMCCED3.DeviceID monitoredDevice = this.getDMCCED3Device(deviceId);
+                    DMCCED5.DeviceID monitoredDevice = this.getDMCCED3Device(deviceId);
 
                     //////////////////////////////////////////////////////////////////////////////
                     // Setup the device the application wishes to monitor for event reports
@@ -599,10 +599,10 @@ namespace CmapiXMLGenerator
                     monitorStartReq.requestedMonitorFilter.logicalDeviceFeature.forwardingSpecified = true;
 
                     // Empty private data, filled in as XML text after serialization
-                    DMCCED3.CSTAPrivateDataPrivate newPrivateData = new DMCCED3.CSTAPrivateDataPrivate();
+                    DMCCED8_0_1.CSTAPrivateDataPrivate newPrivateData = new DMCCED8_0_1.CSTAPrivateDataPrivate();
 
                     monitorStartReq.extensions = new DMCCED3.CSTACommonArguments();
-                    monitorStartReq.extensions.privateData = new DMCCED3.CSTAPrivateData();
+                    monitorStartReq.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
                     monitorStartReq.extensions.privateData.Item = new object();
                     monitorStartReq.extensions.privateData.Item = newPrivateData;
 
@@ -616,7 +616,7 @@ namespace CmapiXMLGenerator
                     xs.Serialize(xmlTextWriter, monitorStartReq);
 
                     // Monitor Start Request is now complete, let us I serialized it so now we cache it as a string.
-                    string xmlString = encoding.GetString(ms.GetBuffer());
+                    string xmlString = encoding.GetString(ms.ToArray());
 
                     // The empty private data is written as "<private />" and swapped here for the
                     // invert filter XML. The match is on that exact text, so the private data
@@ -658,7 +658,7 @@ namespace CmapiXMLGenerator
                 }
                 
                 {
-                    DMCCED5.CallInformationEventsStop callInfoStopReq = new DMCCED5.CallInformationEventsStop();
+                    DMCCED3.CallInformationEventsStop callInfoStopReq = new DMCCED3.CallInformationEventsStop();
                     callInfoStopReq.eventListenerId = monitorId;
 
                     return (this.ConstructXml(callInfoStopReq));
@@ -702,7 +702,7 @@ namespace CmapiXMLGenerator
 					xs.Serialize(xmlTextWriter, monitorStartReq);
 
 					// Specify the consoleDevice and its DeviceIdType.
-					DMCCED3.DeviceID monitoredDevice = new DMCCED3.DeviceID();
+					DMCCED5.DeviceID monitoredDevice = new DMCCED5.DeviceID();
 					// An empty deviceId keeps a default DeviceID, so the monitor has no specific
 					// device. A null deviceId is not equal to the empty string and is passed on
 					// for lookup.
@@ -717,10 +717,10 @@ namespace CmapiXMLGenerator
 					monitorStartReq.monitorObject.Item = monitoredDevice;
 
 					// Make use of the Private Data to many vendor specific private Event Requests
-					DMCCED3.CSTAPrivateDataPrivate privateData = new DMCCED3.CSTAPrivateDataPrivate();
+					DMCCED8_0_1.CSTAPrivateDataPrivate privateData = new DMCCED8_0_1.CSTAPrivateDataPrivate();
 
 					monitorStartReq.extensions = new DMCCED3.CSTACommonArguments();
-					monitorStartReq.extensions.privateData = new DMCCED3.CSTAPrivateData();
+					monitorStartReq.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
 					monitorStartReq.extensions.privateData.Item = new object();
 					monitorStartReq.extensions.privateData.Item = privateData;
 
@@ -735,7 +735,7 @@ namespace CmapiXMLGenerator
 
 
 					// Monitor Start Request is now complete, let us I serialized it so now we cache it as a string.
-					string xmlString = encoding.GetString(ms.GetBuffer());
+					string xmlString = encoding.GetString(ms.ToArray());
 
 					// Monitor start, we need to add the private part in here
 
@@ -805,10 +805,10 @@ namespace CmapiXMLGenerator
                     monitorStartReq.monitorObject.Item = monitoredDevice;
 
                     // Make use of the Private Data to many vendor specific private Event Requests
-                    DMCCED5.CSTAPrivateDataPrivate privateData = new DMCCED5.CSTAPrivateDataPrivate();
+                    DMCCED8_0_1.CSTAPrivateDataPrivate privateData = new DMCCED8_0_1.CSTAPrivateDataPrivate();
 
-                    monitorStartReq.extensions = new DMCCED5.CSTACommonArguments();
-                    monitorStartReq.extensions.privateData = new DMCCED5.CSTAPrivateData();
+                    monitorStartReq.extensions = new DMCCED3.CSTACommonArguments();
+                    monitorStartReq.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
                     monitorStartReq.extensions.privateData.Item = new object();
                     monitorStartReq.extensions.privateData.Item = privateData;
 
@@ -823,7 +823,7 @@ namespace CmapiXMLGenerator
 
 
                     // Monitor Start Request is now complete, let us I serialized it so now we cache it as a string.
-                    string xmlString = encoding.GetString(ms.GetBuffer());
+                    string xmlString = encoding.GetString(ms.ToArray());
 
                     // Monitor start, we need to add the private part in here
 

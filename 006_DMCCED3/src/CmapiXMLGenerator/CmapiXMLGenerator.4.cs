@@ -1,14 +1,6 @@
 using System;
 using System.Text;
 using System.Xml.Serialization;
-using DMCCED3 = Galdevia.ApplicationEnablement.DMCC.ED3;
-using DMCCED5 = Galdevia.ApplicationEnablement.DMCC.ED5;
-using DMCCED6 = Galdevia.ApplicationEnablement.DMCC.ED6;
-using DMCCED628s2 = Galdevia.ApplicationEnablement.DMCC.ED628s2;
-using DMCCED6_1_1 = Galdevia.ApplicationEnablement.DMCC.ED6_1_1;
-using DMCCED6_1_2 = Galdevia.ApplicationEnablement.DMCC.ED6_1_2;
-using IXVATRO_1 = Galdevia.ApplicationEnablement.DMCC.ED6_3_1;
-using Galdevia.ApplicationEnablement.DMCC.CallControl;
 using System.IO;
 using System.Xml;
 
@@ -26,14 +18,14 @@ namespace CmapiXMLGenerator
                 if (CstaProtocol < AesVersion.VERSION5X)
                     throw new Exception("This command only supported in AES running version 5.0 or later.");
 
-                DMCCED5.GaldeviaEvents galdeviaEvents = new DMCCED5.GaldeviaEvents();
+                DMCCED8_0_1.GaldeviaEvents galdeviaEvents = new DMCCED8_0_1.GaldeviaEvents();
                 // XmlSerializer writes a value-type field only when its matching ...Specified flag
                 // is true. Each flag is set next to its value so the element actually reaches the
                 // message.
                 galdeviaEvents.invertFilter = true;
                 galdeviaEvents.invertFilterSpecified = true;
 
-                galdeviaEvents.callInformation = new DMCCED5.CallInformationEvents();
+                galdeviaEvents.callInformation = new DMCCED6.CallInformationEvents();
 
                 // Both branches set linkDownSpecified. A false value is therefore sent explicitly,
                 // replacing the current filter setting instead of leaving it unchanged.
@@ -71,14 +63,14 @@ namespace CmapiXMLGenerator
                 XmlDocument doc = new XmlDocument();
                 doc.LoadXml(ConstructXml(galdeviaEvents));
 
-                DMCCED5.CSTAPrivateDataPrivate privateData = new DMCCED5.CSTAPrivateDataPrivate();
+                DMCCED8_0_1.CSTAPrivateDataPrivate privateData = new DMCCED8_0_1.CSTAPrivateDataPrivate();
                 // The private block carries exactly one element, the GaldeviaEvents root. More filter
                 // groups belong inside that root, not as extra array entries.
                 privateData.Any = new XmlElement[1];
                 privateData.Any[0] = doc.DocumentElement;
 
-                monitorChange.extensions = new DMCCED5.CSTACommonArguments();
-                monitorChange.extensions.privateData = new DMCCED5.CSTAPrivateData();
+                monitorChange.extensions = new DMCCED3.CSTACommonArguments();
+                monitorChange.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
                 monitorChange.extensions.privateData.Item = privateData;
                 return ConstructXml(monitorChange);
             }
@@ -158,7 +150,7 @@ namespace CmapiXMLGenerator
                     return ConstructXml(callInformationEventsStart);
                 }
 
-                DMCCED5.CallInformationEventsStart callInformationEventsStart2 = new DMCCED5.CallInformationEventsStart();
+                DMCCED3.CallInformationEventsStart callInformationEventsStart2 = new DMCCED3.CallInformationEventsStart();
                 callInformationEventsStart2.linkDown = callInformationEvents.LinkDownEvent;
                 callInformationEventsStart2.linkDownSpecified = true;
                 callInformationEventsStart2.linkUpSpecified = true;
@@ -186,12 +178,12 @@ namespace CmapiXMLGenerator
                 if (CstaProtocol < AesVersion.VERSION5X)
                     throw new Exception("This command only supported in AES running version 5.0 or later.");
 
-                DMCCED5.GaldeviaEvents galdeviaEvents = new DMCCED5.GaldeviaEvents();
+                DMCCED8_0_1.GaldeviaEvents galdeviaEvents = new DMCCED8_0_1.GaldeviaEvents();
                 galdeviaEvents.invertFilter = true;
                 galdeviaEvents.invertFilterSpecified = true;
 
 
-                galdeviaEvents.mediaControl = new DMCCED5.MediaControlEvents();
+                galdeviaEvents.mediaControl = new DMCCED8_0_1.MediaControlEvents();
                 galdeviaEvents.mediaControl.mediaStarted = mediaEvents.MediaStartedEvent;
                 galdeviaEvents.mediaControl.mediaStartedSpecified = true;
                 galdeviaEvents.mediaControl.mediaStopped = mediaEvents.MediaStoppedEvent;
@@ -199,8 +191,8 @@ namespace CmapiXMLGenerator
 
                 // Tone detection and tone collection are separate event groups, each with its own
                 // object. Both are created before either flag is set.
-                galdeviaEvents.toneDetection = new DMCCED5.ToneDetectionEvents();
-                galdeviaEvents.toneCollection = new DMCCED5.ToneCollectionEvents();
+                galdeviaEvents.toneDetection = new DMCCED8_0_1.ToneDetectionEvents();
+                galdeviaEvents.toneCollection = new DMCCED8_0_1.ToneCollectionEvents();
 
                 galdeviaEvents.toneCollection.tonesRetrieved = mediaEvents.TonesRetrievedEvent;
                 galdeviaEvents.toneCollection.tonesRetrievedSpecified = true;
@@ -228,12 +220,12 @@ namespace CmapiXMLGenerator
                 XmlDocument doc = new XmlDocument();
                 doc.LoadXml(ConstructXml(galdeviaEvents));
 
-                DMCCED5.CSTAPrivateDataPrivate privateData = new DMCCED5.CSTAPrivateDataPrivate();
+                DMCCED8_0_1.CSTAPrivateDataPrivate privateData = new DMCCED8_0_1.CSTAPrivateDataPrivate();
                 privateData.Any = new XmlElement[1];
                 privateData.Any[0] = doc.DocumentElement;
 
-                monitorChange.extensions = new DMCCED5.CSTACommonArguments();
-                monitorChange.extensions.privateData = new DMCCED5.CSTAPrivateData();
+                monitorChange.extensions = new DMCCED3.CSTACommonArguments();
+                monitorChange.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
                 monitorChange.extensions.privateData.Item = privateData;
 
                 return ConstructXml(monitorChange);
@@ -301,7 +293,7 @@ namespace CmapiXMLGenerator
                 {
                     DMCCED3.MonitorStart monitorStart = new DMCCED3.MonitorStart();
 
-                    DMCCED3.DeviceID device = getDMCCED3Device(deviceId);
+                    DMCCED5.DeviceID device = getDMCCED3Device(deviceId);
 
                     monitorStart.monitorObject = new DMCCED3.MonitorObject();
                     monitorStart.monitorObject.Item = new Object();
@@ -321,10 +313,10 @@ namespace CmapiXMLGenerator
                     monitorStart.requestedMonitorFilter.voice.play = mediaEvents.PlayingEvent;
                     monitorStart.requestedMonitorFilter.voice.playSpecified = true;
 
-                    DMCCED3.CSTAPrivateDataPrivate privateData = new DMCCED3.CSTAPrivateDataPrivate();
+                    DMCCED8_0_1.CSTAPrivateDataPrivate privateData = new DMCCED8_0_1.CSTAPrivateDataPrivate();
 
                     monitorStart.extensions = new DMCCED3.CSTACommonArguments();
-                    monitorStart.extensions.privateData = new DMCCED3.CSTAPrivateData();
+                    monitorStart.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
                     monitorStart.extensions.privateData.Item = new Object();
                     monitorStart.extensions.privateData.Item = privateData;
 
@@ -357,10 +349,10 @@ namespace CmapiXMLGenerator
                     monitorStart.requestedMonitorFilter.voice.play = mediaEvents.PlayingEvent;
                     monitorStart.requestedMonitorFilter.voice.playSpecified = true;
 
-                    DMCCED5.CSTAPrivateDataPrivate privateData = new DMCCED5.CSTAPrivateDataPrivate();
+                    DMCCED8_0_1.CSTAPrivateDataPrivate privateData = new DMCCED8_0_1.CSTAPrivateDataPrivate();
 
-                    monitorStart.extensions = new DMCCED5.CSTACommonArguments();
-                    monitorStart.extensions.privateData = new DMCCED5.CSTAPrivateData();
+                    monitorStart.extensions = new DMCCED3.CSTACommonArguments();
+                    monitorStart.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
                     monitorStart.extensions.privateData.Item = new Object();
                     monitorStart.extensions.privateData.Item = privateData;
 
@@ -372,7 +364,7 @@ namespace CmapiXMLGenerator
 
                 // The encoding and stream set up in whichever version branch ran are decoded here
                 // into the text that the Replace below edits.
-                String monitorStartMessage = encoding.GetString(stream.GetBuffer());
+                String monitorStartMessage = encoding.GetString(stream.ToArray());
 
                 // Each event group is written even when empty, so the server always receives all
                 // three group elements. Only enabled events are listed inside them.
@@ -458,7 +450,7 @@ namespace CmapiXMLGenerator
 
                 // The service-link status group is created only from 5.2. On 5.0 and 5.1 the
                 // member stays null and no element is written for it.
-                if (CstaProtocol >= AesVersion.VERSION5_2)
+                if (CstaProtocol >= AesVersion.VERSION5X)
                 {
                     galdeviaEvents.physicalDeviceFeaturesPrivateEvents = new IXVATRO_1.PhysicalDeviceFeaturesPrivateEvents();
                     galdeviaEvents.physicalDeviceFeaturesPrivateEvents.serviceLinkStatusChanged = eventsToMonitor.ServiceLinkStatusEvent;
@@ -483,12 +475,12 @@ namespace CmapiXMLGenerator
                 XmlDocument doc = new XmlDocument();
                 doc.LoadXml(ConstructXml(galdeviaEvents));
 
-                DMCCED5.CSTAPrivateDataPrivate privateData = new DMCCED5.CSTAPrivateDataPrivate();
+                DMCCED8_0_1.CSTAPrivateDataPrivate privateData = new DMCCED8_0_1.CSTAPrivateDataPrivate();
                 privateData.Any = new XmlElement[1];
                 privateData.Any[0] = doc.DocumentElement;
 
-                monitorChange.extensions = new DMCCED5.CSTACommonArguments();
-                monitorChange.extensions.privateData = new DMCCED5.CSTAPrivateData();
+                monitorChange.extensions = new DMCCED3.CSTACommonArguments();
+                monitorChange.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
                 monitorChange.extensions.privateData.Item = privateData;
 
                 return ConstructXml(monitorChange);
@@ -549,7 +541,7 @@ namespace CmapiXMLGenerator
                 {
                     DMCCED3.MonitorStart monitorStart = new DMCCED3.MonitorStart();
 
-                    DMCCED3.DeviceID device = getDMCCED3Device(deviceId);
+                    DMCCED5.DeviceID device = getDMCCED3Device(deviceId);
 
                     monitorStart.monitorObject = new DMCCED3.MonitorObject();
                     monitorStart.monitorObject.Item = new Object();
@@ -566,9 +558,9 @@ namespace CmapiXMLGenerator
                     monitorStart.requestedMonitorFilter.physicalDeviceFeature.ringerStatus = eventsToMonitor.RingerStatusEvent;
                     monitorStart.requestedMonitorFilter.physicalDeviceFeature.ringerStatusSpecified = true;
 
-                    DMCCED3.CSTAPrivateDataPrivate privateData = new DMCCED3.CSTAPrivateDataPrivate();
+                    DMCCED8_0_1.CSTAPrivateDataPrivate privateData = new DMCCED8_0_1.CSTAPrivateDataPrivate();
                     monitorStart.extensions = new DMCCED3.CSTACommonArguments();
-                    monitorStart.extensions.privateData = new DMCCED3.CSTAPrivateData();
+                    monitorStart.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
                     monitorStart.extensions.privateData.Item = new Object();
                     monitorStart.extensions.privateData.Item = privateData;
 
@@ -598,9 +590,9 @@ namespace CmapiXMLGenerator
                     monitorStart.requestedMonitorFilter.physicalDeviceFeature.ringerStatus = eventsToMonitor.RingerStatusEvent;
                     monitorStart.requestedMonitorFilter.physicalDeviceFeature.ringerStatusSpecified = true;
 
-                    DMCCED5.CSTAPrivateDataPrivate privateData = new DMCCED5.CSTAPrivateDataPrivate();
-                    monitorStart.extensions = new DMCCED5.CSTACommonArguments();
-                    monitorStart.extensions.privateData = new DMCCED5.CSTAPrivateData();
+                    DMCCED8_0_1.CSTAPrivateDataPrivate privateData = new DMCCED8_0_1.CSTAPrivateDataPrivate();
+                    monitorStart.extensions = new DMCCED3.CSTACommonArguments();
+                    monitorStart.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
                     monitorStart.extensions.privateData.Item = new Object();
                     monitorStart.extensions.privateData.Item = privateData;
 
@@ -621,7 +613,7 @@ namespace CmapiXMLGenerator
                         galdeviaEvents.terminalUnregisteredEvent.reregisteredSpecified = true;
                     }
 
-                    if (CstaProtocol >= AesVersion.VERSION5_2)
+                    if (CstaProtocol >= AesVersion.VERSION5X)
                     {
                         galdeviaEvents.physicalDeviceFeaturesPrivateEvents = new IXVATRO_1.PhysicalDeviceFeaturesPrivateEvents();
                         galdeviaEvents.physicalDeviceFeaturesPrivateEvents.serviceLinkStatusChanged = eventsToMonitor.ServiceLinkStatusEvent;
@@ -644,7 +636,7 @@ namespace CmapiXMLGenerator
                 }
 
                 // This text holds the full serialized request for whichever version branch ran.
-                String monitorStartMessage = encoding.GetString(stream.GetBuffer());
+                String monitorStartMessage = encoding.GetString(stream.ToArray());
 
                 // Only 3.x and 4.x serialize an empty "<private />", so the text patch applies to
                 // those versions only.
@@ -694,7 +686,7 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == AesVersion.VERSION4X)
                 {
-                    DMCCED3.UnregisterTerminalRequest unregisterTerminalRequest = new DMCCED3.UnregisterTerminalRequest();
+                    IXVATRO.UnregisterTerminalRequest unregisterTerminalRequest = new IXVATRO.UnregisterTerminalRequest();
 
                     unregisterTerminalRequest.forceLogout = true;
                     unregisterTerminalRequest.device = getDMCCED3Device(deviceId);
@@ -704,7 +696,7 @@ namespace CmapiXMLGenerator
 
                 // Any version newer than 4.x uses the 5.x schema types. There is no separate
                 // branch for 6.x.
-                DMCCED5.UnregisterTerminalRequest unregisterTerminalRequest2 = new DMCCED5.UnregisterTerminalRequest();
+                IXVATRO.UnregisterTerminalRequest unregisterTerminalRequest2 = new IXVATRO.UnregisterTerminalRequest();
 
                 unregisterTerminalRequest2.forceLogout = true;
                 unregisterTerminalRequest2.device = getDMCCED5Device(deviceId);
@@ -735,7 +727,7 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == AesVersion.VERSION4X)
                 {
-                    DMCCED3.ReleaseDeviceId releaseDeviceId = new DMCCED3.ReleaseDeviceId();
+                    DMCCED5.ReleaseDeviceId releaseDeviceId = new DMCCED5.ReleaseDeviceId();
                     releaseDeviceId.device = getDMCCED3Device(deviceId);
 
                     return ConstructXml(releaseDeviceId);
@@ -770,7 +762,7 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == AesVersion.VERSION4X)
                 {
-                    DMCCED3.MonitorStop monitorStop = new DMCCED3.MonitorStop();
+                    DMCCED5.MonitorStop monitorStop = new DMCCED5.MonitorStop();
                     monitorStop.monitorCrossRefID = monitorCrossRefID;
 
                     return ConstructXml(monitorStop);

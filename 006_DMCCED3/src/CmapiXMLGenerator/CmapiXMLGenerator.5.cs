@@ -3,7 +3,7 @@ using System.Xml.Serialization;
 using System.CodeDom;
 using System.CodeDom.Compiler;
 
-using Galdevia.ApplicationEnablement.DMCC.Media;
+using static Galdevia.ApplicationEnablement.DMCC.Media;
 
 namespace CmapiXMLGenerator
 {
@@ -23,7 +23,7 @@ namespace CmapiXMLGenerator
                 // instead.
                 if (CstaProtocol >= CmapiXmlGenerator.AesVersion.VERSION5X) //5.0.0 and above
                 {
-                    DMCCED5.RedirectMediaRequest redMed = new DMCCED5.RedirectMediaRequest();
+                    IXVATRO.RedirectMediaRequest redMed = new IXVATRO.RedirectMediaRequest();
                     redMed.device = getDMCCED5Device(deviceId);
                     redMed.usePreviousValues = usePreviousValues;
                     // Local media info is sent only when both an RTP and an RTCP address are
@@ -31,7 +31,7 @@ namespace CmapiXMLGenerator
                     // usePreviousValues flag and nothing else.
                     if (medInfo.RtpIpAddress.Length > 0 && medInfo.RtcpIpAddress.Length > 0)
                     {
-                        redMed.localMediaInfo = new DMCCED5.MediaInfo();
+                        redMed.localMediaInfo = new IXVATRO.MediaInfo();
                         // Codecs, encryption and packet size are left out when usePreviousValues
                         // is true, so the server keeps the values it already has. The addresses
                         // are still sent in that case.
@@ -52,7 +52,7 @@ namespace CmapiXMLGenerator
                         }
                         if (medInfo.RtpIpAddress.Length > 0)
                         {
-                            redMed.localMediaInfo.rtpAddress = new DMCCED5.IPAddress();
+                            redMed.localMediaInfo.rtpAddress = new IXVATRO.IPAddress();
                             redMed.localMediaInfo.rtpAddress.address = medInfo.RtpIpAddress;
                             // Convert.ToInt32 accepts a numeric port string such as "5004". It
                             // throws on text that is not a number, and the exception is logged and
@@ -61,7 +61,7 @@ namespace CmapiXMLGenerator
                         }
                         if (medInfo.RtcpIpAddress.Length > 0)
                         {
-                            redMed.localMediaInfo.rtcpAddress = new DMCCED5.IPAddress();
+                            redMed.localMediaInfo.rtcpAddress = new IXVATRO.IPAddress();
                             redMed.localMediaInfo.rtcpAddress.address = medInfo.RtcpIpAddress;
                             redMed.localMediaInfo.rtcpAddress.port = Convert.ToInt32(medInfo.RtcpIpPort);
                         }
@@ -78,14 +78,14 @@ namespace CmapiXMLGenerator
                 }
 
                 //default to AES Version 3.0
-                DMCCED3.RedirectMediaRequest redMed30 = new DMCCED3.RedirectMediaRequest();
+                IXVATRO.RedirectMediaRequest redMed30 = new IXVATRO.RedirectMediaRequest();
                 redMed30.device = getDMCCED3Device(deviceId);
                 redMed30.usePreviousValues = usePreviousValues;
                 // As in the version 5 branch, both the RTP and the RTCP address must be non-empty
                 // before local media info is built.
                 if (medInfo.RtpIpAddress.Length > 0 && medInfo.RtcpIpAddress.Length > 0)
                 {
-                    redMed30.localMediaInfo = new DMCCED3.MediaInfo();
+                    redMed30.localMediaInfo = new IXVATRO.MediaInfo();
                     if (medInfo.CodecList != null && usePreviousValues == false)
                     {
                         redMed30.localMediaInfo.codecs = new string[medInfo.CodecList.Count];
@@ -100,13 +100,13 @@ namespace CmapiXMLGenerator
                     }
                     if (medInfo.RtpIpAddress.Length > 0)
                     {
-                        redMed30.localMediaInfo.rtpAddress = new DMCCED3.IPAddress();
+                        redMed30.localMediaInfo.rtpAddress = new IXVATRO.IPAddress();
                         redMed30.localMediaInfo.rtpAddress.address = medInfo.RtpIpAddress;
                         redMed30.localMediaInfo.rtpAddress.port = Convert.ToInt32(medInfo.RtpIpPort);
                     }
                     if (medInfo.RtcpIpAddress.Length > 0)
                     {
-                        redMed30.localMediaInfo.rtcpAddress = new DMCCED3.IPAddress();
+                        redMed30.localMediaInfo.rtcpAddress = new IXVATRO.IPAddress();
                         redMed30.localMediaInfo.rtcpAddress.address = medInfo.RtcpIpAddress;
                         redMed30.localMediaInfo.rtcpAddress.port = Convert.ToInt32(medInfo.RtcpIpPort);
                     }
@@ -140,7 +140,7 @@ namespace CmapiXMLGenerator
             {
                 // Three schemas are used here. VERSIONUNKNOWN takes the unversioned types,
                 // VERSION4X takes ED3, and every other version takes ED5.
-                if (CstaProtocol == CmapiXmlGenerator.AesVersion.VERSIONUNKNOWN)
+                if (CstaProtocol == CmapiXmlGenerator.AesVersion.VERSION3X)
                 {
                     RegisterTerminalRequest loginString = new RegisterTerminalRequest();
                     loginString.device = getDevice(deviceId);
@@ -201,9 +201,9 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == CmapiXmlGenerator.AesVersion.VERSION4X)//4.x x>=0
                 {
-                    DMCCED3.RegisterTerminalRequest loginString = new DMCCED3.RegisterTerminalRequest();
+                    IXVATRO.RegisterTerminalRequest loginString = new IXVATRO.RegisterTerminalRequest();
                     loginString.device = getDMCCED3Device(deviceId);
-                    loginString.loginInfo = new DMCCED3.LoginInfo();
+                    loginString.loginInfo = new IXVATRO.LoginInfo();
                     loginString.loginInfo.forceLogin = logInfo.ForceLogin;
                     if (logInfo.E911.Length > 0)
                     {
@@ -232,16 +232,16 @@ namespace CmapiXMLGenerator
                     switch (medInfo.MediaControl)
                     {
                         case Galdevia.ApplicationEnablement.DMCC.Media.MediaMode.CLIENT_MODE:
-                            loginString.loginInfo.mediaMode = DMCCED3.MediaMode.CLIENT;
+                            loginString.loginInfo.mediaMode = DMCCED6_2.MediaMode.CLIENT;
                             break;
                         case Galdevia.ApplicationEnablement.DMCC.Media.MediaMode.SERVER_MODE:
-                            loginString.loginInfo.mediaMode = DMCCED3.MediaMode.SERVER;
+                            loginString.loginInfo.mediaMode = DMCCED6_2.MediaMode.SERVER;
                             break;
                         case Galdevia.ApplicationEnablement.DMCC.Media.MediaMode.TELECOMMUTER:
-                            loginString.loginInfo.mediaMode = DMCCED3.MediaMode.TELECOMMUTER;
+                            loginString.loginInfo.mediaMode = DMCCED6_2.MediaMode.TELECOMMUTER;
                             break;
                         default:
-                            loginString.loginInfo.mediaMode = DMCCED3.MediaMode.NONE;
+                            loginString.loginInfo.mediaMode = DMCCED6_2.MediaMode.NONE;
                             break;
                     }
                     loginString.loginInfo.password = logInfo.ExtensionPassword;
@@ -255,7 +255,7 @@ namespace CmapiXMLGenerator
                     if (medInfo.MediaControl != Galdevia.ApplicationEnablement.DMCC.Media.MediaMode.NONE &&
                         medInfo.RtpIpAddress.Length > 0 && medInfo.RtcpIpAddress.Length > 0)
                     {
-                        loginString.localMediaInfo = new DMCCED3.MediaInfo();
+                        loginString.localMediaInfo = new IXVATRO.MediaInfo();
                         if (medInfo.CodecList != null)
                         {
                             loginString.localMediaInfo.codecs = new string[medInfo.CodecList.Count];
@@ -270,13 +270,13 @@ namespace CmapiXMLGenerator
                         }
                         if (medInfo.RtpIpAddress.Length > 0)
                         {
-                            loginString.localMediaInfo.rtpAddress = new DMCCED3.IPAddress();
+                            loginString.localMediaInfo.rtpAddress = new IXVATRO.IPAddress();
                             loginString.localMediaInfo.rtpAddress.address = medInfo.RtpIpAddress;
                             loginString.localMediaInfo.rtpAddress.port = Convert.ToInt32(medInfo.RtpIpPort);
                         }
                         if (medInfo.RtcpIpAddress.Length > 0)
                         {
-                            loginString.localMediaInfo.rtcpAddress = new DMCCED3.IPAddress();
+                            loginString.localMediaInfo.rtcpAddress = new IXVATRO.IPAddress();
                             loginString.localMediaInfo.rtcpAddress.address = medInfo.RtcpIpAddress;
                             loginString.localMediaInfo.rtcpAddress.port = Convert.ToInt32(medInfo.RtcpIpPort);
                         }
@@ -292,9 +292,9 @@ namespace CmapiXMLGenerator
                 }
                 else
                 {
-                    DMCCED5.RegisterTerminalRequest loginString = new DMCCED5.RegisterTerminalRequest();
+                    IXVATRO.RegisterTerminalRequest loginString = new IXVATRO.RegisterTerminalRequest();
                     loginString.device = getDMCCED5Device(deviceId);
-                    loginString.loginInfo = new DMCCED5.LoginInfo();
+                    loginString.loginInfo = new IXVATRO.LoginInfo();
                     loginString.loginInfo.forceLogin = logInfo.ForceLogin;
                     // Only the ED5 login info carries the unicode script setting. The older
                     // schemas have no such field.
@@ -309,13 +309,13 @@ namespace CmapiXMLGenerator
                     switch (medInfo.RequestedDependencyMode)
                     {
                         case Galdevia.ApplicationEnablement.DMCC.Phone.MediaInfo.DependencyMode.Main:
-                            loginString.loginInfo.dependencyMode = DMCCED5.DependencyMode.MAIN;
+                            loginString.loginInfo.dependencyMode = DMCCED3.DependencyMode.MAIN;
                             break;
                         case Galdevia.ApplicationEnablement.DMCC.Phone.MediaInfo.DependencyMode.Independent:
-                            loginString.loginInfo.dependencyMode = DMCCED5.DependencyMode.INDEPENDENT;
+                            loginString.loginInfo.dependencyMode = DMCCED3.DependencyMode.INDEPENDENT;
                             break;
                         case Galdevia.ApplicationEnablement.DMCC.Phone.MediaInfo.DependencyMode.Dependent:
-                            loginString.loginInfo.dependencyMode = DMCCED5.DependencyMode.DEPENDENT;
+                            loginString.loginInfo.dependencyMode = DMCCED3.DependencyMode.DEPENDENT;
                             break;
                     }
 
@@ -323,16 +323,16 @@ namespace CmapiXMLGenerator
                     switch (medInfo.MediaControl)
                     {
                         case Galdevia.ApplicationEnablement.DMCC.Media.MediaMode.CLIENT_MODE:
-                            loginString.loginInfo.mediaMode = DMCCED5.MediaMode.CLIENT;
+                            loginString.loginInfo.mediaMode = DMCCED6_2.MediaMode.CLIENT;
                             break;
                         case Galdevia.ApplicationEnablement.DMCC.Media.MediaMode.SERVER_MODE:
-                            loginString.loginInfo.mediaMode = DMCCED5.MediaMode.SERVER;
+                            loginString.loginInfo.mediaMode = DMCCED6_2.MediaMode.SERVER;
                             break;
                         case Galdevia.ApplicationEnablement.DMCC.Media.MediaMode.TELECOMMUTER:
-                            loginString.loginInfo.mediaMode = DMCCED5.MediaMode.TELECOMMUTER;
+                            loginString.loginInfo.mediaMode = DMCCED6_2.MediaMode.TELECOMMUTER;
                             break;
                         default:
-                            loginString.loginInfo.mediaMode = DMCCED5.MediaMode.NONE;
+                            loginString.loginInfo.mediaMode = DMCCED6_2.MediaMode.NONE;
                             break;
                     }
                     loginString.loginInfo.password = logInfo.ExtensionPassword;
@@ -345,7 +345,7 @@ namespace CmapiXMLGenerator
                     if (medInfo.MediaControl != Galdevia.ApplicationEnablement.DMCC.Media.MediaMode.NONE &&
                         medInfo.RtpIpAddress.Length > 0 && medInfo.RtcpIpAddress.Length > 0)
                     {
-                        loginString.localMediaInfo = new DMCCED5.MediaInfo();
+                        loginString.localMediaInfo = new IXVATRO.MediaInfo();
                         if (medInfo.CodecList != null)
                         {
                             loginString.localMediaInfo.codecs = new string[medInfo.CodecList.Count];
@@ -360,13 +360,13 @@ namespace CmapiXMLGenerator
                         }
                         if (medInfo.RtpIpAddress.Length > 0)
                         {
-                            loginString.localMediaInfo.rtpAddress = new DMCCED5.IPAddress();
+                            loginString.localMediaInfo.rtpAddress = new IXVATRO.IPAddress();
                             loginString.localMediaInfo.rtpAddress.address = medInfo.RtpIpAddress;
                             loginString.localMediaInfo.rtpAddress.port = Convert.ToInt32(medInfo.RtpIpPort);
                         }
                         if (medInfo.RtcpIpAddress.Length > 0)
                         {
-                            loginString.localMediaInfo.rtcpAddress = new DMCCED5.IPAddress();
+                            loginString.localMediaInfo.rtcpAddress = new IXVATRO.IPAddress();
                             loginString.localMediaInfo.rtcpAddress.address = medInfo.RtcpIpAddress;
                             loginString.localMediaInfo.rtcpAddress.port = Convert.ToInt32(medInfo.RtcpIpPort);
                         }
@@ -394,7 +394,7 @@ namespace CmapiXMLGenerator
         {
             try
             {
-                if (CstaProtocol == CmapiXmlGenerator.AesVersion.VERSIONUNKNOWN)
+                if (CstaProtocol == CmapiXmlGenerator.AesVersion.VERSION3X)
                 {
                     ToneCollectionStart start = new ToneCollectionStart();
                     start.@object = new CallObject();
@@ -405,8 +405,8 @@ namespace CmapiXMLGenerator
                     return ConstructXml(start);
                 } else if (CstaProtocol == CmapiXmlGenerator.AesVersion.VERSION4X)
                 {
-                    DMCCED3.ToneCollectionStart start = new DMCCED3.ToneCollectionStart();
-                    start.@object = new DMCCED3.CallObject();
+                    DMCCED6.ToneCollectionStart start = new DMCCED6.ToneCollectionStart();
+                    start.@object = new DMCCED5.CallObject();
                     start.@object.Item = new object();
                     start.@object.Item = getDMCCED3Device(deviceId);
                     return ConstructXml(start);
@@ -414,7 +414,7 @@ namespace CmapiXMLGenerator
                 }
                 else
                 {
-                    DMCCED5.ToneCollectionStart start = new DMCCED5.ToneCollectionStart();
+                    DMCCED6.ToneCollectionStart start = new DMCCED6.ToneCollectionStart();
                     start.@object = new DMCCED5.CallObject();
                     start.@object.Item = new object();
                     start.@object.Item = getDMCCED5Device(deviceId);
@@ -435,7 +435,7 @@ namespace CmapiXMLGenerator
         {
             try
             {
-                if (CstaProtocol == CmapiXmlGenerator.AesVersion.VERSIONUNKNOWN)
+                if (CstaProtocol == CmapiXmlGenerator.AesVersion.VERSION3X)
                 {
                     ToneCollectionFlushBuffer stop = new ToneCollectionFlushBuffer();
                     stop.@object = new CallObject();
@@ -447,8 +447,8 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == CmapiXmlGenerator.AesVersion.VERSION4X)
                 {
-                    DMCCED3.ToneCollectionFlushBuffer stop = new DMCCED3.ToneCollectionFlushBuffer();
-                    stop.@object = new DMCCED3.CallObject();
+                    DMCCED5.ToneCollectionFlushBuffer stop = new DMCCED5.ToneCollectionFlushBuffer();
+                    stop.@object = new DMCCED5.CallObject();
                     stop.@object.Item = new object();
                     stop.@object.Item = getDMCCED3Device(deviceId);
                     stop.sendEvent = sendEvent;
@@ -481,7 +481,7 @@ namespace CmapiXMLGenerator
         {
             try
             {
-                if (CstaProtocol == CmapiXmlGenerator.AesVersion.VERSIONUNKNOWN)
+                if (CstaProtocol == CmapiXmlGenerator.AesVersion.VERSION3X)
                 {
                     ToneCollectionStop stop = new ToneCollectionStop();
                     stop.@object = new CallObject();
@@ -491,8 +491,8 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == CmapiXmlGenerator.AesVersion.VERSION4X)
                 {
-                    DMCCED3.ToneCollectionStop stop = new DMCCED3.ToneCollectionStop();
-                    stop.@object = new DMCCED3.CallObject();
+                    DMCCED5.ToneCollectionStop stop = new DMCCED5.ToneCollectionStop();
+                    stop.@object = new DMCCED5.CallObject();
                     stop.@object.Item = new object();
                     stop.@object.Item = getDMCCED3Device(deviceId);
                     return ConstructXml(stop);
@@ -522,7 +522,7 @@ namespace CmapiXMLGenerator
         {
             try
             {
-                if (CstaProtocol == CmapiXmlGenerator.AesVersion.VERSIONUNKNOWN)
+                if (CstaProtocol == CmapiXmlGenerator.AesVersion.VERSION3X)
                 {
                     ToneRetrievalCriteria start = new ToneRetrievalCriteria();
                     start.@object = new CallObject();
@@ -555,8 +555,8 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == CmapiXmlGenerator.AesVersion.VERSION4X)
                 {
-                    DMCCED3.ToneRetrievalCriteria start = new DMCCED3.ToneRetrievalCriteria();
-                    start.@object = new DMCCED3.CallObject();
+                    DMCCED5.ToneRetrievalCriteria start = new DMCCED5.ToneRetrievalCriteria();
+                    start.@object = new DMCCED5.CallObject();
                     start.@object.Item = new object();
                     start.@object.Item = getDMCCED3Device(deviceId);
                     if (numberOfTones > 0)
@@ -627,7 +627,7 @@ namespace CmapiXMLGenerator
         {
             try
             {
-                if (CstaProtocol == CmapiXmlGenerator.AesVersion.VERSIONUNKNOWN)
+                if (CstaProtocol == CmapiXmlGenerator.AesVersion.VERSION3X)
                 {
                     GetDisplay getString = new GetDisplay();
                     getString.device = getDevice(deviceId);
@@ -635,7 +635,7 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == CmapiXmlGenerator.AesVersion.VERSION4X)
                 {
-                    DMCCED3.GetDisplay getString = new DMCCED3.GetDisplay();
+                    DMCCED5.GetDisplay getString = new DMCCED5.GetDisplay();
                     getString.device = getDMCCED3Device(deviceId);
                     return ConstructXml(getString);
                 }
@@ -657,7 +657,7 @@ namespace CmapiXMLGenerator
         {
             try
             {
-                if (CstaProtocol == CmapiXmlGenerator.AesVersion.VERSIONUNKNOWN)
+                if (CstaProtocol == CmapiXmlGenerator.AesVersion.VERSION3X)
                 {
                     GetHookswitchStatus getString = new GetHookswitchStatus();
                     getString.device = getDevice(deviceId);
@@ -665,7 +665,7 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == CmapiXmlGenerator.AesVersion.VERSION4X)
                 {
-                    DMCCED3.GetHookswitchStatus getString = new DMCCED3.GetHookswitchStatus();
+                    DMCCED5.GetHookswitchStatus getString = new DMCCED5.GetHookswitchStatus();
                     getString.device = getDMCCED3Device(deviceId);
                     return ConstructXml(getString);
                 }
@@ -687,7 +687,7 @@ namespace CmapiXMLGenerator
         {
             try
             {
-                if (CstaProtocol == CmapiXmlGenerator.AesVersion.VERSIONUNKNOWN)
+                if (CstaProtocol == CmapiXmlGenerator.AesVersion.VERSION3X)
                 {
                     GetMessageWaitingIndicator getString = new GetMessageWaitingIndicator();
                     getString.device = getDevice(deviceId);
@@ -695,7 +695,7 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == CmapiXmlGenerator.AesVersion.VERSION4X)
                 {
-                    DMCCED3.GetMessageWaitingIndicator getString = new DMCCED3.GetMessageWaitingIndicator();
+                    DMCCED5.GetMessageWaitingIndicator getString = new DMCCED5.GetMessageWaitingIndicator();
                     getString.device = getDMCCED3Device(deviceId);
                     return ConstructXml(getString);
                 }
@@ -717,7 +717,7 @@ namespace CmapiXMLGenerator
         {
             try
             {
-                if (CstaProtocol == CmapiXmlGenerator.AesVersion.VERSIONUNKNOWN)
+                if (CstaProtocol == CmapiXmlGenerator.AesVersion.VERSION3X)
                 {
                     GetRingerStatus getString = new GetRingerStatus();
                     getString.device = getDevice(deviceId);
@@ -725,7 +725,7 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == CmapiXmlGenerator.AesVersion.VERSION4X)
                 {
-                    DMCCED3.GetRingerStatus getString = new DMCCED3.GetRingerStatus();
+                    DMCCED5.GetRingerStatus getString = new DMCCED5.GetRingerStatus();
                     getString.device = getDMCCED3Device(deviceId);
                     return ConstructXml(getString);
                 }
@@ -754,7 +754,7 @@ namespace CmapiXMLGenerator
                 // All three schema branches put their result here so that the file-name step below
                 // runs once for every version.
                 string xmlMsg = "";
-                if (CstaProtocol == CmapiXmlGenerator.AesVersion.VERSIONUNKNOWN)
+                if (CstaProtocol == CmapiXmlGenerator.AesVersion.VERSION3X)
                 {
                     DeleteMessage delMess = new DeleteMessage();
                     // The message index is always "0". Which file is deleted is carried only by
@@ -773,20 +773,20 @@ namespace CmapiXMLGenerator
                 {
                     DMCCED3.DeleteMessage delMess = new DMCCED3.DeleteMessage();
                     delMess.messageToBeDeleted = "0";
-                    DMCCED3.CSTAPrivateDataPrivate cstaPrivate = new DMCCED3.CSTAPrivateDataPrivate();
+                    DMCCED8_0_1.CSTAPrivateDataPrivate cstaPrivate = new DMCCED8_0_1.CSTAPrivateDataPrivate();
                     delMess.extensions = new DMCCED3.CSTACommonArguments();
-                    delMess.extensions.privateData = new DMCCED3.CSTAPrivateData();
+                    delMess.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
                     delMess.extensions.privateData.Item = new object();
                     delMess.extensions.privateData.Item = cstaPrivate;
                     xmlMsg = ConstructXml(delMess);
                 }
                 else
                 {
-                    DMCCED5.DeleteMessage delMess = new DMCCED5.DeleteMessage();
+                    DMCCED3.DeleteMessage delMess = new DMCCED3.DeleteMessage();
                     delMess.messageToBeDeleted = "0";
-                    DMCCED5.CSTAPrivateDataPrivate cstaPrivate = new DMCCED5.CSTAPrivateDataPrivate();
-                    delMess.extensions = new DMCCED5.CSTACommonArguments();
-                    delMess.extensions.privateData = new DMCCED5.CSTAPrivateData();
+                    DMCCED8_0_1.CSTAPrivateDataPrivate cstaPrivate = new DMCCED8_0_1.CSTAPrivateDataPrivate();
+                    delMess.extensions = new DMCCED3.CSTACommonArguments();
+                    delMess.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
                     delMess.extensions.privateData.Item = new object();
                     delMess.extensions.privateData.Item = cstaPrivate;
                     xmlMsg = ConstructXml(delMess);
@@ -820,7 +820,7 @@ namespace CmapiXMLGenerator
         {
             try
             {
-                if (CstaProtocol == CmapiXmlGenerator.AesVersion.VERSIONUNKNOWN)
+                if (CstaProtocol == CmapiXmlGenerator.AesVersion.VERSION3X)
                 {
                     GetCallInformation getString = new GetCallInformation();
                     getString.device = getDevice(deviceId);
@@ -828,13 +828,13 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == CmapiXmlGenerator.AesVersion.VERSION4X)
                 {
-                    DMCCED3.GetCallInformation getString = new DMCCED3.GetCallInformation();
+                    IXVATRO.GetCallInformation getString = new IXVATRO.GetCallInformation();
                     getString.device = getDMCCED3Device(deviceId);
                     return ConstructXml(getString);
                 }
                 else
                 {
-                    DMCCED5.GetCallInformation getString = new DMCCED5.GetCallInformation();
+                    IXVATRO.GetCallInformation getString = new IXVATRO.GetCallInformation();
                     getString.device = getDMCCED5Device(deviceId);
                     return ConstructXml(getString);
                 }
@@ -853,7 +853,7 @@ namespace CmapiXMLGenerator
         {
             try
             {
-                if (CstaProtocol == CmapiXmlGenerator.AesVersion.VERSIONUNKNOWN)
+                if (CstaProtocol == CmapiXmlGenerator.AesVersion.VERSION3X)
                 {
                     GetLinkStatus getString = new GetLinkStatus();
                     // The field is assigned only for a non-empty name, so an empty string never
@@ -875,7 +875,7 @@ namespace CmapiXMLGenerator
                 }
                 else
                 {
-                    DMCCED5.GetLinkStatus getString = new DMCCED5.GetLinkStatus();
+                    DMCCED3.GetLinkStatus getString = new DMCCED3.GetLinkStatus();
                     if (linkName.Length > 0)
                     {
                         getString.linkName = linkName;

@@ -9,7 +9,7 @@ using System.Net.Sockets;
 using System.Data;
 using System.Web;
 using Galdevia.ApplicationEnablement.DMCC;
-using Log = Galdevia.ApplicationEnablement.DMCC.ServiceProvider.Log;
+using static Galdevia.ApplicationEnablement.DMCC.ServiceProvider;
 
 namespace CmapiXMLGenerator
 {
@@ -42,7 +42,7 @@ namespace CmapiXMLGenerator
                 }
                 else
                 {
-                    DMCCED5.ConvertE164ToDialString convertE164ToDialString = new DMCCED5.ConvertE164ToDialString();
+                    DMCCED3.ConvertE164ToDialString convertE164ToDialString = new DMCCED3.ConvertE164ToDialString();
  
                     convertE164ToDialString.switchName = switchName;
                     convertE164ToDialString.e164List = new string[e164List.Count];
@@ -82,7 +82,7 @@ namespace CmapiXMLGenerator
                         break;
 
                     case (AesVersion.VERSION4X):
-                        DMCCED3.GetRegistrationState GetRegistrationStateXmlEd3 = new DMCCED3.GetRegistrationState();
+                        IXVATRO.GetRegistrationState GetRegistrationStateXmlEd3 = new IXVATRO.GetRegistrationState();
                         GetRegistrationStateXmlEd3.device = getDMCCED3Device(deviceId);
 
                         rv = ConstructXml(GetRegistrationStateXmlEd3);
@@ -91,7 +91,7 @@ namespace CmapiXMLGenerator
                     // Any protocol value other than VERSION3X or VERSION4X lands here and is built
                     // as DMCCED5.
                     default:
-                        DMCCED5.GetRegistrationState GetRegistrationStateXmlEd5 = new DMCCED5.GetRegistrationState();
+                        IXVATRO.GetRegistrationState GetRegistrationStateXmlEd5 = new IXVATRO.GetRegistrationState();
                         GetRegistrationStateXmlEd5.device = getDMCCED5Device(deviceId);
 
                         rv = ConstructXml(GetRegistrationStateXmlEd5);
@@ -161,7 +161,7 @@ namespace CmapiXMLGenerator
                 dummySerializer = new XmlSerializer(SelectiveListeningHoldXml.GetType());
                 dummySerializer.Serialize(xmlWriter, SelectiveListeningHoldXml);
                 // The result is the memory stream's buffer decoded as UTF-8.
-                return (unicodeEncoding.GetString(memoryStream.GetBuffer()));
+                return (unicodeEncoding.GetString(memoryStream.ToArray()));
 
             }
             catch (Exception e)
@@ -215,7 +215,7 @@ namespace CmapiXMLGenerator
 
                 dummySerializer = new XmlSerializer(SelectiveListeningRetrieveXml.GetType());
                 dummySerializer.Serialize(xmlWriter, SelectiveListeningRetrieveXml);
-                return (unicodeEncoding.GetString(memoryStream.GetBuffer()));
+                return (unicodeEncoding.GetString(memoryStream.ToArray()));
             }
             catch (Exception e)
             {
@@ -254,7 +254,7 @@ namespace CmapiXMLGenerator
 
             // Serialize the object to the XML format
             dummySerializer.Serialize(xmlWriter, GetAcdSplitXML);
-            return (unicodeEncoding.GetString(memoryStream.GetBuffer()));
+            return (unicodeEncoding.GetString(memoryStream.ToArray()));
         }
 
         /// <summary>
@@ -287,7 +287,7 @@ namespace CmapiXMLGenerator
 
             // Serialize the object to the XML format
             dummySerializer.Serialize(xmlWriter, GetAgentLoginXML);
-            return (unicodeEncoding.GetString(memoryStream.GetBuffer()));
+            return (unicodeEncoding.GetString(memoryStream.ToArray()));
         }
 
         /// <summary>
@@ -317,7 +317,7 @@ namespace CmapiXMLGenerator
 
             dummySerializer = new XmlSerializer(GetCallLinkageDataXml.GetType());
             dummySerializer.Serialize(xmlWriter, GetCallLinkageDataXml);
-            return (unicodeEncoding.GetString(memoryStream.GetBuffer()));
+            return (unicodeEncoding.GetString(memoryStream.ToArray()));
         }
 
         /// <summary>
@@ -372,14 +372,14 @@ namespace CmapiXMLGenerator
 
                 if (param.SignallingDetection != null)
                 {
-                    MakePredictiveCallXml.signallingDetection = new DMCCED5.SignallingDetection();
+                    MakePredictiveCallXml.signallingDetection = new DMCCED3.SignallingDetection();
 
                     // Only callEstablished is mapped. Any other signalling condition aborts the
                     // whole request with an exception rather than being left out.
                     switch (param.SignallingDetection.signallingConditionField)
                     {
                         case (ThirdPartyCallController.SignallingCondition.callEstablished):
-                            MakePredictiveCallXml.signallingDetection.signallingCondition = DMCCED5.SignallingCondition.callEstablished;
+                            MakePredictiveCallXml.signallingDetection.signallingCondition = DMCCED6_2.SignallingCondition.callEstablished;
                             break;
 
                         default:
@@ -391,7 +391,7 @@ namespace CmapiXMLGenerator
                     switch (param.SignallingDetection.signallingConditionsActionField)
                     {
                         case (ThirdPartyCallController.SignallingConditionsAction.destinationDetection):
-                            MakePredictiveCallXml.signallingDetection.signallingConditionsAction = DMCCED5.SignallingConditionsAction.destinationDetection;
+                            MakePredictiveCallXml.signallingDetection.signallingConditionsAction = IXVATRO_1.SignallingConditionsAction.destinationDetection;
                             break;
 
                         default:
@@ -402,23 +402,23 @@ namespace CmapiXMLGenerator
                 {
                     // The array is sized to the list count, so an empty list still produces an
                     // empty destinationDetection array rather than leaving the field out.
-                    MakePredictiveCallXml.destinationDetection = new DMCCED5.DetectionItem[param.DestinationDetectionList.Count];
+                    MakePredictiveCallXml.destinationDetection = new DMCCED3.DetectionItem[param.DestinationDetectionList.Count];
                     for (int index = 0; index < param.DestinationDetectionList.Count; index++)
                     {
-                        DMCCED5.DetectionItem destinationDetectionItem = new DMCCED5.DetectionItem();
+                        DMCCED3.DetectionItem destinationDetectionItem = new DMCCED3.DetectionItem();
 
                         switch (param.DestinationDetectionList[index].DestinationCondition)
                         {
                             case (ThirdPartyCallController.DestinationCondition.answeringMachine):
-                                destinationDetectionItem.destinationCondition = DMCCED5.DestinationCondition.answeringMachine;
+                                destinationDetectionItem.destinationCondition = DMCCED6_2.DestinationCondition.answeringMachine;
                                 break;
 
                             case (ThirdPartyCallController.DestinationCondition.facsimileMachine):
-                                destinationDetectionItem.destinationCondition = DMCCED5.DestinationCondition.facsimileMachine;
+                                destinationDetectionItem.destinationCondition = DMCCED6_2.DestinationCondition.facsimileMachine;
                                 break;
 
                             case (ThirdPartyCallController.DestinationCondition.humanVoice):
-                                destinationDetectionItem.destinationCondition = DMCCED5.DestinationCondition.humanVoice;
+                                destinationDetectionItem.destinationCondition = DMCCED6_2.DestinationCondition.humanVoice;
                                 break;
 
                             default:
@@ -433,11 +433,11 @@ namespace CmapiXMLGenerator
                         switch (param.DestinationDetectionList[index].DetectionAction)
                         {
                             case (ThirdPartyCallController.DetectionAction.clearCalledConnection):
-                                destinationDetectionItem.detectionAction = DMCCED5.DetectionAction.clearCalledConnection;
+                                destinationDetectionItem.detectionAction = DMCCED6_2.DetectionAction.clearCalledConnection;
                                 break;
 
                             case (ThirdPartyCallController.DetectionAction.remainConnected):
-                                destinationDetectionItem.detectionAction = DMCCED5.DetectionAction.remainConnected;
+                                destinationDetectionItem.detectionAction = DMCCED6_2.DetectionAction.remainConnected;
                                 break;
 
                             default:
@@ -471,7 +471,7 @@ namespace CmapiXMLGenerator
 
                 if (param.UserData != null)
                 {
-                    MakePredictiveCallXml.userData = new DMCCED5.UserData();
+                    MakePredictiveCallXml.userData = new DMCCED3.UserData();
                     MakePredictiveCallXml.userData.Item = param.UserData.getUserDataAsByteArray;
                 }
 
@@ -485,12 +485,12 @@ namespace CmapiXMLGenerator
 
                 XmlDocument xmlDoc = new XmlDocument();
                 xmlDoc.LoadXml(ConstructXml(privateDataXml));
-                DMCCED5.CSTAPrivateDataPrivate privateXml = new DMCCED5.CSTAPrivateDataPrivate();
+                DMCCED8_0_1.CSTAPrivateDataPrivate privateXml = new DMCCED8_0_1.CSTAPrivateDataPrivate();
                 // Exactly one element is placed in Any: the root of the serialized private data.
                 privateXml.Any = new XmlElement[1];
                 privateXml.Any[0] = xmlDoc.DocumentElement;
-                MakePredictiveCallXml.extensions = new DMCCED5.CSTACommonArguments();
-                MakePredictiveCallXml.extensions.privateData = new DMCCED5.CSTAPrivateData();
+                MakePredictiveCallXml.extensions = new DMCCED3.CSTACommonArguments();
+                MakePredictiveCallXml.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
                 MakePredictiveCallXml.extensions.privateData.Item = privateXml;
 
                 return (ConstructXml(MakePredictiveCallXml));
@@ -569,19 +569,19 @@ namespace CmapiXMLGenerator
                 switch (param.RequestedAgentState)
                 {
                     case (ThirdPartyCallController.RequestedAgentState.AM_LOG_IN):
-                        SetAgentStateXml.requestedAgentState = DMCCED5.ReqAgentState.loggedOn;
+                        SetAgentStateXml.requestedAgentState = DMCCED6_2.ReqAgentState.loggedOn;
                         break;
                     case (ThirdPartyCallController.RequestedAgentState.AM_LOG_OUT):
-                        SetAgentStateXml.requestedAgentState = DMCCED5.ReqAgentState.loggedOff;
+                        SetAgentStateXml.requestedAgentState = DMCCED6_2.ReqAgentState.loggedOff;
                         break;
                     case (ThirdPartyCallController.RequestedAgentState.AM_NOT_READY):
-                        SetAgentStateXml.requestedAgentState = DMCCED5.ReqAgentState.notReady;
+                        SetAgentStateXml.requestedAgentState = DMCCED6_2.ReqAgentState.notReady;
                         break;
                     case (ThirdPartyCallController.RequestedAgentState.AM_READY):
-                        SetAgentStateXml.requestedAgentState = DMCCED5.ReqAgentState.ready;
+                        SetAgentStateXml.requestedAgentState = DMCCED6_2.ReqAgentState.ready;
                         break;
                     case (ThirdPartyCallController.RequestedAgentState.AM_WORKING_AFTER_CALL):
-                        SetAgentStateXml.requestedAgentState = DMCCED5.ReqAgentState.workingAfterCall;
+                        SetAgentStateXml.requestedAgentState = DMCCED6_2.ReqAgentState.workingAfterCall;
                         break;
 
                     default:
@@ -608,16 +608,16 @@ namespace CmapiXMLGenerator
                     switch (param.WorkMode)
                     {
                         case (ThirdPartyCallController.WorkMode.AfterCallWork):
-                            SetAgentStatePrivateXml.workMode = DMCCED5.WorkMode.afterCallWork;
+                            SetAgentStatePrivateXml.workMode = DMCCED6.WorkMode.afterCallWork;
                             break;
                         case (ThirdPartyCallController.WorkMode.AutoIn):
-                            SetAgentStatePrivateXml.workMode = DMCCED5.WorkMode.autoIn;
+                            SetAgentStatePrivateXml.workMode = DMCCED6.WorkMode.autoIn;
                             break;
                         case (ThirdPartyCallController.WorkMode.AuxWork):
-                            SetAgentStatePrivateXml.workMode = DMCCED5.WorkMode.auxWork;
+                            SetAgentStatePrivateXml.workMode = DMCCED6.WorkMode.auxWork;
                             break;
                         case (ThirdPartyCallController.WorkMode.ManualIn):
-                            SetAgentStatePrivateXml.workMode = DMCCED5.WorkMode.manualIn;
+                            SetAgentStatePrivateXml.workMode = DMCCED6.WorkMode.manualIn;
                             break;
                         // When WorkModeSet is true but the mode is Undefined, the work mode is
                         // left out of the message rather than rejected.
@@ -642,8 +642,8 @@ namespace CmapiXMLGenerator
                 }
 
                 // set the cta extension
-                SetAgentStateXml.extensions = new DMCCED5.CSTACommonArguments();
-                SetAgentStateXml.extensions.privateData = new DMCCED5.CSTAPrivateData();
+                SetAgentStateXml.extensions = new DMCCED3.CSTACommonArguments();
+                SetAgentStateXml.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
 
 
                 //set the private data.
@@ -653,12 +653,12 @@ namespace CmapiXMLGenerator
                 // be embedded in the outer request. Extensions are then built around that single
                 // element.
                 xmlDoc.LoadXml(ConstructXml(SetAgentStatePrivateXml));
-                DMCCED5.CSTAPrivateDataPrivate privateXml = new DMCCED5.CSTAPrivateDataPrivate();
+                DMCCED8_0_1.CSTAPrivateDataPrivate privateXml = new DMCCED8_0_1.CSTAPrivateDataPrivate();
                 privateXml.Any = new XmlElement[1];
                 privateXml.Any[0] = xmlDoc.DocumentElement;
 
-                SetAgentStateXml.extensions = new DMCCED5.CSTACommonArguments();
-                SetAgentStateXml.extensions.privateData = new DMCCED5.CSTAPrivateData();
+                SetAgentStateXml.extensions = new DMCCED3.CSTACommonArguments();
+                SetAgentStateXml.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
                 SetAgentStateXml.extensions.privateData.Item = privateXml;
 
                 return (ConstructXml(SetAgentStateXml));
@@ -705,11 +705,11 @@ namespace CmapiXMLGenerator
                     switch (param.CollectCode.CollectCodeType.CollectCodeRestriction)
                     {
                         case (ThirdPartyCallController.CollectCodeType.Restriction.None):
-                            privateDataXml.collectCode.collectCodeType = DMCCED5.CollectCodeType.none;
+                            privateDataXml.collectCode.collectCodeType = DMCCED6_2.CollectCodeType.none;
                             break;
 
                         case (ThirdPartyCallController.CollectCodeType.Restriction.ToneDetector):
-                            privateDataXml.collectCode.collectCodeType = DMCCED5.CollectCodeType.toneDetector;
+                            privateDataXml.collectCode.collectCodeType = DMCCED6_2.CollectCodeType.toneDetector;
                             break;
 
                         default:
@@ -726,12 +726,12 @@ namespace CmapiXMLGenerator
                 switch (param.UserProvidedCode.ProvidedCodeType)
                 {
                     case (ThirdPartyCallController.ProvidedCodeType.DatabaseProvided):
-                        privateDataXml.userProvidedCode.providedCodeType = DMCCED5.ProvidedCodeType.databaseProvided;
+                        privateDataXml.userProvidedCode.providedCodeType = DMCCED6_2.ProvidedCodeType.databaseProvided;
                         privateDataXml.userProvidedCode.data = param.UserProvidedCode.data;
                         break;
 
                     case (ThirdPartyCallController.ProvidedCodeType.None):
-                        privateDataXml.userProvidedCode.providedCodeType = DMCCED5.ProvidedCodeType.none;
+                        privateDataXml.userProvidedCode.providedCodeType = DMCCED6_2.ProvidedCodeType.none;
                         privateDataXml.userProvidedCode.data = param.UserProvidedCode.data;
                         break;
                     default:
@@ -747,17 +747,17 @@ namespace CmapiXMLGenerator
                 privateDataXml.networkCallRedirectionSpecified = true;
                 if (param.UserData != null)
                 {
-                    privateDataXml.userData = new DMCCED5.UserData();
+                    privateDataXml.userData = new DMCCED3.UserData();
                     privateDataXml.userData.Item = param.UserData.getUserDataAsByteArray;
                 }
 
                 XmlDocument xmlDoc = new XmlDocument();
                 xmlDoc.LoadXml(ConstructXml(privateDataXml));
-                DMCCED5.CSTAPrivateDataPrivate privateXml = new DMCCED5.CSTAPrivateDataPrivate();
+                DMCCED8_0_1.CSTAPrivateDataPrivate privateXml = new DMCCED8_0_1.CSTAPrivateDataPrivate();
                 privateXml.Any = new XmlElement[1];
                 privateXml.Any[0] = xmlDoc.DocumentElement;
-                RouteSelectXml.extensions = new DMCCED5.CSTACommonArguments();
-                RouteSelectXml.extensions.privateData = new DMCCED5.CSTAPrivateData();
+                RouteSelectXml.extensions = new DMCCED3.CSTACommonArguments();
+                RouteSelectXml.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
                 RouteSelectXml.extensions.privateData.Item = privateXml;
 
                 return (ConstructXml(RouteSelectXml));
@@ -788,18 +788,18 @@ namespace CmapiXMLGenerator
 
                 DMCCED5.RouteRegisterPrivateData privateDataXml = new DMCCED5.RouteRegisterPrivateData();
                 privateDataXml.switchNameList = param.SwitchName;
-                RouteRegisterXml.extensions = new DMCCED5.CSTACommonArguments();
-                RouteRegisterXml.extensions.privateData = new DMCCED5.CSTAPrivateData();
+                RouteRegisterXml.extensions = new DMCCED3.CSTACommonArguments();
+                RouteRegisterXml.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
 
                 XmlDocument xmlDoc = new XmlDocument();
                 // The same embedding pattern is used as in the other private-data requests:
                 // serialize, parse, then wrap a single element in Any.
                 xmlDoc.LoadXml(ConstructXml(privateDataXml));
-                DMCCED5.CSTAPrivateDataPrivate privateXml = new DMCCED5.CSTAPrivateDataPrivate();
+                DMCCED8_0_1.CSTAPrivateDataPrivate privateXml = new DMCCED8_0_1.CSTAPrivateDataPrivate();
                 privateXml.Any = new XmlElement[1];
                 privateXml.Any[0] = xmlDoc.DocumentElement;
-                RouteRegisterXml.extensions = new DMCCED5.CSTACommonArguments();
-                RouteRegisterXml.extensions.privateData = new DMCCED5.CSTAPrivateData();
+                RouteRegisterXml.extensions = new DMCCED3.CSTACommonArguments();
+                RouteRegisterXml.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
                 RouteRegisterXml.extensions.privateData.Item = privateXml;
 
                 return (ConstructXml(RouteRegisterXml));
@@ -834,13 +834,13 @@ namespace CmapiXMLGenerator
                 switch (param.errorValue)
                 {
                     case (ThirdPartyCallController.RouteEndParameters.ROUTE_END_ERROR_VALUES.generic):
-                        RouteEndXml.errorValue.Item = DMCCED5.OperationErrors.generic;
+                        RouteEndXml.errorValue.Item = DMCCED6_2.OperationErrors.generic;
                         break;
                     case (ThirdPartyCallController.RouteEndParameters.ROUTE_END_ERROR_VALUES.resourceBusy):
-                        RouteEndXml.errorValue.Item = DMCCED5.SystemResourceAvailabilityErrors.resourceBusy;
+                        RouteEndXml.errorValue.Item = IXVATRO_1.SystemResourceAvailabilityErrors.resourceBusy;
                         break;
                     case (ThirdPartyCallController.RouteEndParameters.ROUTE_END_ERROR_VALUES.resourceOutOfService):
-                        RouteEndXml.errorValue.Item = DMCCED5.SystemResourceAvailabilityErrors.resourceOutOfService;
+                        RouteEndXml.errorValue.Item = IXVATRO_1.SystemResourceAvailabilityErrors.resourceOutOfService;
                         break;
 
                     // Only the three listed error values are mapped. Anything else throws before

@@ -1,7 +1,6 @@
 using System;
 using Galdevia.ApplicationEnablement.DMCC;
-using Galdevia.ApplicationEnablement.DMCC.Utility;
-using Galdevia.ApplicationEnablement.DMCC.ServiceProvider;
+using static Galdevia.ApplicationEnablement.DMCC.ServiceProvider;
 
 using System.Text.RegularExpressions;  
 
@@ -32,7 +31,7 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == AesVersion.VERSION4X)
                 {
-                    DMCCED3.GetThirdPartyDeviceId xmlstruct = new DMCCED3.GetThirdPartyDeviceId();
+                    DMCCED5.GetThirdPartyDeviceId xmlstruct = new DMCCED5.GetThirdPartyDeviceId();
                     xmlstruct.switchName = switchName;
                     xmlstruct.extension = extension;
                     return ConstructXml(xmlstruct);
@@ -78,8 +77,8 @@ namespace CmapiXMLGenerator
                 }
                 else if(CstaProtocol == AesVersion.VERSION4X)
                 {
-                    DMCCED3.SnapshotCall xmlstruct = new DMCCED3.SnapshotCall();
-                    xmlstruct.snapshotObject = new DMCCED3.ConnectionID();
+                    DMCCED5.SnapshotCall xmlstruct = new DMCCED5.SnapshotCall();
+                    xmlstruct.snapshotObject = new DMCCED5.ConnectionID();
                     xmlstruct.snapshotObject.Items = new object[2];
                     xmlstruct.snapshotObject.Items[1] = callId.getCallId;
                     xmlstruct.snapshotObject.Items[0] = getDMCCED3LocalDevice(callId.getDeviceIdAsString);
@@ -127,13 +126,13 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == AesVersion.VERSION4X)
                 {
-                    DMCCED3.AlternateCall xmlstruct = new DMCCED3.AlternateCall();
-                    xmlstruct.activeCall = new DMCCED3.ConnectionID();
+                    DMCCED5.AlternateCall xmlstruct = new DMCCED5.AlternateCall();
+                    xmlstruct.activeCall = new DMCCED5.ConnectionID();
                     xmlstruct.activeCall.Items = new object[2];
                     xmlstruct.activeCall.Items[1] = activeCall.getCallId;
                     xmlstruct.activeCall.Items[0] = getDMCCED3LocalDevice(activeCall.getDeviceIdAsString);
                     
-                    xmlstruct.heldCall = new DMCCED3.ConnectionID();
+                    xmlstruct.heldCall = new DMCCED5.ConnectionID();
                     xmlstruct.heldCall.Items = new object[2];
                     xmlstruct.heldCall.Items[1] = heldCall.getCallId;
                     xmlstruct.heldCall.Items[0] = getDMCCED3LocalDevice(heldCall.getDeviceIdAsString);
@@ -181,8 +180,8 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == AesVersion.VERSION4X)
                 {
-                    DMCCED3.AnswerCall xmlstruct = new DMCCED3.AnswerCall();
-                    xmlstruct.callToBeAnswered = new DMCCED3.ConnectionID();
+                    DMCCED5.AnswerCall xmlstruct = new DMCCED5.AnswerCall();
+                    xmlstruct.callToBeAnswered = new DMCCED5.ConnectionID();
                     xmlstruct.callToBeAnswered.Items = new object[2];
                     xmlstruct.callToBeAnswered.Items[1] = callToBeAnswered.getCallId;
                     xmlstruct.callToBeAnswered.Items[0] = getDMCCED3LocalDevice(callToBeAnswered.getDeviceIdAsString);
@@ -229,8 +228,8 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == AesVersion.VERSION4X)
                 {
-                    DMCCED3.ClearCall xmlstruct = new DMCCED3.ClearCall();
-                    xmlstruct.callToBeCleared = new DMCCED3.ConnectionID();
+                    DMCCED5.ClearCall xmlstruct = new DMCCED5.ClearCall();
+                    xmlstruct.callToBeCleared = new DMCCED5.ConnectionID();
                     xmlstruct.callToBeCleared.Items = new object[2];
                     xmlstruct.callToBeCleared.Items[1] = existingCall.getCallId;
                     xmlstruct.callToBeCleared.Items[0] = getDMCCED3LocalDevice(existingCall.getDeviceIdAsString);
@@ -281,13 +280,13 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == AesVersion.VERSION4X)
                 {
-                    DMCCED3.ConferenceCall xmlstruct = new DMCCED3.ConferenceCall();
-                    xmlstruct.activeCall = new DMCCED3.ConnectionID();
+                    DMCCED5.ConferenceCall xmlstruct = new DMCCED5.ConferenceCall();
+                    xmlstruct.activeCall = new DMCCED5.ConnectionID();
                     xmlstruct.activeCall.Items = new object[2];
                     xmlstruct.activeCall.Items[1] = activeCall.getCallId;
                     xmlstruct.activeCall.Items[0] = getDMCCED3LocalDevice(activeCall.getDeviceIdAsString);
 
-                    xmlstruct.heldCall = new DMCCED3.ConnectionID();
+                    xmlstruct.heldCall = new DMCCED5.ConnectionID();
                     xmlstruct.heldCall.Items = new object[2];
                     xmlstruct.heldCall.Items[1] = heldCall.getCallId;
                     xmlstruct.heldCall.Items[0] = getDMCCED3LocalDevice(heldCall.getDeviceIdAsString);
@@ -368,7 +367,7 @@ namespace CmapiXMLGenerator
                     // With null user data the userData element is left out entirely.
                     if (userData != null)
                     {
-                        xmlstruct.userData = new DMCCED5.UserData();
+                        xmlstruct.userData = new DMCCED3.UserData();
                         xmlstruct.userData.Item = userData.getUserDataAsByteArray;
                     }
 
@@ -404,15 +403,15 @@ namespace CmapiXMLGenerator
                         switch (consultationCallPrivateData.TypeOfCall)
                         {
                             case ThirdPartyCallController.CallPrivateData.TYPE_OF_CALL.DIRECT_AGENT:
-                                xsdStruct.callPrivateData.typeOfCall = DMCCED5.TypeOfCall.directAgent;
+                                xsdStruct.callPrivateData.typeOfCall = DMCCED6.TypeOfCall.directAgent;
                                 xsdStruct.callPrivateData.typeOfCallSpecified = true;
                                 break;
                             case ThirdPartyCallController.CallPrivateData.TYPE_OF_CALL.NORMAL:
-                                xsdStruct.callPrivateData.typeOfCall = DMCCED5.TypeOfCall.normal;
+                                xsdStruct.callPrivateData.typeOfCall = DMCCED6.TypeOfCall.normal;
                                 xsdStruct.callPrivateData.typeOfCallSpecified = true;
                                 break;
                             case ThirdPartyCallController.CallPrivateData.TYPE_OF_CALL.SUPERVISOR_ASSIST:
-                                xsdStruct.callPrivateData.typeOfCall = DMCCED5.TypeOfCall.supervisorAssist;
+                                xsdStruct.callPrivateData.typeOfCall = DMCCED6.TypeOfCall.supervisorAssist;
                                 xsdStruct.callPrivateData.typeOfCallSpecified = true;
                                 break;
                             default:
@@ -420,8 +419,8 @@ namespace CmapiXMLGenerator
                                 break;
                         }
 
-                        xmlstruct.extensions = new DMCCED5.CSTACommonArguments();
-                        xmlstruct.extensions.privateData = new DMCCED5.CSTAPrivateData();
+                        xmlstruct.extensions = new DMCCED3.CSTACommonArguments();
+                        xmlstruct.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
 
                         // The private data is serialized to its own XML string and parsed back.
                         // Its root element can then be embedded as an untyped element in the Any
@@ -429,14 +428,14 @@ namespace CmapiXMLGenerator
                         System.Xml.XmlDocument xmlDocument = new System.Xml.XmlDocument();
                         xmlDocument.LoadXml(ConstructXml(xsdStruct));
 
-                        DMCCED5.CSTAPrivateDataPrivate priv = new DMCCED5.CSTAPrivateDataPrivate();
+                        DMCCED8_0_1.CSTAPrivateDataPrivate priv = new DMCCED8_0_1.CSTAPrivateDataPrivate();
                         // The Any array holds exactly one element, the root of the serialized
                         // ConsultationCallPrivateData.
                         priv.Any = new System.Xml.XmlElement[1];
                         priv.Any[0] = xmlDocument.DocumentElement;
 
-                        xmlstruct.extensions = new DMCCED5.CSTACommonArguments();
-                        xmlstruct.extensions.privateData = new DMCCED5.CSTAPrivateData();
+                        xmlstruct.extensions = new DMCCED3.CSTACommonArguments();
+                        xmlstruct.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
                         // The wrapper must be attached last. The element comes from a separate
                         // XmlDocument, and ConstructXml of the outer structure then serializes it
                         // inline.
@@ -444,7 +443,7 @@ namespace CmapiXMLGenerator
                     }
                     // Consult options are only sent from VERSION7X upward. Between VERSION5X and
                     // VERSION7X the element is left out even if options were set.
-                    if (CstaProtocol >= AesVersion.VERSION7X)
+                    if (CstaProtocol >= AesVersion.VERSION7_0)
                     {
                         ThirdPartyCallController.ConsultationCallOptions consultationCallOptions = consultationCallParameters.consultationCallOptions;
 
@@ -454,21 +453,21 @@ namespace CmapiXMLGenerator
                         if (consultationCallParameters.consultationCallOptions ==
                             ThirdPartyCallController.ConsultationCallOptions.ConferenceOnly)
                         {
-                            xmlstruct.consultOptions = DMCCED5.ConsultOptions.conferenceOnly;
+                            xmlstruct.consultOptions = DMCCED3.ConsultOptions.conferenceOnly;
                         }
                         else if (consultationCallParameters.consultationCallOptions ==
                             ThirdPartyCallController.ConsultationCallOptions.ConsultOnly)
                         {
-                            xmlstruct.consultOptions = DMCCED5.ConsultOptions.consultOnly;
+                            xmlstruct.consultOptions = DMCCED3.ConsultOptions.consultOnly;
                         }
                         else if (consultationCallParameters.consultationCallOptions ==
                             ThirdPartyCallController.ConsultationCallOptions.TransferOnly)
                         {
-                            xmlstruct.consultOptions = DMCCED5.ConsultOptions.transferOnly;
+                            xmlstruct.consultOptions = DMCCED3.ConsultOptions.transferOnly;
                         }
                         else
                         {
-                            xmlstruct.consultOptions = DMCCED5.ConsultOptions.unrestricted;
+                            xmlstruct.consultOptions = DMCCED3.ConsultOptions.unrestricted;
                         }
 
                         xmlstruct.consultOptionsSpecified = true;
@@ -477,13 +476,13 @@ namespace CmapiXMLGenerator
                 }
                 else
                 {
-                    DMCCED3.ConsultationCall xmlstruct = new DMCCED3.ConsultationCall();
-                    xmlstruct.existingCall = new DMCCED3.ConnectionID();
+                    DMCCED5.ConsultationCall xmlstruct = new DMCCED5.ConsultationCall();
+                    xmlstruct.existingCall = new DMCCED5.ConnectionID();
                     xmlstruct.existingCall.Items = new object[2];
                     xmlstruct.existingCall.Items[1] = existingCall.getCallId;
                     xmlstruct.existingCall.Items[0] = getDMCCED3LocalDevice(existingCall.getDeviceIdAsString);
 
-                    DMCCED3.DeviceID destDevice = getDMCCED3Device(consultedDevice);
+                    DMCCED5.DeviceID destDevice = getDMCCED3Device(consultedDevice);
                     xmlstruct.consultedDevice = destDevice;
 
                     return ConstructXml(xmlstruct);
@@ -624,13 +623,13 @@ namespace CmapiXMLGenerator
                              
                     DMCCED5.LocalDeviceID devId = getDMCCED5LocalDevice(clearConnectionParameters.connectionToBeCleared.getDeviceIdAsString); 
                     if (Regex.IsMatch(devId.Value, regVal))
-                        devId.typeOfNumber = DMCCED5.LocalDeviceIDTypeOfNumber.dynamic;               
+                        devId.typeOfNumber = DMCCED6_2.LocalDeviceIDTypeOfNumber.dynamic;               
 
                     xmlstruct.connectionToBeCleared.Items[0] = devId;
 
                     if (userData != null)
                     {
-                        xmlstruct.userData = new DMCCED5.UserData();
+                        xmlstruct.userData = new DMCCED3.UserData();
                         xmlstruct.userData.Item = userData.getUserDataAsByteArray;
                     }
                     if (privateData != null)
@@ -642,11 +641,11 @@ namespace CmapiXMLGenerator
                         switch (privateData.DropResource)
                         {
                             case ThirdPartyCallController.DROP_RESOURCE.CALL_CLASSIFIER:
-                                xsdStruct.dropResource = DMCCED5.DropResource.DR_CALL_CLASSIFIER;
+                                xsdStruct.dropResource = DMCCED6_2.DropResource.DR_CALL_CLASSIFIER;
                                 xsdStruct.dropResourceSpecified = true;
                                 break;
                             case ThirdPartyCallController.DROP_RESOURCE.TONE_GENERATOR:
-                                xsdStruct.dropResource = DMCCED5.DropResource.DR_TONE_GENERATOR;
+                                xsdStruct.dropResource = DMCCED6_2.DropResource.DR_TONE_GENERATOR;
                                 xsdStruct.dropResourceSpecified = true;
                                 break;
                             default:
@@ -654,35 +653,35 @@ namespace CmapiXMLGenerator
                                 break;
                         }
 
-                        xmlstruct.extensions = new DMCCED5.CSTACommonArguments();
-                        xmlstruct.extensions.privateData = new DMCCED5.CSTAPrivateData();
+                        xmlstruct.extensions = new DMCCED3.CSTACommonArguments();
+                        xmlstruct.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
 
                         // Same embedding technique as in getConsultationCall: serialize the
                         // private data, reparse it, and place its root element in Any.
                         System.Xml.XmlDocument xmlDocument = new System.Xml.XmlDocument();
                         xmlDocument.LoadXml(ConstructXml(xsdStruct));
 
-                        DMCCED5.CSTAPrivateDataPrivate priv = new DMCCED5.CSTAPrivateDataPrivate();
+                        DMCCED8_0_1.CSTAPrivateDataPrivate priv = new DMCCED8_0_1.CSTAPrivateDataPrivate();
                         priv.Any = new System.Xml.XmlElement[1];
                         priv.Any[0] = xmlDocument.DocumentElement;
 
-                        xmlstruct.extensions = new DMCCED5.CSTACommonArguments();
-                        xmlstruct.extensions.privateData = new DMCCED5.CSTAPrivateData();
+                        xmlstruct.extensions = new DMCCED3.CSTACommonArguments();
+                        xmlstruct.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
                         xmlstruct.extensions.privateData.Item = priv; 
                     }
                     return ConstructXml(xmlstruct);
                 }
                 else
                 {
-                    DMCCED3.ClearConnection xmlstruct = new DMCCED3.ClearConnection();
+                    DMCCED5.ClearConnection xmlstruct = new DMCCED5.ClearConnection();
                     
-                    xmlstruct.connectionToBeCleared = new DMCCED3.ConnectionID();
+                    xmlstruct.connectionToBeCleared = new DMCCED5.ConnectionID();
                     xmlstruct.connectionToBeCleared.Items = new object[2];
                     xmlstruct.connectionToBeCleared.Items[1] = clearConnectionParameters.connectionToBeCleared.getCallId;
 
-                    DMCCED3.LocalDeviceID devId = getDMCCED3LocalDevice(clearConnectionParameters.connectionToBeCleared.getDeviceIdAsString); 
+                    DMCCED5.LocalDeviceID devId = getDMCCED3LocalDevice(clearConnectionParameters.connectionToBeCleared.getDeviceIdAsString); 
                     if (Regex.IsMatch(devId.Value, regVal))
-                       devId.typeOfNumber = DMCCED3.LocalDeviceIDTypeOfNumber.dynamic;
+                       devId.typeOfNumber = DMCCED6_2.LocalDeviceIDTypeOfNumber.dynamic;
                     
                     xmlstruct.connectionToBeCleared.Items[0] = devId;
 
@@ -720,13 +719,13 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == AesVersion.VERSION4X)
                 {
-                    DMCCED3.DeflectCall xmlstruct = new DMCCED3.DeflectCall();
-                    xmlstruct.callToBeDiverted = new DMCCED3.ConnectionID();
+                    DMCCED5.DeflectCall xmlstruct = new DMCCED5.DeflectCall();
+                    xmlstruct.callToBeDiverted = new DMCCED5.ConnectionID();
                     xmlstruct.callToBeDiverted.Items = new object[2];
                     xmlstruct.callToBeDiverted.Items[1] = callToBeDiverted.getCallId;
                     xmlstruct.callToBeDiverted.Items[0] = getDMCCED3LocalDevice(callToBeDiverted.getDeviceIdAsString); 
 
-                    DMCCED3.DeviceID destDevice = getDMCCED3Device(newDestination);
+                    DMCCED5.DeviceID destDevice = getDMCCED3Device(newDestination);
                     xmlstruct.newDestination = destDevice;
 
                     return ConstructXml(xmlstruct); 
@@ -776,7 +775,7 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol >= AesVersion.VERSION5X)
                 {
-                    DMCCED5.GenerateDigits xmlstruct = new DMCCED5.GenerateDigits();
+                    DMCCED3.GenerateDigits xmlstruct = new DMCCED3.GenerateDigits();
                     
                     xmlstruct.connectionToSendDigits = new DMCCED5.ConnectionID();
 
@@ -804,7 +803,7 @@ namespace CmapiXMLGenerator
                 {
                     DMCCED3.GenerateDigits xmlstruct = new DMCCED3.GenerateDigits();
                     
-                    xmlstruct.connectionToSendDigits = new DMCCED3.ConnectionID();
+                    xmlstruct.connectionToSendDigits = new DMCCED5.ConnectionID();
 
                     xmlstruct.connectionToSendDigits.Items = new object[2];
                     xmlstruct.connectionToSendDigits.Items[1] = connectionToSendDigits.getCallId;
@@ -842,7 +841,7 @@ namespace CmapiXMLGenerator
                 else if (CstaProtocol == AesVersion.VERSION4X)
                 {
                     DMCCED3.HoldCall xmlstruct = new DMCCED3.HoldCall();
-                    xmlstruct.callToBeHeld = new DMCCED3.ConnectionID();
+                    xmlstruct.callToBeHeld = new DMCCED5.ConnectionID();
                     xmlstruct.callToBeHeld.Items = new object[2];
                     xmlstruct.callToBeHeld.Items[1] = callToBeHeld.getCallId;
                     xmlstruct.callToBeHeld.Items[0] = getDMCCED3LocalDevice(callToBeHeld.getDeviceIdAsString); 

@@ -18,7 +18,7 @@ namespace CmapiXMLGenerator
         {
             // The comparison relies on AesVersion values being ordered, so every version below
             // VERSION63 is rejected.
-            if (CstaProtocol < AesVersion.VERSION63)
+            if (CstaProtocol < AesVersion.VERSION6_3X)
             {
                 throw new Exception("This command is only supported in AES running version 6.3 or later.");
             }
@@ -26,12 +26,12 @@ namespace CmapiXMLGenerator
             // Only the IXVATRO types are used, because no older message set is tried for this
             // request.
             IXVATRO.GenerateTelephonyTones generateTelephonyTones = new IXVATRO.GenerateTelephonyTones();
-            generateTelephonyTones.connectionToSendTone = new IXVATRO.ConnectionID();
+            generateTelephonyTones.connectionToSendTone = new DMCCED5.ConnectionID();
             // The connection holds just the local device in slot 0, with no call id, so the tone
             // applies to the device's connection as a whole.
             generateTelephonyTones.connectionToSendTone.Items = new object[1];
             generateTelephonyTones.connectionToSendTone.Items[0] = getIXVATROLocalDevice(deviceID);
-            generateTelephonyTones.toneToSend = IXVATRO.TelephonyTone.recordWarning;
+            generateTelephonyTones.toneToSend = DMCCED6.TelephonyTone.recordWarning;
             // XmlSerializer writes a value-type field only when its matching Specified flag is
             // true. Without this flag, toneDuration would be left out of the message rather than
             // sent as 0.
@@ -48,13 +48,13 @@ namespace CmapiXMLGenerator
         /// </summary>
         public string getCancelTelephonyTones(String deviceID)
         {
-            if (CstaProtocol < AesVersion.VERSION63)
+            if (CstaProtocol < AesVersion.VERSION6_3X)
             {
                 throw new Exception("This command is only supported in AES running version 6.3 or later.");
             }
 
             IXVATRO.CancelTelephonyTones cancelTelephonyTones = new IXVATRO.CancelTelephonyTones();
-            cancelTelephonyTones.connectionToStopTone = new IXVATRO.ConnectionID();
+            cancelTelephonyTones.connectionToStopTone = new DMCCED5.ConnectionID();
             // The connection holds a single item, the local device, matching the shape used to
             // start the tone.
             cancelTelephonyTones.connectionToStopTone.Items = new object[1];
@@ -83,7 +83,7 @@ namespace CmapiXMLGenerator
                     makeCall.calledDirectoryNumber = calledDirectoryNumber1;
                     return ConstructXml(makeCall);
                 }
-                else if (CstaProtocol >= AesVersion.VERSION51)
+                else if (CstaProtocol >= AesVersion.VERSION5X)
                 {
                     DM5.MakeCall makeCall = new DM5.MakeCall();
 
@@ -113,7 +113,7 @@ namespace CmapiXMLGenerator
                     // its bytes become the element's content.
                     if (makeCallParameters.UserData != null)
                     {
-                        makeCall.userData = new DM5.UserData();
+                        makeCall.userData = new DMCCED3.UserData();
                         makeCall.userData.Item = makeCallParameters.UserData.getUserDataAsByteArray;
                     }
 
@@ -133,15 +133,15 @@ namespace CmapiXMLGenerator
                         switch (makeCallParameters.privateData.TypeOfCall)
                         {
                             case ThirdPartyCallController.CallPrivateData.TYPE_OF_CALL.DIRECT_AGENT:
-                                makeCallPrivateData.callPrivateData.typeOfCall = DM5.TypeOfCall.directAgent;
+                                makeCallPrivateData.callPrivateData.typeOfCall = DMCCED6.TypeOfCall.directAgent;
                                 makeCallPrivateData.callPrivateData.typeOfCallSpecified = true;
                                 break;
                             case ThirdPartyCallController.CallPrivateData.TYPE_OF_CALL.NORMAL:
-                                makeCallPrivateData.callPrivateData.typeOfCall = DM5.TypeOfCall.normal;
+                                makeCallPrivateData.callPrivateData.typeOfCall = DMCCED6.TypeOfCall.normal;
                                 makeCallPrivateData.callPrivateData.typeOfCallSpecified = true;
                                 break;
                             case ThirdPartyCallController.CallPrivateData.TYPE_OF_CALL.SUPERVISOR_ASSIST:
-                                makeCallPrivateData.callPrivateData.typeOfCall = DM5.TypeOfCall.supervisorAssist;
+                                makeCallPrivateData.callPrivateData.typeOfCall = DMCCED6.TypeOfCall.supervisorAssist;
                                 makeCallPrivateData.callPrivateData.typeOfCallSpecified = true;
                                 break;
                             default:
@@ -149,8 +149,8 @@ namespace CmapiXMLGenerator
                                 break;
                         }
 
-                        makeCall.extensions = new DM5.CSTACommonArguments();
-                        makeCall.extensions.privateData = new DM5.CSTAPrivateData();
+                        makeCall.extensions = new DMCCED3.CSTACommonArguments();
+                        makeCall.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
 
                         // The private data has no typed slot in CSTAPrivateData. It is first
                         // serialized on its own, then parsed back so its root element can be
@@ -160,14 +160,14 @@ namespace CmapiXMLGenerator
                         // LoadXml throws if ConstructXml returns something that is not well-formed
                         // XML. That exception is caught below, logged and rethrown.
                         tempDocument.LoadXml(ConstructXml(makeCallPrivateData));
-                        DM5.CSTAPrivateDataPrivate cmapi = new DM5.CSTAPrivateDataPrivate();
+                        DMCCED8_0_1.CSTAPrivateDataPrivate cmapi = new DMCCED8_0_1.CSTAPrivateDataPrivate();
                         cmapi.Any = new XmlElement[1];
                         cmapi.Any[0] = tempDocument.DocumentElement;
 
                         // This replaces the objects created just above. Only this second pair
                         // carries the private data item.
-                        makeCall.extensions = new DM5.CSTACommonArguments();
-                        makeCall.extensions.privateData = new DM5.CSTAPrivateData();
+                        makeCall.extensions = new DMCCED3.CSTACommonArguments();
+                        makeCall.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
                         // The private data is attached only when privateData was supplied.
                         // Otherwise makeCall.extensions stays unset.
                         makeCall.extensions.privateData.Item = cmapi;
@@ -182,9 +182,9 @@ namespace CmapiXMLGenerator
                 // This is the DMCCED3 fallback for versions that are neither VERSION3X nor
                 // VERSION51 or later. It sends only the two devices.
                 DMCCED3.MakeCall makeCall3 = new DMCCED3.MakeCall();
-                DMCCED3.DeviceID callingDevice3 = getDMCCED3Device(callingDevice);
+                DMCCED5.DeviceID callingDevice3 = getDMCCED3Device(callingDevice);
                 makeCall3.callingDevice = callingDevice3;
-                DMCCED3.DeviceID calledDirectoryNumber3 = getDMCCED3Device(calledDirectoryNumber);
+                DMCCED5.DeviceID calledDirectoryNumber3 = getDMCCED3Device(calledDirectoryNumber);
                 makeCall3.calledDirectoryNumber = calledDirectoryNumber3;
                 return ConstructXml(makeCall3);
             }
@@ -222,7 +222,7 @@ namespace CmapiXMLGenerator
                     reconnectCall.heldCall.Items[0] = getLocalDevice(heldCall.getDeviceIdAsString);
                     return ConstructXml(reconnectCall);
                 }
-                else if (CstaProtocol >= AesVersion.VERSION51)
+                else if (CstaProtocol >= AesVersion.VERSION5X)
                 {
                     DM5.ReconnectCall reconnectCall = new DM5.ReconnectCall();
                     reconnectCall.activeCall = new DM5.ConnectionID();
@@ -238,28 +238,28 @@ namespace CmapiXMLGenerator
                     // request carries only the two connections.
                     if (reconnectCallPrivateData != null)
                     {
-                        reconnectCall.extensions = new DM5.CSTACommonArguments();
-                        reconnectCall.extensions.privateData = new DM5.CSTAPrivateData();
+                        reconnectCall.extensions = new DMCCED3.CSTACommonArguments();
+                        reconnectCall.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
 
                         DM5.ReconnectCallPrivateData extendedReconnectCallPrivateData = new DM5.ReconnectCallPrivateData();
                         if (reconnectCallPrivateData.UserData != null)
                         {
-                            extendedReconnectCallPrivateData.userData = new DM5.UserData();
+                            extendedReconnectCallPrivateData.userData = new DMCCED3.UserData();
                             extendedReconnectCallPrivateData.userData.Item = reconnectCallPrivateData.UserData.getUserDataAsByteArray;
                         }
 
                         // NOT_SPECIFIED and any unmapped value both end with dropResourceSpecified
                         // set to false. In that case dropResource is left out of the message.
-                        if (reconnectCallPrivateData.DropResource != ThirdPartyCallController.DROP_RESOURCE.NOT_SPECIFIED)
+                        if (reconnectCallPrivateData.DropResource != ThirdPartyCallController.DROP_RESOURCE.NONE)
                         {
                             switch (reconnectCallPrivateData.DropResource)
                             {
                                 case ThirdPartyCallController.DROP_RESOURCE.CALL_CLASSIFIER:
-                                    extendedReconnectCallPrivateData.dropResource = DM5.DropResource.DR_CALL_CLASSIFIER;
+                                    extendedReconnectCallPrivateData.dropResource = DMCCED6_2.DropResource.DR_CALL_CLASSIFIER;
                                     extendedReconnectCallPrivateData.dropResourceSpecified = true;
                                     break;
                                 case ThirdPartyCallController.DROP_RESOURCE.TONE_GENERATOR:
-                                    extendedReconnectCallPrivateData.dropResource = DM5.DropResource.DR_TONE_GENERATOR;
+                                    extendedReconnectCallPrivateData.dropResource = DMCCED6_2.DropResource.DR_TONE_GENERATOR;
                                     extendedReconnectCallPrivateData.dropResourceSpecified = true;
                                     break;
                                 default:
@@ -277,14 +277,14 @@ namespace CmapiXMLGenerator
                         // Any array.
                         XmlDocument tempDocument = new XmlDocument();
                         tempDocument.LoadXml(ConstructXml(extendedReconnectCallPrivateData));
-                        DM5.CSTAPrivateDataPrivate cmapi = new DM5.CSTAPrivateDataPrivate();
+                        DMCCED8_0_1.CSTAPrivateDataPrivate cmapi = new DMCCED8_0_1.CSTAPrivateDataPrivate();
                         cmapi.Any = new XmlElement[1];
                         cmapi.Any[0] = tempDocument.DocumentElement;
 
                         // This replaces the extensions created before the private data was built.
                         // Only these objects carry the item.
-                        reconnectCall.extensions = new DM5.CSTACommonArguments();
-                        reconnectCall.extensions.privateData = new DM5.CSTAPrivateData();
+                        reconnectCall.extensions = new DMCCED3.CSTACommonArguments();
+                        reconnectCall.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
                         reconnectCall.extensions.privateData.Item = cmapi;
                     }
 
@@ -294,11 +294,11 @@ namespace CmapiXMLGenerator
                 // This is the DMCCED3 form, used for every version that is neither VERSION3X nor
                 // VERSION51 or later. It has no private data.
                 DMCCED3.ReconnectCall reconnectCall3 = new DMCCED3.ReconnectCall();
-                reconnectCall3.activeCall = new DMCCED3.ConnectionID();
+                reconnectCall3.activeCall = new DMCCED5.ConnectionID();
                 reconnectCall3.activeCall.Items = new object[2];
                 reconnectCall3.activeCall.Items[1] = activeCall.getCallId;
                 reconnectCall3.activeCall.Items[0] = getDMCCED3LocalDevice(activeCall.getDeviceIdAsString);
-                reconnectCall3.heldCall = new DMCCED3.ConnectionID();
+                reconnectCall3.heldCall = new DMCCED5.ConnectionID();
                 reconnectCall3.heldCall.Items = new object[2];
                 reconnectCall3.heldCall.Items[1] = heldCall.getCallId;
                 reconnectCall3.heldCall.Items[0] = getDMCCED3LocalDevice(heldCall.getDeviceIdAsString);
@@ -334,7 +334,7 @@ namespace CmapiXMLGenerator
                 else if (CstaProtocol == AesVersion.VERSION4X)
                 {
                     DMCCED3.RetrieveCall retrieveCall = new DMCCED3.RetrieveCall();
-                    retrieveCall.callToBeRetrieved = new DMCCED3.ConnectionID();
+                    retrieveCall.callToBeRetrieved = new DMCCED5.ConnectionID();
                     retrieveCall.callToBeRetrieved.Items = new object[2];
                     retrieveCall.callToBeRetrieved.Items[1] = callToBeRetrieved.getCallId;
                     retrieveCall.callToBeRetrieved.Items[0] = getDMCCED3LocalDevice(callToBeRetrieved.getDeviceIdAsString);
@@ -380,18 +380,18 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == AesVersion.VERSION4X)
                 {
-                    DMCCED3.SingleStepTransferCall singleStepTransferCall = new DMCCED3.SingleStepTransferCall();
-                    singleStepTransferCall.activeCall = new DMCCED3.ConnectionID();
+                    DMCCED8_1.SingleStepTransferCall singleStepTransferCall = new DMCCED8_1.SingleStepTransferCall();
+                    singleStepTransferCall.activeCall = new DMCCED5.ConnectionID();
                     singleStepTransferCall.activeCall.Items = new object[2];
                     singleStepTransferCall.activeCall.Items[1] = activeCall.getCallId;
                     singleStepTransferCall.activeCall.Items[0] = getDMCCED3LocalDevice(activeCall.getDeviceIdAsString);
-                    DMCCED3.DeviceID transferredTo1 = getDMCCED3Device(transferredTo);
+                    DMCCED5.DeviceID transferredTo1 = getDMCCED3Device(transferredTo);
                     singleStepTransferCall.transferredTo = transferredTo1;
                     return ConstructXml(singleStepTransferCall);
                 }
                 else
                 {
-                    DM5.SingleStepTransferCall singleStepTransferCall = new DM5.SingleStepTransferCall();
+                    DMCCED8_1.SingleStepTransferCall singleStepTransferCall = new DMCCED8_1.SingleStepTransferCall();
                     singleStepTransferCall.activeCall = new DM5.ConnectionID();
                     singleStepTransferCall.activeCall.Items = new object[2];
                     singleStepTransferCall.activeCall.Items[1] = activeCall.getCallId;
@@ -431,12 +431,12 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == AesVersion.VERSION4X)
                 {
-                    DMCCED3.TransferCall transferCall = new DMCCED3.TransferCall();
-                    transferCall.activeCall = new DMCCED3.ConnectionID();
+                    DMCCED8_1.TransferCall transferCall = new DMCCED8_1.TransferCall();
+                    transferCall.activeCall = new DMCCED5.ConnectionID();
                     transferCall.activeCall.Items = new object[2];
                     transferCall.activeCall.Items[1] = activeCall.getCallId;
                     transferCall.activeCall.Items[0] = getDMCCED3LocalDevice(activeCall.getDeviceIdAsString);
-                    transferCall.heldCall = new DMCCED3.ConnectionID();
+                    transferCall.heldCall = new DMCCED5.ConnectionID();
                     transferCall.heldCall.Items = new object[2];
                     transferCall.heldCall.Items[1] = heldCall.getCallId;
                     transferCall.heldCall.Items[0] = getDMCCED3LocalDevice(heldCall.getDeviceIdAsString);
@@ -444,7 +444,7 @@ namespace CmapiXMLGenerator
                 }
                 else
                 {
-                    DM5.TransferCall transferCall = new DM5.TransferCall();
+                    DMCCED8_1.TransferCall transferCall = new DMCCED8_1.TransferCall();
                     transferCall.activeCall = new DM5.ConnectionID();
                     transferCall.activeCall.Items = new object[2];
                     transferCall.activeCall.Items[1] = activeCall.getCallId;
@@ -479,8 +479,8 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == AesVersion.VERSION4X)
                 {
-                    DMCCED3.GetDoNotDisturb getDoNotDisturb = new DMCCED3.GetDoNotDisturb();
-                    DMCCED3.DeviceID device = getDMCCED3Device(deviceId);
+                    DMCCED5.GetDoNotDisturb getDoNotDisturb = new DMCCED5.GetDoNotDisturb();
+                    DMCCED5.DeviceID device = getDMCCED3Device(deviceId);
                     getDoNotDisturb.device = device;
                     return ConstructXml(getDoNotDisturb);
                 }
@@ -516,8 +516,8 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == AesVersion.VERSION4X)
                 {
-                    DMCCED3.GetForwarding getForwarding = new DMCCED3.GetForwarding();
-                    DMCCED3.DeviceID device = getDMCCED3Device(deviceId);
+                    DMCCED5.GetForwarding getForwarding = new DMCCED5.GetForwarding();
+                    DMCCED5.DeviceID device = getDMCCED3Device(deviceId);
                     getForwarding.device = device;
                     return ConstructXml(getForwarding);
                 }
@@ -572,12 +572,12 @@ namespace CmapiXMLGenerator
                 else if (CstaProtocol == AesVersion.VERSION4X)
                 {
                     DMCCED3.SetForwarding setForwarding = new DMCCED3.SetForwarding();
-                    DMCCED3.DeviceID device = getDMCCED3Device(deviceId);
+                    DMCCED5.DeviceID device = getDMCCED3Device(deviceId);
                     setForwarding.device = device;
                     switch (forwardingType)
                     {
                         case ThirdPartyCallController.ThirdPartyCallControlForwardingType.ForwardImmediate:
-                            setForwarding.forwardingType = DMCCED3.ForwardingType.forwardImmediate;
+                            setForwarding.forwardingType = DMCCED6_2.ForwardingType.forwardImmediate;
                             setForwarding.forwardingTypeSpecified = true;
                             break;
                         default:
@@ -589,13 +589,13 @@ namespace CmapiXMLGenerator
                 }
                 else
                 {
-                    DM5.SetForwarding setForwarding = new DM5.SetForwarding();
+                    DMCCED3.SetForwarding setForwarding = new DMCCED3.SetForwarding();
                     DM5.DeviceID device = getDMCCED5Device(deviceId);
                     setForwarding.device = device;
                     switch (forwardingType)
                     {
                         case ThirdPartyCallController.ThirdPartyCallControlForwardingType.ForwardImmediate:
-                            setForwarding.forwardingType = DM5.ForwardingType.forwardImmediate;
+                            setForwarding.forwardingType = DMCCED6_2.ForwardingType.forwardImmediate;
                             setForwarding.forwardingTypeSpecified = true;
                             break;
                         default:
@@ -631,14 +631,14 @@ namespace CmapiXMLGenerator
                 else if (CstaProtocol == AesVersion.VERSION4X)
                 {
                     DMCCED3.SetDoNotDisturb setDoNotDisturb = new DMCCED3.SetDoNotDisturb();
-                    DMCCED3.DeviceID device = getDMCCED3Device(deviceId);
+                    DMCCED5.DeviceID device = getDMCCED3Device(deviceId);
                     setDoNotDisturb.device = device;
                     setDoNotDisturb.doNotDisturbOn = doNotDisturbOn;
                     return ConstructXml(setDoNotDisturb);
                 }
                 else
                 {
-                    DM5.SetDoNotDisturb setDoNotDisturb = new DM5.SetDoNotDisturb();
+                    DMCCED3.SetDoNotDisturb setDoNotDisturb = new DMCCED3.SetDoNotDisturb();
                     DM5.DeviceID device = getDMCCED5Device(deviceId);
                     setDoNotDisturb.device = device;
                     setDoNotDisturb.doNotDisturbOn = doNotDisturbOn;
@@ -669,8 +669,8 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == AesVersion.VERSION4X)
                 {
-                    DMCCED3.SetDisplay setDisplay = new DMCCED3.SetDisplay();
-                    DMCCED3.DeviceID device = getDMCCED3Device(deviceId);
+                    DMCCED5.SetDisplay setDisplay = new DMCCED5.SetDisplay();
+                    DMCCED5.DeviceID device = getDMCCED3Device(deviceId);
                     setDisplay.device = device;
                     setDisplay.contentsOfDisplay = newDisplayValue;
                     return ConstructXml(setDisplay);
@@ -701,7 +701,7 @@ namespace CmapiXMLGenerator
             {
                 if (CstaProtocol == AesVersion.VERSION4X)
                 {
-                    DMCCED3.GetDeviceIdList getDeviceIdList = new DMCCED3.GetDeviceIdList();
+                    DMCCED5.GetDeviceIdList getDeviceIdList = new DMCCED5.GetDeviceIdList();
                     // A null sessionId leaves sessionID unset on the request. An empty string is
                     // still assigned.
                     if (sessionId != null)
@@ -737,7 +737,7 @@ namespace CmapiXMLGenerator
             {
                 if (CstaProtocol == AesVersion.VERSION4X)
                 {
-                    DMCCED3.GetMonitorList getMonitorList = new DMCCED3.GetMonitorList();
+                    DMCCED5.GetMonitorList getMonitorList = new DMCCED5.GetMonitorList();
                     if (sessionId != null)
                     {
                         getMonitorList.sessionID = sessionId;
@@ -771,7 +771,7 @@ namespace CmapiXMLGenerator
             {
                 if (CstaProtocol == AesVersion.VERSION4X)
                 {
-                    DMCCED3.GetSessionIdList getSessionIdList = new DMCCED3.GetSessionIdList();
+                    DMCCED5.GetSessionIdList getSessionIdList = new DMCCED5.GetSessionIdList();
                     return ConstructXml(getSessionIdList);
                 }
                 else
@@ -797,7 +797,7 @@ namespace CmapiXMLGenerator
             {
                 if (CstaProtocol == AesVersion.VERSION4X)
                 {
-                    DMCCED3.TransferMonitorObjects transferMonitorObjects = new DMCCED3.TransferMonitorObjects();
+                    DMCCED5.TransferMonitorObjects transferMonitorObjects = new DMCCED5.TransferMonitorObjects();
                     transferMonitorObjects.toSessionID = newSessionId;
                     transferMonitorObjects.fromSessionID = originalSessionId;
                     return ConstructXml(transferMonitorObjects);
@@ -839,7 +839,7 @@ namespace CmapiXMLGenerator
                 }
                 else
                 {
-                    DM5.ValidateDeviceSecurityCode validateDeviceSecurityCode = new DM5.ValidateDeviceSecurityCode();
+                    DMCCED3.ValidateDeviceSecurityCode validateDeviceSecurityCode = new DMCCED3.ValidateDeviceSecurityCode();
                     validateDeviceSecurityCode.device = getDMCCED5Device(deviceId);
                     validateDeviceSecurityCode.securityCode = securityCode;
                     return ConstructXml(validateDeviceSecurityCode);
@@ -874,7 +874,7 @@ namespace CmapiXMLGenerator
                 }
                 else
                 {
-                    DM5.ChangeDeviceSecurityCode changeDeviceSecurityCode = new DM5.ChangeDeviceSecurityCode();
+                    DMCCED3.ChangeDeviceSecurityCode changeDeviceSecurityCode = new DMCCED3.ChangeDeviceSecurityCode();
                     changeDeviceSecurityCode.device = getDMCCED5Device(deviceId);
                     changeDeviceSecurityCode.oldSecurityCode = oldSecurityCode;
                     changeDeviceSecurityCode.newSecurityCode = newSecurityCode;

@@ -28,7 +28,8 @@ namespace CmapiXMLGenerator
             VERSION6_3X,
             VERSION6_3_1,
             VERSION6_3_3,
-            VERSION7_0
+            VERSION7_0,
+            VERSION7_1
         };
 
         /// <summary>
@@ -54,11 +55,11 @@ namespace CmapiXMLGenerator
                 switch (deviceIdType)
                 {
                     case SetSessionCharacteristicsDeviceIdType.DMCC:
-                        sessionCharacteristics.deviceIDType = DMCCED5.DeviceIDType.DMCC;
+                        sessionCharacteristics.deviceIDType = DMCCED6_2.DeviceIDType.DMCC;
                         break;
 
                     case SetSessionCharacteristicsDeviceIdType.TelURI:
-                        sessionCharacteristics.deviceIDType = DMCCED5.DeviceIDType.TelURI;
+                        sessionCharacteristics.deviceIDType = DMCCED6_2.DeviceIDType.TelURI;
                         break;
 
                     default:
@@ -71,11 +72,11 @@ namespace CmapiXMLGenerator
                 switch (eventFilterMode)
                 {
                     case SetSessionCharacteristicsEventFilterMode.DesktopCallControl:
-                        sessionCharacteristics.eventFilterMode = DMCCED5.EventFilterMode.DesktopCallControl;
+                        sessionCharacteristics.eventFilterMode = DMCCED6_2.EventFilterMode.DesktopCallControl;
                         break;
 
                     case SetSessionCharacteristicsEventFilterMode.None:
-                        sessionCharacteristics.eventFilterMode = DMCCED5.EventFilterMode.None;
+                        sessionCharacteristics.eventFilterMode = DMCCED6_2.EventFilterMode.None;
                         break;
 
                     default:
@@ -201,15 +202,15 @@ namespace CmapiXMLGenerator
 
                 // the AES CMAPI XML schema encodes the switch name wihin the PrivateData.
 
-                request.extensions = new DMCCED6_2.CSTACommonArguments();
+                request.extensions = new DMCCED3.CSTACommonArguments();
 
-                request.extensions.privateData = new DMCCED6_2.CSTAPrivateData();
+                request.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
                 // This placeholder is overwritten with the populated CSTAPrivateDataPrivate before
                 // serialization. If that assignment were dropped, the serializer would be handed a
                 // bare object as the choice item.
                 request.extensions.privateData.Item = new object();
 
-                DMCCED6_2.CSTAPrivateDataPrivate privateData = new DMCCED6_2.CSTAPrivateDataPrivate();
+                DMCCED8_0_1.CSTAPrivateDataPrivate privateData = new DMCCED8_0_1.CSTAPrivateDataPrivate();
                 privateData.Any = new XmlElement[1];
               
                 DMCCED6_2.SystemRegisterPrivateData sysStatRegisterArgs = new DMCCED6_2.SystemRegisterPrivateData();
@@ -289,13 +290,13 @@ namespace CmapiXMLGenerator
                 // the AES CMAPI XML schema encodes the switch name in the PrivateData.
                 if (switchName != null)
                 {
-                    request.extensions = new DMCCED6_2.CSTACommonArguments();
-                    request.extensions.privateData = new DMCCED6_2.CSTAPrivateData();
+                    request.extensions = new DMCCED3.CSTACommonArguments();
+                    request.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
                     // Replaced a few lines below by the CSTAPrivateDataPrivate instance; only that
                     // type carries the switch name element.
                     request.extensions.privateData.Item = new object();
 
-                    DMCCED6_2.CSTAPrivateDataPrivate privateData = new DMCCED6_2.CSTAPrivateDataPrivate();
+                    DMCCED8_0_1.CSTAPrivateDataPrivate privateData = new DMCCED8_0_1.CSTAPrivateDataPrivate();
                     privateData.Any = new XmlElement[1];
 
                     request.extensions.privateData.Item = privateData;
@@ -329,13 +330,13 @@ namespace CmapiXMLGenerator
 
             try
             {
-                DMCCED6_2.ChangeSysStatFilter request = new DMCCED6_2.ChangeSysStatFilter();
+                DMCCED3.ChangeSysStatFilter request = new DMCCED3.ChangeSysStatFilter();
 
                 // Required values are provided by registration method
                 request.sysStatRegisterID = sysStatRegisterID;
                 // ChangeSysStatFilter takes a StatusFilterList, whereas SystemRegister takes a
                 // StatusFilter. The two types are not interchangeable.
-                request.requestedStatusFilter = new DMCCED6_2.StatusFilterList();
+                request.requestedStatusFilter = new DMCCED3.StatusFilterList();
 
                 request.requestedStatusFilter.disabled = statusFilters.Disabled;
 
@@ -346,13 +347,13 @@ namespace CmapiXMLGenerator
                 request.requestedStatusFilter.normalSpecified = true;
 
                 // the AES CMAPI XML schema encodes the invertStatus value within the PrivateData.
-                request.extensions = new DMCCED6_2.CSTACommonArguments();
-                request.extensions.privateData = new DMCCED6_2.CSTAPrivateData();
+                request.extensions = new DMCCED3.CSTACommonArguments();
+                request.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
                 // Replaced below by the CSTAPrivateDataPrivate instance that carries the
                 // invertFilter payload.
                 request.extensions.privateData.Item = new object();
 
-                DMCCED6_2.CSTAPrivateDataPrivate privateData = new DMCCED6_2.CSTAPrivateDataPrivate();
+                DMCCED8_0_1.CSTAPrivateDataPrivate privateData = new DMCCED8_0_1.CSTAPrivateDataPrivate();
                 privateData.Any = new XmlElement[1];
 
                 request.extensions.privateData.Item = privateData;
@@ -404,12 +405,12 @@ namespace CmapiXMLGenerator
             try
             {
                 IXVATRO.TelephonyTonesEventStart request = new IXVATRO.TelephonyTonesEventStart();
-                IXVATRO.DeviceID deviceID = getIXVATRODevice(deviceId);
+                DMCCED5.DeviceID deviceID = getIXVATRODevice(deviceId);
                 request.device = deviceID;
                 request.telephonyToneSpecified = true;
                 // The tone is always recordWarning. The recordWarning argument does not change
                 // what is sent.
-                request.telephonyTone = IXVATRO.TelephonyTone.recordWarning;
+                request.telephonyTone = DMCCED6.TelephonyTone.recordWarning;
 
                 return ConstructXml(request);
             }
@@ -514,10 +515,7 @@ namespace CmapiXMLGenerator
 
                 xmlSerializer.Serialize(xmlTextWriter, obj);
 
-                // GetBuffer returns the whole underlying buffer, which can be longer than the
-                // bytes written, so the decoded string may carry trailing NUL characters after the
-                // XML. Callers that parse it should tolerate that.
-                return utf8Encoding.GetString(memStream.GetBuffer());
+                return utf8Encoding.GetString(memStream.ToArray());
             }
             catch (Exception theException)
             {

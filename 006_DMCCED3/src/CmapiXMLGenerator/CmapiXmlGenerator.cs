@@ -9,7 +9,7 @@ namespace CmapiXMLGenerator
 {
     internal partial class CmapiXmlGenerator
     {
-        private DMCCED3.LocalDeviceID getDMCCED3LocalDevice(String deviceIdValue)
+        private LocalDeviceID getDMCCED3LocalDevice(String deviceIdValue)
         {
             // *** LocalDeviceID ***
 
@@ -21,9 +21,9 @@ namespace CmapiXMLGenerator
 
             // Bit rate and number type are fixed for every local device id; only the value comes
             // from the caller.
-            DMCCED3.LocalDeviceID localDevice = new DMCCED3.LocalDeviceID();
-            localDevice.bitRate = DMCCED3.LocalDeviceIDBitRate.constant; 
-            localDevice.typeOfNumber = DMCCED3.LocalDeviceIDTypeOfNumber.other;
+            DMCCED5.LocalDeviceID localDevice = new DMCCED5.LocalDeviceID();
+            localDevice.bitRate = DMCCED6_2.LocalDeviceIDBitRate.constant; 
+            localDevice.typeOfNumber = DMCCED6_2.LocalDeviceIDTypeOfNumber.other;
             localDevice.Value = deviceIdValue;
             return localDevice;
         }
@@ -39,13 +39,13 @@ namespace CmapiXMLGenerator
             }
 
             DMCCED5.LocalDeviceID localDevice = new DMCCED5.LocalDeviceID();
-            localDevice.bitRate = DMCCED5.LocalDeviceIDBitRate.constant;
-            localDevice.typeOfNumber = DMCCED5.LocalDeviceIDTypeOfNumber.other;
+            localDevice.bitRate = DMCCED6_2.LocalDeviceIDBitRate.constant;
+            localDevice.typeOfNumber = DMCCED6_2.LocalDeviceIDTypeOfNumber.other;
             localDevice.Value = deviceIdValue;
             return localDevice;
         }
 
-        private IXVATRO.LocalDeviceID getIXVATROLocalDevice(String deviceIdValue)
+        private LocalDeviceID getIXVATROLocalDevice(String deviceIdValue)
         {
             // *** LocalDeviceID ***
 
@@ -55,9 +55,9 @@ namespace CmapiXMLGenerator
 
             }
 
-            IXVATRO.LocalDeviceID localDevice = new IXVATRO.LocalDeviceID();
-            localDevice.bitRate = IXVATRO.LocalDeviceIDBitRate.constant;
-            localDevice.typeOfNumber = IXVATRO.LocalDeviceIDTypeOfNumber.other;
+            DMCCED5.LocalDeviceID localDevice = new DMCCED5.LocalDeviceID();
+            localDevice.bitRate = DMCCED6_2.LocalDeviceIDBitRate.constant;
+            localDevice.typeOfNumber = DMCCED6_2.LocalDeviceIDTypeOfNumber.other;
             localDevice.Value = deviceIdValue;
             return localDevice;
         }
@@ -120,7 +120,7 @@ namespace CmapiXMLGenerator
                 throw e;
             }
         }
-        private DMCCED3.DeviceID getDMCCED3Device(String deviceIdValue)
+        private DeviceID getDMCCED3Device(String deviceIdValue)
         {
             try
             {
@@ -131,12 +131,12 @@ namespace CmapiXMLGenerator
 
                 }
 
-                DMCCED3.DeviceID device = new DMCCED3.DeviceID();
-                device.typeOfNumber = DMCCED3.DeviceIDTypeOfNumber.other;
+                DMCCED5.DeviceID device = new DMCCED5.DeviceID();
+                device.typeOfNumber = DMCCED6_2.DeviceIDTypeOfNumber.other;
                 device.Value = deviceIdValue;
-                device.mediaClass = new DMCCED3.MediaClassComponents[1];
-                device.mediaClass[0] = DMCCED3.MediaClassComponents.notKnown;
-                device.bitRate = DMCCED3.DeviceIDBitRate.constant;
+                device.mediaClass = new DMCCED6_2.MediaClassComponents[1];
+                device.mediaClass[0] = DMCCED6_2.MediaClassComponents.notKnown;
+                device.bitRate = DMCCED6_2.DeviceIDBitRate.constant;
                 return device;
             }
             catch (System.Exception e)
@@ -166,11 +166,11 @@ namespace CmapiXMLGenerator
                 }
 
                 DMCCED5.DeviceID device = new DMCCED5.DeviceID();
-                device.typeOfNumber = DMCCED5.DeviceIDTypeOfNumber.other;
+                device.typeOfNumber = DMCCED6_2.DeviceIDTypeOfNumber.other;
                 device.Value = deviceIdValue;
-                device.mediaClass = new DMCCED5.MediaClassComponents[1];
-                device.mediaClass[0] = DMCCED5.MediaClassComponents.notKnown;
-                device.bitRate = DMCCED5.DeviceIDBitRate.constant;
+                device.mediaClass = new DMCCED6_2.MediaClassComponents[1];
+                device.mediaClass[0] = DMCCED6_2.MediaClassComponents.notKnown;
+                device.bitRate = DMCCED6_2.DeviceIDBitRate.constant;
                 return device;
             }
             catch (System.Exception e)
@@ -210,7 +210,7 @@ namespace CmapiXMLGenerator
                 throw e;
             }
         }
-       private IXVATRO.DeviceID getIXVATRODevice(String deviceIdValue)
+       private DeviceID getIXVATRODevice(String deviceIdValue)
         {
             try
             {
@@ -227,12 +227,12 @@ namespace CmapiXMLGenerator
 
                 }
 
-                IXVATRO.DeviceID device = new IXVATRO.DeviceID();
-                device.typeOfNumber = IXVATRO.DeviceIDTypeOfNumber.other;
+                DMCCED5.DeviceID device = new DMCCED5.DeviceID();
+                device.typeOfNumber = DMCCED6_2.DeviceIDTypeOfNumber.other;
                 device.Value = deviceIdValue;
-                device.mediaClass = new IXVATRO.MediaClassComponents[1];
-                device.mediaClass[0] = IXVATRO.MediaClassComponents.notKnown;
-                device.bitRate = IXVATRO.DeviceIDBitRate.constant;
+                device.mediaClass = new DMCCED6_2.MediaClassComponents[1];
+                device.mediaClass[0] = DMCCED6_2.MediaClassComponents.notKnown;
+                device.bitRate = DMCCED6_2.DeviceIDBitRate.constant;
                 return device;
             }
             catch (System.Exception e)
@@ -260,11 +260,11 @@ namespace CmapiXMLGenerator
                 }
 
                 IXVATRO_1.DeviceID device = new IXVATRO_1.DeviceID();
-                device.typeOfNumber = IXVATRO_1.DeviceIDTypeOfNumber.other;
+                device.typeOfNumber = DMCCED6_2.DeviceIDTypeOfNumber.other;
                 device.Value = deviceIdValue;
-                device.mediaClass = new IXVATRO_1.MediaClassComponents[1];
-                device.mediaClass[0] = IXVATRO_1.MediaClassComponents.notKnown;
-                device.bitRate = IXVATRO_1.DeviceIDBitRate.constant;
+                device.mediaClass = new DMCCED6_2.MediaClassComponents[1];
+                device.mediaClass[0] = DMCCED6_2.MediaClassComponents.notKnown;
+                device.bitRate = DMCCED6_2.DeviceIDBitRate.constant;
                 return device;
             }
             catch (System.Exception e)
@@ -405,7 +405,7 @@ namespace CmapiXMLGenerator
                 ser.Serialize(xmlWriter, sessionLogin);
                 // Only the text from the "<SessionLoginInfo" element onward is kept. This drops
                 // the XML declaration the writer emits, so LoadXml receives just the element.
-                sessionLoginXml = encoder.GetString(memStream.GetBuffer());
+                sessionLoginXml = encoder.GetString(memStream.ToArray());
                 sessionLoginXml = sessionLoginXml.Substring(sessionLoginXml.IndexOf("<SessionLoginInfo"));
                 
                 // load the xml in to an XmlDocument obj
@@ -442,7 +442,7 @@ namespace CmapiXMLGenerator
 
                 ser = new XmlSerializer(ss.GetType());
                 ser.Serialize(xmlWriter, ss);
-                retVal = encoder.GetString(memStream.GetBuffer());
+                retVal = encoder.GetString(memStream.ToArray());
             }
             catch (System.Exception e)
             {
@@ -468,7 +468,7 @@ namespace CmapiXMLGenerator
 
                 else if (CstaProtocol == AesVersion.VERSION4X)
                 {
-                    DMCCED3.ButtonPress bp = new DMCCED3.ButtonPress();
+                    DMCCED5.ButtonPress bp = new DMCCED5.ButtonPress();
                     bp.button = buttonNumber;
                     bp.device = getDMCCED3Device(deviceId);
                     return ConstructXml(bp);
@@ -504,7 +504,7 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == AesVersion.VERSION4X)
                 {
-                    DMCCED3.SetHookswitchStatus hk = new DMCCED3.SetHookswitchStatus();
+                    DMCCED5.SetHookswitchStatus hk = new DMCCED5.SetHookswitchStatus();
                     hk.hookswitchOnhook = !offHook;
                     hk.hookswitch = "0";
                     hk.device = getDMCCED3Device(deviceId);
@@ -564,19 +564,19 @@ namespace CmapiXMLGenerator
                     switch (participationType)
                     {
                         case "active":
-                            singleStepConf.participationType = DMCCED3.ParticipationType.active;
+                            singleStepConf.participationType = DMCCED6_2.ParticipationType.active;
                             break;
                         case "none":
-                            singleStepConf.participationType = DMCCED3.ParticipationType.none;
+                            singleStepConf.participationType = DMCCED6_2.ParticipationType.none;
                             break;
                         case "silent":
-                            singleStepConf.participationType = DMCCED3.ParticipationType.silent;
+                            singleStepConf.participationType = DMCCED6_2.ParticipationType.silent;
                             break;
                         default:
-                            singleStepConf.participationType = DMCCED3.ParticipationType.active;
+                            singleStepConf.participationType = DMCCED6_2.ParticipationType.active;
                             break;
                     }
-                    singleStepConf.activeCall = new DMCCED3.ConnectionID();
+                    singleStepConf.activeCall = new DMCCED5.ConnectionID();
                     singleStepConf.activeCall.Items = new object[2];
                     singleStepConf.activeCall.Items[0] = activeCall.callID;
                     singleStepConf.activeCall.Items[1] = getDMCCED3LocalDevice(activeCall.deviceID);
@@ -589,16 +589,16 @@ namespace CmapiXMLGenerator
                     switch (participationType)
                     {
                         case "active":
-                            singleStepConf.participationType = DMCCED5.ParticipationType.active;
+                            singleStepConf.participationType = DMCCED6_2.ParticipationType.active;
                             break;
                         case "none":
-                            singleStepConf.participationType = DMCCED5.ParticipationType.none;
+                            singleStepConf.participationType = DMCCED6_2.ParticipationType.none;
                             break;
                         case "silent":
-                            singleStepConf.participationType = DMCCED5.ParticipationType.silent;
+                            singleStepConf.participationType = DMCCED6_2.ParticipationType.silent;
                             break;
                         default:
-                            singleStepConf.participationType = DMCCED5.ParticipationType.active;
+                            singleStepConf.participationType = DMCCED6_2.ParticipationType.active;
                             break;
                     }
                     singleStepConf.activeCall = new DMCCED5.ConnectionID();
@@ -627,7 +627,7 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == AesVersion.VERSION4X)
                 {
-                    DMCCED3.SnapshotDevice snapshotDevice = new DMCCED3.SnapshotDevice();
+                    DMCCED5.SnapshotDevice snapshotDevice = new DMCCED5.SnapshotDevice();
                     snapshotDevice.snapshotObject = getDMCCED3Device(deviceId);
                     return ConstructXml(snapshotDevice);
                 }
@@ -660,10 +660,10 @@ namespace CmapiXMLGenerator
                 // request.
                 snapshotDevice.snapshotObject = getDMCCED6_2Device(deviceId);
 
-                snapshotDevice.extensions = new DMCCED6_2.CSTACommonArguments();
-                snapshotDevice.extensions.privateData = new DMCCED6_2.CSTAPrivateData();
+                snapshotDevice.extensions = new DMCCED3.CSTACommonArguments();
+                snapshotDevice.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
                 snapshotDevice.extensions.privateData.Item = new object();
-                DMCCED6_2.CSTAPrivateDataPrivate csttaPrivate = new DMCCED6_2.CSTAPrivateDataPrivate();
+                DMCCED8_0_1.CSTAPrivateDataPrivate csttaPrivate = new DMCCED8_0_1.CSTAPrivateDataPrivate();
                 snapshotDevice.extensions.privateData.Item = csttaPrivate;
 
                 csttaPrivate.Any = new System.Xml.XmlElement[1];
@@ -705,7 +705,7 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == AesVersion.VERSION4X)
                 {
-                    DMCCED3.GetLampMode lampMode = new DMCCED3.GetLampMode();
+                    DMCCED5.GetLampMode lampMode = new DMCCED5.GetLampMode();
                     if (lampNumber != "0")
                     {
                         lampMode.lamp = lampNumber;
@@ -748,7 +748,7 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == AesVersion.VERSION4X)
                 {
-                    DMCCED3.GetButtonInformation btnInfo = new DMCCED3.GetButtonInformation();
+                    DMCCED5.GetButtonInformation btnInfo = new DMCCED5.GetButtonInformation();
                     if (buttonNumber != "0")
                     {
                         btnInfo.button = buttonNumber;
@@ -803,23 +803,23 @@ namespace CmapiXMLGenerator
                 else if (CstaProtocol == AesVersion.VERSION4X)
                 {
                     DMCCED3.PlayMessage playMessage = new DMCCED3.PlayMessage();
-                    DMCCED3.CSTAPrivateDataPrivate cstaPrivateDataPrivate = new DMCCED3.CSTAPrivateDataPrivate();
+                    DMCCED8_0_1.CSTAPrivateDataPrivate cstaPrivateDataPrivate = new DMCCED8_0_1.CSTAPrivateDataPrivate();
                     playMessage.extensions = new DMCCED3.CSTACommonArguments();
-                    playMessage.extensions.privateData = new DMCCED3.CSTAPrivateData();
+                    playMessage.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
                     playMessage.extensions.privateData.Item = new object();
                     playMessage.extensions.privateData.Item = cstaPrivateDataPrivate;
                     playMessage.messageToBePlayed = "0"; // Play a standard wave file using your own file path.
-                    playMessage.overConnection = new DMCCED3.ConnectionID();
+                    playMessage.overConnection = new DMCCED5.ConnectionID();
                     playMessage.overConnection.Items = new object[1];
                     playMessage.overConnection.Items[0] = getDMCCED3LocalDevice(deviceId);
                     req = ConstructXml(playMessage);
                 }
                 else
                 {
-                    DMCCED5.PlayMessage playMessage = new DMCCED5.PlayMessage();
-                    DMCCED5.CSTAPrivateDataPrivate cstaPrivateDataPrivate = new DMCCED5.CSTAPrivateDataPrivate();
-                    playMessage.extensions = new DMCCED5.CSTACommonArguments();
-                    playMessage.extensions.privateData = new DMCCED5.CSTAPrivateData();
+                    DMCCED3.PlayMessage playMessage = new DMCCED3.PlayMessage();
+                    DMCCED8_0_1.CSTAPrivateDataPrivate cstaPrivateDataPrivate = new DMCCED8_0_1.CSTAPrivateDataPrivate();
+                    playMessage.extensions = new DMCCED3.CSTACommonArguments();
+                    playMessage.extensions.privateData = new DMCCED8_0_1.CSTAPrivateData();
                     playMessage.extensions.privateData.Item = new object();
                     playMessage.extensions.privateData.Item = cstaPrivateDataPrivate;
                     playMessage.messageToBePlayed = "0"; // Play a standard wave file using your own file path.
@@ -890,8 +890,8 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == AesVersion.VERSION4X)
                 {
-                    DMCCED3.StopPlaying stopPlaying = new DMCCED3.StopPlaying();
-                    stopPlaying.connection = new DMCCED3.ConnectionID();
+                    DMCCED5.StopPlaying stopPlaying = new DMCCED5.StopPlaying();
+                    stopPlaying.connection = new DMCCED5.ConnectionID();
                     stopPlaying.connection.Items = new object[1];
                     stopPlaying.connection.Items[0] = getDMCCED3LocalDevice(deviceId);
                     return ConstructXml(stopPlaying);
@@ -925,8 +925,8 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == AesVersion.VERSION4X)
                 {
-                    DMCCED3.SuspendPlaying suspendPlaying = new DMCCED3.SuspendPlaying();
-                    suspendPlaying.connection = new DMCCED3.ConnectionID();
+                    DMCCED5.SuspendPlaying suspendPlaying = new DMCCED5.SuspendPlaying();
+                    suspendPlaying.connection = new DMCCED5.ConnectionID();
                     suspendPlaying.connection.Items = new object[1];
                     suspendPlaying.connection.Items[0] = getDMCCED3LocalDevice(deviceId);
                     return ConstructXml(suspendPlaying);
@@ -960,8 +960,8 @@ namespace CmapiXMLGenerator
                 }
                 else if (CstaProtocol == AesVersion.VERSION4X)
                 {
-                    DMCCED3.ResumePlaying resumePlaying = new DMCCED3.ResumePlaying();
-                    resumePlaying.connection = new DMCCED3.ConnectionID();
+                    DMCCED5.ResumePlaying resumePlaying = new DMCCED5.ResumePlaying();
+                    resumePlaying.connection = new DMCCED5.ConnectionID();
                     resumePlaying.connection.Items = new object[1];
                     resumePlaying.connection.Items[0] = getDMCCED3LocalDevice(deviceId);
                     return ConstructXml(resumePlaying);

@@ -570,7 +570,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					// protocol the generic monitor stop message is sent; otherwise the
 					// call-information events stop message is sent. The handler passed is the same
 					// either way.
-					if (ServiceProvider.cxg.CstaProtocol == ProtocolType.Galdevia)
+					if (ServiceProvider.cxg.CstaProtocol == CmapiXMLGenerator.CmapiXmlGenerator.AesVersion.VERSION3X)
 					{
 						invokeId = ServiceProvider.getXmlProcessor.internalInjectXml(ServiceProvider.cxg.getMonitorStopMessageXmlString(monitorId), "", userState, OnStopMonitorResponse);
 					}

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Text.RegularExpressions;
 using System.Threading;
-using DMCC_Utility;
 
 namespace Galdevia.ApplicationEnablement.DMCC
 {
@@ -708,6 +707,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
         ///Enumeration for GetDeviceId DeviceInstances
         public enum GetDeviceIdDeviceInstance : int
         {
+            NA = Device_0,
             /// static stable media controller
             Device_0 = 0,
             /// dynamically-created media controller

@@ -35,7 +35,6 @@ namespace Galdevia.ApplicationEnablement.DMCC
         event ServiceLinkStatusEventHandler OnServiceLinkStatusEvent;
         event TerminalUnregisteredEventHandler OnTerminalUnregisteredEvent;
         event TerminalReregisteredEventHandler OnTerminalReregisteredEvent;
-        event SelectiveStreamResponseHandler OnSelectiveStreamResponse;
         /// <summary>
         /// The usePreviousValues flag comes before the MediaInfo, matching
         /// ControlMethods.RedirectMedia, which spreads that MediaInfo into separate strings.
@@ -63,11 +62,6 @@ namespace Galdevia.ApplicationEnablement.DMCC
         int GetRingerStatus(Object userState);
         int PressButton(Phone.ButtonIDConstants buttonNumber, Object userState);
         int SetHookswitchStatus(bool OnHook, Object userState);
-        /// <summary>
-        /// Takes a DMCCED8_0_1.StreamContent, a list of party strings and the mediaTonesAnnc flag,
-        /// and pairs with OnSelectiveStreamResponse.
-        /// </summary>
-        int SelectiveStreamRequest(DMCCED8_0_1.StreamContent streamContent, List<string> selectivePartyList, bool mediaTonesAnnc, Object userState);
 
     }
 }

@@ -10,7 +10,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
     /// </summary>
     public class Media : IMedia
     {
-        public enum MediaMode { NONE, TELECOMMUTER, SERVER_MODE, CLIENT_MODE, UNDEFINED }
+        public enum MediaMode { NONE, TELECOMMUTER, SERVER_MODE, CLIENT_MODE, UNDEFINED, both = CLIENT_MODE }
         private Device device;
         public Device getDevice()
         {

@@ -2318,8 +2318,8 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 }
                 else
                 {
-                    XmlSerializer serializer = new XmlSerializer(typeof(DMCCED3.RegisterTerminalResponse));
-                    DMCCED3.RegisterTerminalResponse response = (DMCCED3.RegisterTerminalResponse)serializer.Deserialize(reader);
+                    XmlSerializer serializer = new XmlSerializer(typeof(IXVATRO.RegisterTerminalResponse));
+                    IXVATRO.RegisterTerminalResponse response = (IXVATRO.RegisterTerminalResponse)serializer.Deserialize(reader);
                     Code = response.code;
                     Reason = response.reason;
                     SignalingEncryption = response.signalingEncryption;
@@ -2669,39 +2669,39 @@ namespace Galdevia.ApplicationEnablement.DMCC
                         phoneObj.registered = false;
                         switch (response.registrationState)
                         {
-                            case global::RegistrationState.IDLE:
+                            case DMCCED6_2.RegistrationState.IDLE:
                                 regState = RegistrationState.IDLE;
                                 break;
-                            case global::RegistrationState.REGISTERED:
+                            case DMCCED6_2.RegistrationState.REGISTERED:
                                 phoneObj.registered = true;
                                 regState = RegistrationState.REGISTERED;
                                 break;
-                            case global::RegistrationState.REGISTERING:
+                            case DMCCED6_2.RegistrationState.REGISTERING:
                                 regState = RegistrationState.REGISTERING;
                                 break;
-                            case global::RegistrationState.UNREGISTERING:
+                            case DMCCED6_2.RegistrationState.UNREGISTERING:
                                 regState = RegistrationState.UNREGISTERING;
                                 break;
                         }
                     }
                     else
                     {
-                        XmlSerializer serializer = new XmlSerializer(typeof(DMCCED3.GetRegistrationStateResponse));
-                        DMCCED3.GetRegistrationStateResponse response = (DMCCED3.GetRegistrationStateResponse)serializer.Deserialize(reader);
+                        XmlSerializer serializer = new XmlSerializer(typeof(IXVATRO.GetRegistrationStateResponse));
+                        IXVATRO.GetRegistrationStateResponse response = (IXVATRO.GetRegistrationStateResponse)serializer.Deserialize(reader);
                         phoneObj.registered = false;
                         switch (response.registrationState)
                         {
-                            case DMCCED3.RegistrationState.IDLE:
+                            case DMCCED6_2.RegistrationState.IDLE:
                                 regState = RegistrationState.IDLE;
                                 break;
-                            case DMCCED3.RegistrationState.REGISTERED:
+                            case DMCCED6_2.RegistrationState.REGISTERED:
                                 phoneObj.registered = true;
                                 regState = RegistrationState.REGISTERED;
                                 break;
-                            case DMCCED3.RegistrationState.REGISTERING:
+                            case DMCCED6_2.RegistrationState.REGISTERING:
                                 regState = RegistrationState.REGISTERING;
                                 break;
-                            case DMCCED3.RegistrationState.UNREGISTERING:
+                            case DMCCED6_2.RegistrationState.UNREGISTERING:
                                 regState = RegistrationState.UNREGISTERING;
                                 break;
                         }
@@ -3158,6 +3158,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             public string TelecommuteNumber = "";
             public enum DependencyMode
             {
+                always = Independent,
                 Main = 0,
                 Independent = 1,
                 Dependent = 2

@@ -326,7 +326,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                         }
                         else if (vXmlDocument.DocumentElement.Name == "RequestPrivilegesResponse")
                         {
-                            if (OnRequestPrivilegesResponse == null)
+                            if (requestPrivilegesResponseHandler == null)
                             {
                                 return;
                             }
@@ -342,7 +342,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                                 {
                                     nonce = vXml[0].InnerText;
                                 }
-                                OnRequestPrivilegesResponse(this, new RequestPrivilegesResponseArgs(this, e.getXmlDoc, e.getUserState, "", e.getInvokeId, nonce));
+                                requestPrivilegesResponseHandler(this, new RequestPrivilegesResponseArgs(this, e.getXmlDoc, e.getUserState, "", e.getInvokeId, nonce));
                             }
                             catch (Exception err)
                             {
@@ -352,7 +352,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                         }
                         else if (vXmlDocument.DocumentElement.Name == "SetPrivilegesResponse")
                         {
-                            if (OnSetPrivilegesResponse == null)
+                            if (setPrivilegesResponseHandler == null)
                             {
                                 return;
                             }
@@ -368,7 +368,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                                 {
                                     result = vXml[0].InnerText;
                                 }
-                                OnSetPrivilegesResponse(this, new SetPrivilegesResponseArgs(this, e.getXmlDoc, e.getUserState, "", e.getInvokeId, result));
+                                setPrivilegesResponseHandler(this, new SetPrivilegesResponseArgs(this, e.getXmlDoc, e.getUserState, "", e.getInvokeId, result));
                             }
                             catch (Exception err)
                             {
@@ -856,19 +856,19 @@ namespace Galdevia.ApplicationEnablement.DMCC
                                                                             }
 
                                                                             else
-                                                                                if (e.getResponseHandler == OnRequestPrivilegesResponse)
+                                                                                if (e.getResponseHandler == requestPrivilegesResponseHandler)
                                                                                 {
                                                                                     // Privilege failures carry "-1" in the error field
                                                                                     // and "error" in place of the nonce or result, not
                                                                                     // the raw XML.
-                                                                                    OnRequestPrivilegesResponse(this, new RequestPrivilegesResponseArgs(this, e.getXmlDoc, e.getUserState, "-1", e.getInvokeId, "error"));
+                                                                                    requestPrivilegesResponseHandler(this, new RequestPrivilegesResponseArgs(this, e.getXmlDoc, e.getUserState, "-1", e.getInvokeId, "error"));
                                                                                     return;
                                                                                 }
 
                                                                                 else
-                                                                                    if (e.getResponseHandler == OnSetPrivilegesResponse)
+                                                                                    if (e.getResponseHandler == setPrivilegesResponseHandler)
                                                                                     {
-                                                                                        OnSetPrivilegesResponse(this, new SetPrivilegesResponseArgs(this, e.getXmlDoc, e.getUserState, "-1", e.getInvokeId, "error"));
+                                                                                        setPrivilegesResponseHandler(this, new SetPrivilegesResponseArgs(this, e.getXmlDoc, e.getUserState, "-1", e.getInvokeId, "error"));
                                                                                         return;
                                                                                     }
 

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Net.Security;
 using System.Security.Cryptography.Xml;
 using System.Security.Cryptography.X509Certificates;
-using DMCC_log4net;
+using log4net;
 using System.Timers;
 using System.Security.Cryptography;
 using System.Windows.Forms;
@@ -1086,9 +1086,9 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 // be amended later to remedy the situation.  6/7/11.
                 if (PendingKeepAlives > 0)
                 {
-                    if (OnMissedAtLeastOneKeepAliveEventHandler != null)
+                    if (OnMissedAtLeastOneKeepAliveEvent != null)
                     {
-                        OnMissedAtLeastOneKeepAliveEventHandler(this,
+                        OnMissedAtLeastOneKeepAliveEvent(this,
                             new MissedAtLeastOneKeepAliveEventArgs(this, PendingKeepAlives));
                     }
                 }
@@ -1273,7 +1273,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 // No user state is passed, because this request is internal to licensing and its
                 // result is reported through the deferred start-session response.
                 XmlProc.internalInjectXml(cxg.getRequestPrivileges(), ""
-                                   , null, OnRequestPrivilegesResponse);
+                                   , null, requestPrivilegesResponseHandler);
 
                 return;
             }
@@ -1331,7 +1331,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 // OnSetPrivilegesResponse.
                 OnSetPrivilegesResponse += new SetPrivilegesResponseHandler(this.MySetPrivilegesResponse);
                 XmlProc.internalInjectXml(cxg.getSetPrivileges(e.Nonce, signature), ""
-                                   , null, OnSetPrivilegesResponse);
+                                   , null, setPrivilegesResponseHandler);
             }
 
             catch (Exception ex)

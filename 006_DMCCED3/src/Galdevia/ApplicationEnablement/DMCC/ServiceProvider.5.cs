@@ -347,7 +347,9 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 /// <summary>
                 /// device type unknown
                 /// </summary>
-                unknown
+                unknown,
+                Invalid = unknown, // 012's names (not yet scanned / unknown)
+                Unknown = unknown
             }
         }
 
@@ -612,14 +614,14 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 else
                 {
                     //deserialize the xml
-                    DMCCED3.GetDeviceIdListEvent DeviceIdListEventObj = new DMCCED3.GetDeviceIdListEvent();
+                    DMCCED5.GetDeviceIdListEvent DeviceIdListEventObj = new DMCCED5.GetDeviceIdListEvent();
                     // This branch mirrors the ED5 one field for field; a change to which values
                     // are copied out has to be made in both branches or the result will differ by
                     // protocol version.
                     XmlNodeReader reader = new XmlNodeReader(xDoc.DocumentElement);
                     XmlSerializer ReqSerializer = new XmlSerializer(DeviceIdListEventObj.GetType());
                     Object ReqResponse = ReqSerializer.Deserialize(reader);
-                    DeviceIdListEventObj = (DMCCED3.GetDeviceIdListEvent)ReqResponse;
+                    DeviceIdListEventObj = (DMCCED5.GetDeviceIdListEvent)ReqResponse;
                     deviceIdList = new List<string>();
                     for (int i = 0; i < DeviceIdListEventObj.deviceIDList.Length; i++)
                     {

@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml;
-using Galdevia.ApplicationEnablement.DMCC.DMCCED3;
-using DMCCED4 = Galdevia.ApplicationEnablement.DMCC.DMCCED4;
-using DMCCED5 = Galdevia.ApplicationEnablement.DMCC.DMCCED5;
-using DMCCED6 = Galdevia.ApplicationEnablement.DMCC.DMCCED6;
 
 
 namespace Galdevia.ApplicationEnablement.DMCC
@@ -49,16 +45,16 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     {
                         if (getMontrLstEvnt.monitorObjectDataList[outlp].extensions != null)
                         {
-                            DMCCED6.CSTAPrivateData privDataDataUsedAsExtensions = getMontrLstEvnt.monitorObjectDataList[outlp].extensions;
+                            DMCCED3.CSTACommonArguments privDataDataUsedAsExtensions = getMontrLstEvnt.monitorObjectDataList[outlp].extensions;
                             // The for-initializer reads the length of the private Any array once.
                             // It also assumes privateData.Item is a CSTAPrivateDataPrivate,
                             // because any other type makes the cast throw.
-                            for (int inlp = ((DMCCED6.CSTAPrivateDataPrivate)privDataDataUsedAsExtensions.privateData.Item).Any.GetLength(0), i = 0; i < inlp; i++)
+                            for (int inlp = ((DMCCED8_0_1.CSTAPrivateDataPrivate)privDataDataUsedAsExtensions.privateData.Item).Any.GetLength(0), i = 0; i < inlp; i++)
                             {
                                 // Only private elements named CallInformationEventsStartResponse
                                 // produce an entry. Other elements in the same extensions block
                                 // are skipped.
-                                if (((DMCCED6.CSTAPrivateDataPrivate)privDataDataUsedAsExtensions.privateData.Item).Any[i].Name.Equals
+                                if (((DMCCED8_0_1.CSTAPrivateDataPrivate)privDataDataUsedAsExtensions.privateData.Item).Any[i].Name.Equals
                                         ("CallInformationEventsStartResponse"))
                                 {
                                     MonitorListResponseEntry mle = new MonitorListResponseEntry();
@@ -66,7 +62,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                                     // ConnectionID here makes the cast throw, unlike the ED5 pass,
                                     // which handles both types.
                                     mle.deviceIdAsString = ((DMCCED6.DeviceID)(getMontrLstEvnt.monitorObjectDataList[outlp].monitorObject.Item)).Value;
-                                    string monitorListInfo = ((DMCCED6.CSTAPrivateDataPrivate)privDataDataUsedAsExtensions.privateData.Item).Any[i].InnerXml;
+                                    string monitorListInfo = ((DMCCED8_0_1.CSTAPrivateDataPrivate)privDataDataUsedAsExtensions.privateData.Item).Any[i].InnerXml;
                                     if ((monitorListInfo != null) && (monitorListInfo.Length > 0))
                                     {
                                         XmlDocument xDoc2 = new XmlDocument();
@@ -137,7 +133,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                                 // Only the first element of the private data is read. This step
                                 // needs extensions, privateData and Any to be present, or it
                                 // throws before the entry is added.
-                                string extensions = ((DMCCED5.CSTAPrivateDataPrivate)monrtStartRes.extensions.privateData.Item).Any[0].InnerXml;
+                                string extensions = ((DMCCED8_0_1.CSTAPrivateDataPrivate)monrtStartRes.extensions.privateData.Item).Any[0].InnerXml;
                                 DMCCED5.PhysicalDeviceFeatureEvents phonefeatures = getMontrLstEvnt.monitorObjectDataList[outlp].MonitorStartResponse[inrlp].actualMonitorFilter.physicalDeviceFeature;
                                 
                                 if (phonefeatures != null)
@@ -177,7 +173,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                                     // Device monitors map to ThirdPartyCallControlEvents. Monitors
                                     // whose object is a ConnectionID map to per-call events. Any
                                     // other monitor maps to calls-via-device events.
-                                    if (getMontrLstEvnt.monitorObjectDataList[outlp].monitorType == DMCCED5.MonitorType.device)
+                                    if (getMontrLstEvnt.monitorObjectDataList[outlp].monitorType == DMCCED6_2.MonitorType.device)
                                     {
                                         if (mle.thirdPartyCallControlEvents == null)
                                         {
@@ -348,7 +344,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                                     // monitors, even when the tag is present for other monitor
                                     // types.
                                     if (xDoc2.GetElementsByTagName("agentLoginExtension").Count > 0
-                                        && getMontrLstEvnt.monitorObjectDataList[outlp].monitorType == DMCCED5.MonitorType.device)
+                                        && getMontrLstEvnt.monitorObjectDataList[outlp].monitorType == DMCCED6_2.MonitorType.device)
                                     {
                                         if (mle.thirdPartyCallControlEvents == null)
                                         {
@@ -360,7 +356,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                                     // calls-via-device object is created here if the standard
                                     // filters did not create it.
                                     if (xDoc2.GetElementsByTagName("enteredDigits").Count > 0
-                                        && getMontrLstEvnt.monitorObjectDataList[outlp].monitorType == DMCCED5.MonitorType.call)
+                                        && getMontrLstEvnt.monitorObjectDataList[outlp].monitorType == DMCCED6_2.MonitorType.call)
                                     {
                                         if (mle.thirdPartyCallsViaDeviceCallControlEvents == null)
                                         {
@@ -415,11 +411,11 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 }
                 // This is the ED3 schema, used only for versions below 5 that are not the priv4 or
                 // priv5 namespaces.
-                DMCCED3.GetMonitorListEvent getMonListEvent = new DMCCED3.GetMonitorListEvent();
+                DMCCED5.GetMonitorListEvent getMonListEvent = new DMCCED5.GetMonitorListEvent();
                 XmlNodeReader xnodeReader = new XmlNodeReader(xDoc.DocumentElement);
                 System.Xml.Serialization.XmlSerializer xmlSerialiser = new System.Xml.Serialization.XmlSerializer(getMonListEvent.GetType());
                 object obj1 = xmlSerialiser.Deserialize(xnodeReader);
-                getMonListEvent = (DMCCED3.GetMonitorListEvent)obj1;
+                getMonListEvent = (DMCCED5.GetMonitorListEvent)obj1;
                 this.MonitorId = getMonListEvent.monitorCrossRefID;
                 this.IsFinalResponse = getMonListEvent.isFinalResponse;
                 this.SequenceNumber = getMonListEvent.sequenceNumber;
@@ -432,20 +428,20 @@ namespace Galdevia.ApplicationEnablement.DMCC
                         for (int inrlp = 0; inrlp < getMonListEvent.monitorObjectDataList[outlp].MonitorStartResponse.GetLength(0); inrlp++)
                             {
                             MonitorListResponseEntry mle = new MonitorListResponseEntry();
-                            DMCCED3.MonitorStartResponse monrtStartRes = getMonListEvent.monitorObjectDataList[outlp].MonitorStartResponse[inrlp];
+                            DMCCED5.MonitorStartResponse monrtStartRes = getMonListEvent.monitorObjectDataList[outlp].MonitorStartResponse[inrlp];
                             mle.monitorCrossRefID = getMonListEvent.monitorObjectDataList[outlp].MonitorStartResponse[inrlp].monitorCrossRefID;
                             // ED3 handles only DeviceID monitor objects. Any other type makes this
                             // cast throw.
-                            mle.deviceIdAsString = ((DMCCED3.DeviceID)(getMonListEvent.monitorObjectDataList[outlp].monitorObject.Item)).Value; // In case of this return a DeviceID type
+                            mle.deviceIdAsString = ((DMCCED5.DeviceID)(getMonListEvent.monitorObjectDataList[outlp].monitorObject.Item)).Value; // In case of this return a DeviceID type
                             // As in the ED5 pass, the private data and its first Any element must
                             // exist.
-                            string extensions = ((DMCCED3.CSTAPrivateDataPrivate)monrtStartRes.extensions.privateData.Item).Any[0].InnerXml;
+                            string extensions = ((DMCCED8_0_1.CSTAPrivateDataPrivate)monrtStartRes.extensions.privateData.Item).Any[0].InnerXml;
                             // In ED3, media and call information events are always created, even
                             // when neither voice nor private data is present. They are then filled
                             // in below.
                             mle.mediaEvents = new Media.MediaEvents(false);
                             mle.callInformationEvents = new CallInformationLink.CallInformationEvents(false);
-                            DMCCED3.PhysicalDeviceFeatureEvents phonefeatures = getMonListEvent.monitorObjectDataList[outlp].MonitorStartResponse[inrlp].actualMonitorFilter.physicalDeviceFeature;
+                            DMCCED5.PhysicalDeviceFeatureEvents phonefeatures = getMonListEvent.monitorObjectDataList[outlp].MonitorStartResponse[inrlp].actualMonitorFilter.physicalDeviceFeature;
                             if (phonefeatures != null)
                             {
                                 mle.phoneEvents = new Phone.PhoneEvents(false);
@@ -455,7 +451,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                                 mle.phoneEvents.RingerStatusEvent = phonefeatures.ringerStatus;
                                 // This reparses the same first private element already held in
                                 // extensions. Only the unregistered flag is taken from it.
-                                string extensions1 = ((DMCCED3.CSTAPrivateDataPrivate)monrtStartRes.extensions.privateData.Item).Any[0].InnerXml;
+                                string extensions1 = ((DMCCED8_0_1.CSTAPrivateDataPrivate)monrtStartRes.extensions.privateData.Item).Any[0].InnerXml;
                                 XmlDocument xDoc1 = new XmlDocument();
                                 extensions1 = "<root>" + extensions1 + "</root>";
                                 xDoc1.LoadXml(extensions1);
@@ -465,7 +461,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                                 mle.phoneEvents.TerminalUnregisteredEvent = ServProvider.XmlProc.getXmlInfo("unregistered", xDoc1) == "true" ? true : false;
                             }
 
-                            DMCCED3.CallControlEvents callcontrolFeatures = getMonListEvent.monitorObjectDataList[outlp].MonitorStartResponse[inrlp].actualMonitorFilter.callcontrol;
+                            DMCCED5.CallControlEvents callcontrolFeatures = getMonListEvent.monitorObjectDataList[outlp].MonitorStartResponse[inrlp].actualMonitorFilter.callcontrol;
                             if (callcontrolFeatures != null)
                             {
                                 mle.thirdPartyCallControlEvents = new ThirdPartyCallController.ThirdPartyCallControlEvents(false);
@@ -485,7 +481,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                                 mle.thirdPartyCallControlEvents.RetrievedEvent = getMonListEvent.monitorObjectDataList[outlp].MonitorStartResponse[inrlp].actualMonitorFilter.callcontrol.retrieved;
                                 mle.thirdPartyCallControlEvents.TransferredEvent = getMonListEvent.monitorObjectDataList[outlp].MonitorStartResponse[inrlp].actualMonitorFilter.callcontrol.transferred;
                             }
-                            DMCCED3.VoiceEvents voicefeatures = getMonListEvent.monitorObjectDataList[outlp].MonitorStartResponse[inrlp].actualMonitorFilter.voice;
+                            DMCCED5.VoiceEvents voicefeatures = getMonListEvent.monitorObjectDataList[outlp].MonitorStartResponse[inrlp].actualMonitorFilter.voice;
                             // mediaEvents already exists, so the voice flags are written straight
                             // into it.
                             if (voicefeatures != null)

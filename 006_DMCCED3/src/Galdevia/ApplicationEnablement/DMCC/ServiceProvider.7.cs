@@ -6,13 +6,6 @@ using System.Xml.Serialization;
 using System.Net.Security;
 using System.Security.Principal;
 
-using DMCCED1 = Galdevia.ApplicationEnablement.DMCC.DMCCED1;
-using DMCCED3 = Galdevia.ApplicationEnablement.DMCC.DMCCED3;
-using DMCCED4 = Galdevia.ApplicationEnablement.DMCC.DMCCED4;
-using DMCCED5 = Galdevia.ApplicationEnablement.DMCC.DMCCED5;
-using DMCCED6 = Galdevia.ApplicationEnablement.DMCC.DMCCED6;
-using TimeStampedUserExchangeData = Galdevia.ApplicationEnablement.DMCC.DMCCED1.TimeStampedUserExchangeData;
-using CSTAEvent = Galdevia.ApplicationEnablement.DMCC.DMCCED1.CSTAEvent;
 
 namespace Galdevia.ApplicationEnablement.DMCC
 {
@@ -303,11 +296,11 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     // This is the ED3 schema path. It mirrors the ED5 branch above step for step,
                     // so a change made to one branch usually needs to be made to the other as
                     // well.
-                    DMCCED3.GetSessionIdListResponse Object = new DMCCED3.GetSessionIdListResponse();
+                    DMCCED5.GetSessionIdListResponse Object = new DMCCED5.GetSessionIdListResponse();
                     XmlNodeReader nodeReader = new XmlNodeReader(xDoc.DocumentElement);
                     XmlSerializer mySerializer = new XmlSerializer(Object.GetType());
                     object obj = mySerializer.Deserialize(nodeReader);
-                    Object = (DMCCED3.GetSessionIdListResponse)obj;
+                    Object = (DMCCED5.GetSessionIdListResponse)obj;
 
                     /* Assemble the response including the session id data */
                     sessionIdList = new List<string>();
@@ -382,11 +375,11 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 }
                 else
                 {
-                    DMCCED3.TransferMonitorObjectsResponse Object = new DMCCED3.TransferMonitorObjectsResponse();
+                    DMCCED5.TransferMonitorObjectsResponse Object = new DMCCED5.TransferMonitorObjectsResponse();
                     XmlNodeReader nodeReader = new XmlNodeReader(xDoc.DocumentElement);
                     XmlSerializer mySerializer = new XmlSerializer(Object.GetType());
                     object obj = mySerializer.Deserialize(nodeReader);
-                    Object = (DMCCED3.TransferMonitorObjectsResponse)obj;
+                    Object = (DMCCED5.TransferMonitorObjectsResponse)obj;
 
 
                     // This has the same mapping as the ED5 branch. Both identifiers come from the
@@ -421,12 +414,6 @@ namespace Galdevia.ApplicationEnablement.DMCC
             private string SequenceNumber;
             private string ToSessionId;
             private string FromSessionId;
-            /// <summary>
-            /// This is the per-message list of transfer results. It is internal so the event
-            /// builder can populate it, while callers read it through
-            /// getTransferObjectsResponseList.
-            /// </summary>
-            internal List<TransferMonitorObjectsEventEntry> TransferObjectsResponseList;
 
 
 			/// <summary>

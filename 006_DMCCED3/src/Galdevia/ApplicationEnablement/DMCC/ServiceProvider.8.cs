@@ -53,18 +53,18 @@ namespace Galdevia.ApplicationEnablement.DMCC
                         {
                             // The number of private-data elements on this monitor. Each one is
                             // matched by name below.
-                            int totalCount = ((DMCCED6.CSTAPrivateDataPrivate)TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].extensions.privateData.Item).Any.GetLength(0);
+                            int totalCount = ((DMCCED8_0_1.CSTAPrivateDataPrivate)TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].extensions.privateData.Item).Any.GetLength(0);
                             for (int i = 0; i < totalCount; i++)
                             {
                                 // This is an exact, case-sensitive match on the element name.
                                 // Other private-data elements are ignored in this pass.
-                                if (((DMCCED6.CSTAPrivateDataPrivate)TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].extensions.privateData.Item).Any[i].Name.Equals("CallInformationEventsStartResponse"))
+                                if (((DMCCED8_0_1.CSTAPrivateDataPrivate)TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].extensions.privateData.Item).Any[i].Name.Equals("CallInformationEventsStartResponse"))
                                 {
                                     TransferMonitorObjectsEventEntry transferObjectsResponse = new TransferMonitorObjectsEventEntry();
                                     // Read as a DeviceID here, unlike the edition 5 pass, which
                                     // also accepts a ConnectionID.
                                     transferObjectsResponse.deviceIdAsString = ((DMCCED6.DeviceID)(TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].monitorObject).Item).Value;
-                                    string extraInfo = ((DMCCED6.CSTAPrivateDataPrivate)TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].extensions.privateData.Item).Any[i].InnerXml;
+                                    string extraInfo = ((DMCCED8_0_1.CSTAPrivateDataPrivate)TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].extensions.privateData.Item).Any[i].InnerXml;
                                     // An entry is added even when the inner XML is empty. It then
                                     // has a device id but no monitor id and no call-information
                                     // events.
@@ -179,7 +179,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                                 // Only the first private-data element of the start response is
                                 // consulted. Its contents drive the proprietary flags further
                                 // down.
-                                string extraInfo = ((DMCCED5.CSTAPrivateDataPrivate)startResponse.extensions.privateData.Item).Any[0].InnerXml;
+                                string extraInfo = ((DMCCED8_0_1.CSTAPrivateDataPrivate)startResponse.extensions.privateData.Item).Any[0].InnerXml;
 
                                 //Physical Device Feature
                                 DMCCED5.PhysicalDeviceFeatureEvents physicalDeviceFeature = TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].MonitorStartResponse[j].actualMonitorFilter.physicalDeviceFeature;
@@ -223,7 +223,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                                     // monitor uses thirdPartyCallControlEvents. A ConnectionID
                                     // monitor uses the per-call group. Anything else uses the
                                     // calls-via-device group.
-                                    if (TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].monitorType == DMCCED5.MonitorType.device)
+                                    if (TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].monitorType == DMCCED6_2.MonitorType.device)
                                     {
                                         if (transferObjectsResponse2.thirdPartyCallControlEvents == null)
                                             transferObjectsResponse2.thirdPartyCallControlEvents = new ThirdPartyCallController.ThirdPartyCallControlEvents(false);
@@ -363,14 +363,14 @@ namespace Galdevia.ApplicationEnablement.DMCC
 
                                     }
                                     // For Galdevia Proprietary agentLoginExtension, Check the extension the agent is using.
-                                    if (individualXmlDoc.GetElementsByTagName("agentLoginExtension").Count > 0 && TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].monitorType == DMCCED5.MonitorType.device)
+                                    if (individualXmlDoc.GetElementsByTagName("agentLoginExtension").Count > 0 && TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].monitorType == DMCCED6_2.MonitorType.device)
                                     {
                                         if (transferObjectsResponse2.thirdPartyCallControlEvents == null)
                                             transferObjectsResponse2.thirdPartyCallControlEvents = new ThirdPartyCallController.ThirdPartyCallControlEvents(false);
                                         transferObjectsResponse2.thirdPartyCallControlEvents.AgentLoginExtensionEvent = (ServProvider.XmlProc.getXmlInfo("agentLoginExtension", individualXmlDoc) == "true");
                                     }
                                     // For Galdevia Proprietary per call/per device, check the control for digit dialing.
-                                    if (individualXmlDoc.GetElementsByTagName("enteredDigits").Count > 0 && TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].monitorType == DMCCED5.MonitorType.device)
+                                    if (individualXmlDoc.GetElementsByTagName("enteredDigits").Count > 0 && TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].monitorType == DMCCED6_2.MonitorType.device)
                                     {
                                         if (transferObjectsResponse2.thirdPartyCallsViaDeviceCallControlEvents == null)
                                             transferObjectsResponse2.thirdPartyCallsViaDeviceCallControlEvents = new ThirdPartyCallController.ThirdPartyCallsViaDeviceCallControlEvents(false);
@@ -409,11 +409,11 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 } 
                 else
                 {
-                    DMCCED3.TransferMonitorObjectsEvent TransferMonitorObjectsEventMessageBodyClass = new DMCCED3.TransferMonitorObjectsEvent();
+                    DMCCED5.TransferMonitorObjectsEvent TransferMonitorObjectsEventMessageBodyClass = new DMCCED5.TransferMonitorObjectsEvent();
                     XmlNodeReader node = new XmlNodeReader(xDoc.DocumentElement);
                     System.Xml.Serialization.XmlSerializer ser = new System.Xml.Serialization.XmlSerializer(TransferMonitorObjectsEventMessageBodyClass.GetType());
                     object obj = ser.Deserialize(node);
-                    TransferMonitorObjectsEventMessageBodyClass = (DMCCED3.TransferMonitorObjectsEvent)obj;
+                    TransferMonitorObjectsEventMessageBodyClass = (DMCCED5.TransferMonitorObjectsEvent)obj;
 
                     MonitorId = TransferMonitorObjectsEventMessageBodyClass.monitorCrossRefID;
                     IsFinalResponse = TransferMonitorObjectsEventMessageBodyClass.isFinalResponse;
@@ -430,12 +430,12 @@ namespace Galdevia.ApplicationEnablement.DMCC
                             for (int j = 0; j < TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].MonitorStartResponse.GetLength(0); j++)
                             {
                                 TransferMonitorObjectsEventEntry transferObjectsResponse = new TransferMonitorObjectsEventEntry();
-                                DMCCED3.MonitorStartResponse startResponse = TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].MonitorStartResponse[j];
+                                DMCCED5.MonitorStartResponse startResponse = TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].MonitorStartResponse[j];
                                 transferObjectsResponse.monitorCrossRefID = TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].MonitorStartResponse[j].monitorCrossRefID;
                                 // The monitored object is read as a DeviceID only. This path has
                                 // no ConnectionID handling.
-                                transferObjectsResponse.deviceIdAsString = ((DMCCED3.DeviceID)(TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].monitorObject).Item).Value;
-                                string extraInfo = ((DMCCED3.CSTAPrivateDataPrivate)startResponse.extensions.privateData.Item).Any[0].InnerXml;
+                                transferObjectsResponse.deviceIdAsString = ((DMCCED5.DeviceID)(TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].monitorObject).Item).Value;
+                                string extraInfo = ((DMCCED8_0_1.CSTAPrivateDataPrivate)startResponse.extensions.privateData.Item).Any[0].InnerXml;
                                 // Both groups are created up front, all false. That is why the
                                 // voice and private-data assignments below can write to them
                                 // without null checks.
@@ -443,7 +443,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                                 transferObjectsResponse.callInformationEvents = new CallInformationLink.CallInformationEvents(false);
 
                                 //Physical Device Feature
-                                DMCCED3.PhysicalDeviceFeatureEvents physicalDeviceFeature = TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].MonitorStartResponse[j].actualMonitorFilter.physicalDeviceFeature;
+                                DMCCED5.PhysicalDeviceFeatureEvents physicalDeviceFeature = TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].MonitorStartResponse[j].actualMonitorFilter.physicalDeviceFeature;
                                 // Unlike edition 5, the phone flags here are copied without any
                                 // messageWaiting condition.
                                 if (physicalDeviceFeature != null)
@@ -457,7 +457,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                                     // This re-reads the same first private-data element as
                                     // extraInfo, but parses it without checking for empty content
                                     // first.
-                                    string individualInfo = ((DMCCED3.CSTAPrivateDataPrivate)startResponse.extensions.privateData.Item).Any[0].InnerXml;
+                                    string individualInfo = ((DMCCED8_0_1.CSTAPrivateDataPrivate)startResponse.extensions.privateData.Item).Any[0].InnerXml;
                                     XmlDocument individualXmlDoc = new XmlDocument();
                                     individualInfo = "<root>" + individualInfo + "</root>";
                                     individualXmlDoc.LoadXml(individualInfo);
@@ -468,7 +468,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                                 }
 
                                 //CallControl
-                                DMCCED3.CallControlEvents callControl = TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].MonitorStartResponse[j].actualMonitorFilter.callcontrol;
+                                DMCCED5.CallControlEvents callControl = TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].MonitorStartResponse[j].actualMonitorFilter.callcontrol;
                                 // In edition 3 the logical device flags are read only inside this
                                 // block. Their filter is dereferenced here without its own null
                                 // check.
@@ -495,7 +495,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                                     transferObjectsResponse.thirdPartyCallControlEvents.TransferredEvent = TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].MonitorStartResponse[j].actualMonitorFilter.callcontrol.transferred;
                                 }
 
-                                DMCCED3.VoiceEvents voiceEvents = TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].MonitorStartResponse[j].actualMonitorFilter.voice;
+                                DMCCED5.VoiceEvents voiceEvents = TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].MonitorStartResponse[j].actualMonitorFilter.voice;
                                 if (voiceEvents != null)
                                 {
                                     transferObjectsResponse.mediaEvents.PlayingEvent = voiceEvents.play;

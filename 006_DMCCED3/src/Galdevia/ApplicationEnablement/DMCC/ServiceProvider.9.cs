@@ -187,7 +187,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                         if (ServProvider.ProtocolVersion == "http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv4" ||
                             DmccProtocolVersion.convertProtocolVersionString(ServProvider.ProtocolVersion) >= 5)
                         {
-                            DMCCED5.ConvertE164ToDialStringResponse m = new DMCCED5.ConvertE164ToDialStringResponse();
+                            DMCCED3.ConvertE164ToDialStringResponse m = new DMCCED3.ConvertE164ToDialStringResponse();
                             // The reader starts at the document element, so the root element must
                             // be the ConvertE164ToDialStringResponse element that the generated
                             // DMCCED5 class expects. Otherwise Deserialize throws
@@ -198,7 +198,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                             XmlSerializer serializer = new XmlSerializer(m.GetType());
                             //deserialize from XML Node reader to ConvertE164ToDialStringResponse class
                             Object obj = serializer.Deserialize(nodereader);
-                            m = (DMCCED5.ConvertE164ToDialStringResponse)obj;
+                            m = (DMCCED3.ConvertE164ToDialStringResponse)obj;
 
                             this.SwitchName = m.switchName;
 
@@ -214,18 +214,18 @@ namespace Galdevia.ApplicationEnablement.DMCC
 
                                 switch (m.resultList[requestCount].resultType)
                                 {
-                                    case DMCCED5.E164ConversionResultType.CONVERTED:
+                                    case DMCCED6_2.E164ConversionResultType.CONVERTED:
                                         resType = Result.ResultType.CONVERTED;
                                         break;
 
-                                    case DMCCED5.E164ConversionResultType.INVALID_INPUT:
+                                    case DMCCED6_2.E164ConversionResultType.INVALID_INPUT:
                                         resType = Result.ResultType.INVALID_INPUT;
                                         break;
 
                                     // Any result type not listed above, including values added by
                                     // a later schema, is reported as NO_MATCH rather than failing
                                     // the whole response.
-                                    case DMCCED5.E164ConversionResultType.NO_MATCH:
+                                    case DMCCED6_2.E164ConversionResultType.NO_MATCH:
                                     default:
                                         resType = Result.ResultType.NO_MATCH;
                                         break;
@@ -263,17 +263,17 @@ namespace Galdevia.ApplicationEnablement.DMCC
 
                                 switch (m.resultList[requestCount].resultType)
                                 {
-                                    case DMCCED3.E164ConversionResultType.CONVERTED:
+                                    case DMCCED6_2.E164ConversionResultType.CONVERTED:
                                         resType = Result.ResultType.CONVERTED;
                                         break;
 
-                                    case DMCCED3.E164ConversionResultType.INVALID_INPUT:
+                                    case DMCCED6_2.E164ConversionResultType.INVALID_INPUT:
                                         resType = Result.ResultType.INVALID_INPUT;
                                         break;
 
                                     // Any result type not listed above is reported as NO_MATCH,
                                     // the same fallback as in the ED5 branch.
-                                    case DMCCED3.E164ConversionResultType.NO_MATCH:
+                                    case DMCCED6_2.E164ConversionResultType.NO_MATCH:
                                     default:
                                         resType = Result.ResultType.NO_MATCH;
                                         break;
@@ -409,17 +409,17 @@ namespace Galdevia.ApplicationEnablement.DMCC
 
                             switch (m.resultList[requestCount].resultType)
                             {
-                                case DMCCED5.E164ConversionResultType.CONVERTED:
+                                case DMCCED6_2.E164ConversionResultType.CONVERTED:
                                     resType = Result.ResultType.CONVERTED;
                                     break;
 
-                                case DMCCED5.E164ConversionResultType.INVALID_INPUT:
+                                case DMCCED6_2.E164ConversionResultType.INVALID_INPUT:
                                     resType = Result.ResultType.INVALID_INPUT;
                                     break;
 
                                 // Any result type not listed above is reported as NO_MATCH rather
                                 // than failing the whole response.
-                                case DMCCED5.E164ConversionResultType.NO_MATCH:
+                                case DMCCED6_2.E164ConversionResultType.NO_MATCH:
                                 default:
                                     resType = Result.ResultType.NO_MATCH;
                                     break;
@@ -454,17 +454,17 @@ namespace Galdevia.ApplicationEnablement.DMCC
 
                             switch (m.resultList[requestCount].resultType)
                             {
-                                case DMCCED3.E164ConversionResultType.CONVERTED:
+                                case DMCCED6_2.E164ConversionResultType.CONVERTED:
                                     resType = Result.ResultType.CONVERTED;
                                     break;
 
-                                case DMCCED3.E164ConversionResultType.INVALID_INPUT:
+                                case DMCCED6_2.E164ConversionResultType.INVALID_INPUT:
                                     resType = Result.ResultType.INVALID_INPUT;
                                     break;
 
                                 // Any result type not listed above is reported as NO_MATCH, the
                                 // same fallback as in the ED5 branch.
-                                case DMCCED3.E164ConversionResultType.NO_MATCH:
+                                case DMCCED6_2.E164ConversionResultType.NO_MATCH:
                                 default:
                                     resType = Result.ResultType.NO_MATCH;
                                     break;

@@ -311,11 +311,6 @@ namespace Galdevia.ApplicationEnablement.DMCC
         #endregion Members
 
         /// <summary>
-        /// Logger used by the ServiceProvider.
-        /// </summary>
-        public static DMCC_log4net.ILog Log;
-
-        /// <summary>
         /// Provides a dictionary of fields from dmcc.properties file, used to provide configuration values.
         /// </summary>
         /// <param name="fileName">path and file name of file used to provide configurations.</param>
@@ -376,7 +371,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 
                 // The log configuration file is taken from the current working directory and
                 // watched for changes.
-                DMCC_log4net.Config.XmlConfigurator.ConfigureAndWatch(new FileInfo("DMCC.config"));
+                log4net.Config.XmlConfigurator.ConfigureAndWatch(new FileInfo("DMCC.config"));
 
                 Log.Info("Service Provider Started");
 
@@ -547,7 +542,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 int invokeId = 0;
                 // The pending-id bookkeeping follows the same rule as GetPhysicalDeviceName:
                 // non-negative ids are marked true, and negative ids are marked false.
-                invokeId = getXmlProcessor.internalInjectXml(cxg.getGetPhysicalDeviceInformation(deviceId), "", userState, getPhysicalDeviceInformationResponseHandler); if (invokeId >= 0)
+                invokeId = getXmlProcessor.internalInjectXml(cxg.getGetPhysicalDeviceInformation(deviceId), "", userState, OnGetPhysicalDeviceInformationResponse); if (invokeId >= 0)
                 {
                     PendingMonitorIds[invokeId] = true;
                 }
@@ -715,8 +710,8 @@ namespace Galdevia.ApplicationEnablement.DMCC
             try
             {
                 //Invoke external handler if it exists
-                if (serverConnectionDownEventHandler != null)
-                    serverConnectionDownEventHandler(this, new ServerConnectionDownEventArgs(this, e.getCode, e.getReason));
+                if (OnServerConnectionDownEvent != null)
+                    OnServerConnectionDownEvent(this, new ServerConnectionDownEventArgs(this, e.getCode, e.getReason));
             }
             catch (Exception ex)
             {

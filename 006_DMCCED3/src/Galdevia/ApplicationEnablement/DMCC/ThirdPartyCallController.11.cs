@@ -159,7 +159,12 @@ namespace Galdevia.ApplicationEnablement.DMCC
             /// <summary>
             /// Unknown
             /// </summary>
-            Unknown
+            Unknown,
+            // 012's names: logged off (excluded from polling), no logged-on state in the reply (polled);
+            // a logged-off-in-wrap-up state the library never reports.
+            LoggedOffExpired = False,
+            NotLoggedOn = Unknown,
+            LoggedOffExpiredWrapup = 3
         }
 
         /// <summary>
@@ -458,7 +463,8 @@ namespace Galdevia.ApplicationEnablement.DMCC
             /// <summary>
             /// A parties is an active participant in a single step conference call
             /// </summary>
-            Active
+            Active,
+            active = Active
         };
 
         /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Threading;
 using Galdevia.ApplicationEnablement.DMCC;
-using Galdevia.ApplicationEnablement.TPCC;
 
 namespace Galdevia.ApplicationEnablement.DMCC
 {

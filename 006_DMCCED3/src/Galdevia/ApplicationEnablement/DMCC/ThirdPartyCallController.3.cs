@@ -3,57 +3,9 @@ using System.Diagnostics;
 
 namespace Galdevia.ApplicationEnablement.DMCC
 {
-	/// <summary>
-	/// All response delegates are placed in this file (only since it makes the
-	/// searh easier for all devlopers)
-	/// </summary>
-
-	public delegate void SetDisplayResponseHandler(object sender, SetDisplayResponseEventArgs e);
-
-	public delegate void GetThirdPartyDeviceIdResponseHandler(object sender, GetThirdPartyDeviceIdResponseEventArgs e);
-
-	public delegate void SnapshotDeviceResponseHandler(object sender, SnapshotDeviceResponseEventArgs e);
-
-	public delegate void AlternateCallResponseHandler(object sender, AlternateCallResponseEventArgs e);
-
-	public delegate void AnswerCallResponseHandler(object sender, AnswerCallResponseEventArgs e);
-
-	public delegate void ClearCallResponseHandler(object sender, ClearCallResponseEventArgs e);
-
-	public delegate void ConferenceCallResponseHandler(object sender, ConferenceCallResponseEventArgs e);
-
-	public delegate void ConsultationCallResponseHandler(object sender, ConsultationCallResponseEventArgs e);
-
-	public delegate void ClearConnectionResponseHandler(object sender, ClearConnectionResponseEventArgs e);
-
-	public delegate void DeflectCallResponseHandler(object sender, DeflectCallResponseEventArgs e);
-
-	public delegate void EndpointRegistrationInfoResponseHandler(object sender, EndpointRegistrationInfoResponseEventArgs e);
-
-	// Added for r7.0
-	public delegate void SetMessageWaitingIndicatorResponseHandler(object sender, TpccSetMessageWaitingIndicatorResponseEventArgs e);
-	public delegate void GetMessageWaitingIndicatorTpccResponseHandler(object sender, TpccGetMessageWaitingIndicatorResponseEventArgs e);
-
 	public partial class ThirdPartyCallController : IThirdPartyCallController
 	{
 		#region events
-
-		///<summary>
-		///
-		///<para> Category: TPCC</para>
-		///
-		///<para>Type: Private</para>
-		///
-		///<para>Usage: DMCC Internal usage</para>
-		///
-		///<para>Internal methods: [None]</para>
-		///
-		///<para>Parameters: Defines the delegate for OnObjectDeactivatedEvent event.</para>
-		///
-		///<para>Event Processing: Does not apply.</para>
-		///
-		///</summary>		
-		internal delegate void ThirdPartyCallControlObjectDeactivated();
 
 		/// <summary>
 		///
@@ -582,7 +534,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		{
 			try
 			{
-				return ServiceProvider.getXmlProcessor.internalInjectXml(ServiceProvider.cxg.getThirdPartyDeviceIdXmlString(switchName, extension), "", userState, gl);
+				return ServiceProvider.getXmlProcessor.internalInjectXml(ServiceProvider.cxg.getThirdPartyDeviceIdXmlString(switchName, extension), "", userState, OnGetThirdPartyDeviceIdResponse);
 			}
 			catch (Exception e)
 			{
@@ -644,7 +596,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 			try
 			{
 				string xml = ServiceProvider.cxg.getSnapshotDeviceXmlString(deviceId);
-				return ServiceProvider.getXmlProcessor.internalInjectXml(xml, deviceId, userState, gm);
+				return ServiceProvider.getXmlProcessor.internalInjectXml(xml, deviceId, userState, OnSnapshotDeviceResponse);
 			}
 			catch (Exception e)
 			{
@@ -704,7 +656,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 			try
 			{
 				string xml = ServiceProvider.cxg.getSnapshotDeviceXmlString(deviceId, getStationStatus);
-				return ServiceProvider.getXmlProcessor.internalInjectXml(xml, deviceId, userState, gm);
+				return ServiceProvider.getXmlProcessor.internalInjectXml(xml, deviceId, userState, OnSnapshotDeviceResponse);
 			}
 			catch (Exception e)
 			{
@@ -751,7 +703,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 			try
 			{
 				string xml = ServiceProvider.cxg.getAlternateCall(activeCall, heldCall);
-				return ServiceProvider.getXmlProcessor.internalInjectXml(xml, "", userState, gn);
+				return ServiceProvider.getXmlProcessor.internalInjectXml(xml, "", userState, OnAlternateCallResponse);
 			}
 			catch (Exception e)
 			{
@@ -794,7 +746,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 			try
 			{
 				string xml = ServiceProvider.cxg.getSetDisplay(deviceId, newDisplayValue);
-				return ServiceProvider.getXmlProcessor.internalInjectXml(xml, "",userState, gi);
+				return ServiceProvider.getXmlProcessor.internalInjectXml(xml, "",userState, OnSetDisplayResponse);
 			}
 			catch (Exception e)
 			{
@@ -835,7 +787,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 			try
 			{
 				string xml = ServiceProvider.cxg.getAnswerCall(callToBeAnswered);
-				return ServiceProvider.getXmlProcessor.internalInjectXml(xml, "", userState, go);
+				return ServiceProvider.getXmlProcessor.internalInjectXml(xml, "", userState, OnAnswerCallResponse);
 			}
 			catch (Exception e)
 			{
@@ -875,7 +827,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 			try
 			{
 				string xml = ServiceProvider.cxg.getClearCall(existingCall);
-				return ServiceProvider.getXmlProcessor.internalInjectXml(xml, "", userState, gp);
+				return ServiceProvider.getXmlProcessor.internalInjectXml(xml, "", userState, OnClearCallResponse);
 			}
 			catch (Exception e)
 			{
@@ -916,7 +868,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 			try
 			{
 				string xml = ServiceProvider.cxg.getConferenceCall(activeCall, heldCall);
-				return ServiceProvider.getXmlProcessor.internalInjectXml(xml, "", userState, gq);
+				return ServiceProvider.getXmlProcessor.internalInjectXml(xml, "", userState, OnConferenceCallResponse);
 			}
 			catch (Exception e)
 			{
@@ -957,7 +909,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 			try
 			{
 				string xml = ServiceProvider.cxg.getConsultationCall(consultationCallParameters);
-				return ServiceProvider.getXmlProcessor.internalInjectXml(xml, "", userState, gr);
+				return ServiceProvider.getXmlProcessor.internalInjectXml(xml, "", userState, OnConsultationCallResponse);
 			}
 			catch (Exception e)
 			{
@@ -994,7 +946,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 			try
 			{
 				string xml = ServiceProvider.cxg.getConsultationCall(existingCall, consultedDevice, priorityCall, userData, privateData);
-				return ServiceProvider.getXmlProcessor.internalInjectXml(xml, "", userState, gr);
+				return ServiceProvider.getXmlProcessor.internalInjectXml(xml, "", userState, OnConsultationCallResponse);
 			}
 			catch (Exception e)
 			{
@@ -1105,7 +1057,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 			try
 			{
 				string xml = ServiceProvider.cxg.getClearConnection(param);
-				return ServiceProvider.getXmlProcessor.internalInjectXml(xml, "", userState, gs);
+				return ServiceProvider.getXmlProcessor.internalInjectXml(xml, "", userState, OnClearConnectionResponse);
 			}
 			catch (Exception e)
 			{
@@ -1129,7 +1081,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 			try
 			{
 				string xml = ServiceProvider.cxg.getClearConnection(connectionToBeCleared, privateData);
-				return ServiceProvider.getXmlProcessor.internalInjectXml(xml, "", userState, gs);
+				return ServiceProvider.getXmlProcessor.internalInjectXml(xml, "", userState, OnClearConnectionResponse);
 			}
 			catch (Exception e)
 			{
@@ -1153,7 +1105,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 			try
 			{
 				string xml = ServiceProvider.cxg.getClearConnection(connectionToBeCleared, (ClearConnectionPrivateData)null);
-				return ServiceProvider.getXmlProcessor.internalInjectXml(xml, "", userState, gs);
+				return ServiceProvider.getXmlProcessor.internalInjectXml(xml, "", userState, OnClearConnectionResponse);
 			}
 			catch (Exception e)
 			{
@@ -1192,7 +1144,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 			try
 			{
 				string xml = ServiceProvider.cxg.getDeflectCall(callToBeDiverted, newDestination);
-				return ServiceProvider.getXmlProcessor.internalInjectXml(xml, "", userState, gt);
+				return ServiceProvider.getXmlProcessor.internalInjectXml(xml, "", userState, OnDeflectCallResponse);
 			}
 			catch (Exception e)
 			{

@@ -57,7 +57,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 // Returns the identifier that internalInjectXml assigns to the outgoing request.
                 // The switch's reply arrives later and is matched by that identifier together with
                 // userState.
-                return ServiceProvider.getXmlProcessor.internalInjectXml( messageString, "", userState, XmlMessages.TccGenerateDigits );
+                return ServiceProvider.getXmlProcessor.internalInjectXml( messageString, "", userState, OnGenerateDigitsResponse );
              }
             catch (Exception e)
             {
@@ -80,7 +80,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
            try
             {
                 string messageString = ServiceProvider.cxg.getHoldCall( callToBeHeld );
-                return ServiceProvider.getXmlProcessor.internalInjectXml( messageString, "", userState, XmlMessages.TccHoldCall );
+                return ServiceProvider.getXmlProcessor.internalInjectXml( messageString, "", userState, OnHoldCallResponse );
             }
             catch (Exception e)
             {
@@ -107,7 +107,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 // param. The builder therefore receives them twice and can read the remaining
                 // options, such as PriorityCall, from param.
                 string messageString = ServiceProvider.cxg.getMakeCall(param.CallingDevice, param.CalledDirectoryNumber, param);
-                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, "", userState, XmlMessages.TccMakeCall);
+                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, "", userState, OnMakeCallResponse);
             }
             catch (Exception e)
             {
@@ -164,7 +164,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             try
             {
                 string messageString = ServiceProvider.cxg.getReconnectCall( heldCall, activeCall, privateData );
-                return ServiceProvider.getXmlProcessor.internalInjectXml( messageString, "", userState, XmlMessages.TccReconnectCall );
+                return ServiceProvider.getXmlProcessor.internalInjectXml( messageString, "", userState, OnReconnectCallResponse );
 
             }
             catch (Exception e)
@@ -213,7 +213,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             try
             {
                 string messageString = ServiceProvider.cxg.getRetrieveCall( callToBeRetrieved );
-                return ServiceProvider.getXmlProcessor.internalInjectXml( messageString, "", userState, XmlMessages.TccRetrieveCall );
+                return ServiceProvider.getXmlProcessor.internalInjectXml( messageString, "", userState, OnRetrieveCallResponse );
             }
             catch (Exception e)
             {
@@ -237,7 +237,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             try
             {
                 string messageString = ServiceProvider.cxg.getSingleStepTransferCall( activeCall, transferredTo );
-                return ServiceProvider.getXmlProcessor.internalInjectXml( messageString, "", userState, XmlMessages.TccSingleStepTransferCall );
+                return ServiceProvider.getXmlProcessor.internalInjectXml( messageString, "", userState, OnSingleStepTransferCallResponse );
             }
             catch (Exception e)
             {
@@ -261,7 +261,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             try
             {
                 string messageString = ServiceProvider.cxg.getTransferCall( heldCall, activeCall );
-                return ServiceProvider.getXmlProcessor.internalInjectXml( messageString, "", userState, XmlMessages.TccTransferCall );
+                return ServiceProvider.getXmlProcessor.internalInjectXml( messageString, "", userState, OnTransferCallResponse );
             }
             catch (Exception e)
             {
@@ -284,7 +284,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             try
             {
                 string messageString = ServiceProvider.cxg.getGetDoNotDisturb(deviceId);
-                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, "", userState, XmlMessages.TccGetDoNotDisturb);
+                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, "", userState, hb);
             }
             catch (Exception e)
             {
@@ -307,7 +307,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             try
             {
                 string messageString = ServiceProvider.cxg.getGetForwarding(deviceId);
-                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, "", userState, XmlMessages.TccGetForwarding);
+                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, "", userState, hc);
             }
             catch (Exception e)
             {
@@ -331,7 +331,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             try
             {
                 string messageString = ServiceProvider.cxg.getSetDoNotDisturb(deviceId, doNotDisturbOn);
-                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, "", userState, XmlMessages.TccSetDoNotDisturb);
+                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, "", userState, hd);
             }
             catch (Exception e)
             {
@@ -357,7 +357,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             try
             {
                 string messageString = ServiceProvider.cxg.getSetForwarding(deviceId, forwardingType, activateForward, forwardDN);
-                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, "", userState, XmlMessages.TccSetForwarding);
+                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, "", userState, he);
             }
             catch (Exception e)
             {
@@ -400,7 +400,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 // The device id is also passed as the second argument here. The per-call and
                 // calls-via-device overloads pass null in that position.
                 int monitorId = ServiceProvider.getXmlProcessor.internalInjectXml(ServiceProvider.cxg.getCallControlMonitorChange(
-                monitorRefId, deviceId, events), deviceId, userState, XmlMessages.TccMonitorChange);
+                monitorRefId, deviceId, events), deviceId, userState, hh);
                 // A non-negative id is recorded as true and a negative id as false in
                 // PendingMonitorIds. This records whether the request was accepted for sending,
                 // while the monitor itself stays pending until the switch replies.
@@ -458,7 +458,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 // A per-call monitor change carries no device, so null is passed where the device
                 // overload passes deviceId.
                 int monitorId = ServiceProvider.getXmlProcessor.internalInjectXml(ServiceProvider.cxg.getPerCallControlMonitorChange(
-                    monitorRefId, events), null, userState, XmlMessages.TccMonitorChange);
+                    monitorRefId, events), null, userState, hh);
                 // Same bookkeeping as the device overload: a non-negative id is marked true, a
                 // negative id is marked false.
                 if (monitorId >= 0)
@@ -512,7 +512,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 // A calls-via-device change is addressed only by monitorRefId, so null is passed
                 // in the device position.
                 int monitorId = ServiceProvider.getXmlProcessor.internalInjectXml(ServiceProvider.cxg.getCallsViaDeviceCallControlMonitorChange(
-                    monitorRefId, events), null, userState, XmlMessages.TccMonitorChange);
+                    monitorRefId, events), null, userState, hh);
                 if (monitorId >= 0)
                 {
                     PendingMonitorIds[monitorId] = true;
@@ -583,7 +583,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 // The request is built and sent while the lock, if acquired, is held. Two
                 // concurrent starts are therefore injected one after the other.
                 int monitorId = ServiceProvider.getXmlProcessor.internalInjectXml(ServiceProvider.cxg.getCallControlMonitorStart(
-                    deviceId, events), deviceId, userState, XmlMessages.TccMonitorStart);
+                    deviceId, events), deviceId, userState, OnStartMonitorResponse);
                 // A non-negative id is marked true in PendingMonitorIds, and any other value is
                 // marked false.
                 if (monitorId >= 0)
@@ -652,7 +652,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 
                 // Null is passed in the device position, matching the per-call ChangeMonitor.
                 int monitorId = ServiceProvider.getXmlProcessor.internalInjectXml(ServiceProvider.cxg.getPerCallControlMonitorStart(
-                    callIdentifier, events), null, userState, XmlMessages.TccMonitorStart);
+                    callIdentifier, events), null, userState, OnStartMonitorResponse);
                 if (monitorId >= 0)
                 {
                     PendingMonitorIds[monitorId] = true;
@@ -718,7 +718,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 
                 // The device id is passed as the second argument, as in the device StartMonitor.
                 int monitorId = ServiceProvider.getXmlProcessor.internalInjectXml(ServiceProvider.cxg.getCallsViaDeviceCallControlMonitorStart(
-                    deviceId, events), deviceId, userState, XmlMessages.TccMonitorStart);
+                    deviceId, events), deviceId, userState, OnStartMonitorResponse);
                 if (monitorId >= 0)
                 {
                     PendingMonitorIds[monitorId] = true;
@@ -801,7 +801,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     // carries the id exactly as the caller supplied it. For example, "007" is sent
                     // as "007".
                     return ServiceProvider.getXmlProcessor.internalInjectXml(ServiceProvider.cxg.getMonitorStopMessageXmlString(
-                        MonitorId), "", userState, XmlMessages.TccMonitorStop);
+                        MonitorId), "", userState, OnStopMonitorResponse);
                 }
                 catch (Exception e)
                 {
@@ -845,7 +845,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             {
                 // Null is passed in the device position, so the snapshot request is tied to no
                 // device.
-                return ServiceProvider.getXmlProcessor.internalInjectXml( ServiceProvider.cxg.getSnapshotCallXmlString( callId), null, userState, XmlMessages.TccSnapshotCall);
+                return ServiceProvider.getXmlProcessor.internalInjectXml( ServiceProvider.cxg.getSnapshotCallXmlString( callId), null, userState, hf);
             }
             catch (Exception e)
             {
@@ -898,7 +898,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                    messageString           = ServiceProvider.cxg.getSingleStepConferenceCallXmlString(activeCall,DeviceToJoin,participationTypeString);
                    // The device being joined is passed as the second argument, the same position
                    // the monitor methods use for the device id.
-                   outgoingXMLMessageID    = ServiceProvider.getXmlProcessor.internalInjectXml( messageString, DeviceToJoin, userState, XmlMessages.TccSingleStepConferenceCall);
+                   outgoingXMLMessageID    = ServiceProvider.getXmlProcessor.internalInjectXml( messageString, DeviceToJoin, userState, hg);
             }
             catch (Exception e)
             {
@@ -928,7 +928,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             try
             {
                 string messageString = ServiceProvider.cxg.getSelectiveListeningHoldXmlString(param);
-                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, XmlMessages.TccSelectiveListeningHold);
+                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, hl);
             }
             catch (Exception e)
             {
@@ -953,7 +953,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             try
             {
                 string messageString = ServiceProvider.cxg.getSelectiveListeningRetrieveXmlString(param);
-                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, XmlMessages.TccSelectiveListeningRetrieve);
+                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, hm);
             }
             catch (Exception e)
             {
@@ -978,7 +978,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             try
             {
                 string messageString = ServiceProvider.cxg.getRouteSelectXmlString(param);
-                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, XmlMessages.TccRouteSelect);
+                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, ht);
             }
             catch (Exception e)
             {
@@ -1004,7 +1004,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             try
             {
                 string messageString = ServiceProvider.cxg.getRouteRegisterXmlString(param);
-                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, XmlMessages.TccRouteRegisterRequest);
+                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, hr);
             }
             catch (Exception e)
             {
@@ -1030,7 +1030,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             try
             {
                 string messageString = ServiceProvider.cxg.getRouteRegisterCancelXmlString(routeRegisterRequestId);
-                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, XmlMessages.TccRouteRegisterCancelRequest);
+                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, hs);
             }
             catch (Exception e)
             {
@@ -1055,7 +1055,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             try
             {
                 string messageString = ServiceProvider.cxg.getRouteEndXmlString(param);
-                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, XmlMessages.TccRouteEnd);
+                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, hu);
             }
             catch (Exception e)
             {
@@ -1079,7 +1079,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             try
             {
                 string messageString = ServiceProvider.cxg.getMakePredictiveCallXmlString(param);
-                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, XmlMessages.TccMakePredictiveCall);
+                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, hn);
             }
             catch (Exception e)
             {
@@ -1132,7 +1132,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 // acdGroup may be null when this is reached through the two-argument overload. The
                 // builder must accept that.
                 string messageString = ServiceProvider.cxg.getGetAgentStateXmlString(device, acdGroup);
-                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, XmlMessages.TccGetAgentState);
+                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, hp);
             }
             catch (Exception e)
             {
@@ -1156,7 +1156,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             try
             {
                 string messageString = ServiceProvider.cxg.getSetAgentStateXmlString(param);
-                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, XmlMessages.TccSetAgentState);
+                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, hq);
             }
             catch (Exception e)
             {
@@ -1181,7 +1181,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             try
             {
                 string messageString = ServiceProvider.cxg.getDirectedPickupXmlString(param);
-                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, XmlMessages.TccDirectedPickup);
+                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, ho);
             }
             catch (Exception e)
             {
@@ -1206,7 +1206,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             try
             {
                 string messageString = ServiceProvider.cxg.getGetAcdSplitXmlString( deviceId );
-                return ServiceProvider.getXmlProcessor.internalInjectXml( messageString, null, userState, XmlMessages.TccGetAcdSplit );
+                return ServiceProvider.getXmlProcessor.internalInjectXml( messageString, null, userState, hi );
             }
             catch (Exception e)
             {

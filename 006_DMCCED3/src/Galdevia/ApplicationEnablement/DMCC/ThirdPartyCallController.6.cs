@@ -39,202 +39,201 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 // subscribed. A message with no subscriber still counts as handled.
                 if (xmlDocument.DocumentElement.Name == "ConferencedEvent")
                 {
-                    if (OnConferencedEvent != null)
+                    if (io != null)
                     {
-                        OnConferencedEvent(this, new ThirdPartyCallController.ConferencedEventArgs(xmlDocument, this));
+                        io(this, new ThirdPartyCallController.ConferencedEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "RouteRequest")
                 {
-                    if (OnRouteRequestEvent != null)
+                    if (ih != null)
                     {
-                        OnRouteRequestEvent(this, new RouteRequestEventArgs(xmlDocument, this));
+                        ih(this, new RouteRequestEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "RouteUsed")
                 {
-                    if (OnRouteUsedEvent != null)
+                    if (ij != null)
                     {
-                        OnRouteUsedEvent(this, new RouteUsedEventArgs(xmlDocument, this));
+                        ij(this, new RouteUsedEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "RouteEnd")
                 {
-                    if (OnRouteEndEvent != null)
+                    if (ik != null)
                     {
-                        OnRouteEndEvent(this, new RouteEndEventArgs(xmlDocument, this));
+                        ik(this, new RouteEndEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "RouteRegisterAbort")
                 {
-                    if (OnRouteRegisterAbortEvent != null)
+                    if (il != null)
                     {
-                        OnRouteRegisterAbortEvent(this, new RouteRegisterAbortEventArgs(xmlDocument, this));
+                        il(this, new RouteRegisterAbortEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "ConnectionClearedEvent")
                 {
-                    if (OnConnectionClearedEvent != null)
+                    if (ip != null)
                     {
-                        OnConnectionClearedEvent(this, new ConnectionClearedEventArgs(xmlDocument, this));
+                        ip(this, new ConnectionClearedEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "DeliveredEvent")
                 {
-                    if (OnDeliveredEvent != null)
+                    if (iq != null)
                     {
-                        OnDeliveredEvent(this, new DeliveredEventEventArgs(xmlDocument, this));
+                        iq(this, new DeliveredEventEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "DivertedEvent")
                 {
-                    if (OnDivertedEvent != null)
+                    if (ir != null)
                     {
-                        OnDivertedEvent(this, new DivertedEventEventArgs(xmlDocument, this));
+                        ir(this, new DivertedEventEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "DoNotDisturbEvent")
                 {
-                    if (OnDoNotDisturbEvent != null)
+                    if (it != null)
                     {
-                        OnDoNotDisturbEvent(this, new DoNotDisturbEventArgs(xmlDocument, this));
+                        it(this, new DoNotDisturbEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "EstablishedEvent")
                 {
-                    if (OnEstablishedEvent != null)
+                    if (iu != null)
                     {
-                        OnEstablishedEvent(this, new EstablishedEventArgs(xmlDocument, this));
+                        iu(this, new EstablishedEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "FailedEvent")
                 {
-                    if (OnFailedEvent != null)
+                    if (iv != null)
                     {
-                        OnFailedEvent(this, new FailedEventArgs(xmlDocument, this));
+                        iv(this, new FailedEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "ForwardingEvent")
                 {
-                    if (OnForwardingEvent != null)
+                    if (iw != null)
                     {
-                        OnForwardingEvent(this, new ForwardingEventArgs(xmlDocument, this));
+                        iw(this, new ForwardingEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "HeldEvent")
                 {
-                    if (OnHeldEvent != null)
+                    if (ix != null)
                     {
-                        OnHeldEvent(this, new HeldEventArgs(xmlDocument, this));
+                        ix(this, new HeldEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "OriginatedEvent")
                 {
-                    if (OnOriginatedEvent != null)
+                    if (iy != null)
                     {
-                        OnOriginatedEvent(this, new OriginatedEventArgs(xmlDocument, this));
+                        iy(this, new OriginatedEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "RetrievedEvent")
                 {
-                    if (OnRetrievedEvent != null)
+                    if (iz != null)
                     {
-                        OnRetrievedEvent(this, new RetrievedEventArgs(xmlDocument, this));
+                        iz(this, new RetrievedEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "TransferedEvent")
                 {
-                    if (OnTransferedEvent != null)
+                    if (ja != null)
                     {
-                        OnTransferedEvent(this, new ThirdPartyCallController.TransferredEventArgs(xmlDocument, this));
+                        ja(this, new ThirdPartyCallController.TransferredEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "AgentLoggedOnEvent")
                 {
-                    if (OnAgentLoggedOnEvent != null)
+                    if (ic != null)
                     {
-                        OnAgentLoggedOnEvent(this, new ThirdPartyCallController.AgentLoggedOnEventArgs(xmlDocument, this));
+                        ic(this, new ThirdPartyCallController.AgentLoggedOnEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "AgentLoggedOffEvent")
                 {
-                    if (OnAgentLoggedOffEvent != null)
+                    if (ib != null)
                     {
-                        OnAgentLoggedOffEvent(this, new ThirdPartyCallController.AgentLoggedOffEventArgs(xmlDocument, this));
+                        ib(this, new ThirdPartyCallController.AgentLoggedOffEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "AgentLoginExtensionEvent")
                 {
-                    if (OnAgentLoginExtensionEvent != null)
+                    if (ii != null)
                     {
-                        OnAgentLoginExtensionEvent(this, new AgentLoginExtensionEventArgs(xmlDocument, this));
+                        ii(this, new AgentLoginExtensionEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "AgentNotReadyEvent")
                 {
-                    if (OnAgentNotReadyEvent != null)
+                    if (id != null)
                     {
-                        OnAgentNotReadyEvent(this, new AgentNotReadyEventArgs(xmlDocument, this));
+                        id(this, new AgentNotReadyEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "AgentReadyEvent")
                 {
-                    // The AgentReadyEvent message is raised through OnActiveTerminalReadyEvent.
-                    if (OnActiveTerminalReadyEvent != null)
+                    if (ie != null)
                     {
-                        OnActiveTerminalReadyEvent(this, new AgentReadyEventArgs(xmlDocument, this));
+                        ie(this, new AgentReadyEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "AgentWorkingAfterCallEvent")
                 {
-                    if (OnAgentWorkingAfterCallEvent != null)
+                    if (ig != null)
                     {
-                        OnAgentWorkingAfterCallEvent(this, new AgentWorkingAfterCallEventArgs(xmlDocument, this));
+                        ig(this, new AgentWorkingAfterCallEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "ServiceInitiatedEvent")
                 {
-                    if (OnServiceInitiatedEvent != null)
+                    if (hz != null)
                     {
-                        OnServiceInitiatedEvent(this, new ServiceInitiatedEventArgs(xmlDocument, this));
+                        hz(this, new ServiceInitiatedEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "CallClearedEvent")
                 {
-                    if (OnCallClearedEvent != null)
+                    if (hv != null)
                     {
-                        OnCallClearedEvent(this, new CallClearedEventArgs(xmlDocument, this));
+                        hv(this, new CallClearedEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "MonitorStop")
                 {
-                    if (OnMonitorStopEvent != null)
+                    if (hw != null)
                     {
-                        OnMonitorStopEvent(this, new MonitorStopEventArgs(xmlDocument, this));
+                        hw(this, new MonitorStopEventArgs(xmlDocument, this));
                     }
                     // The cross-reference id is dropped from ValidMonitors after subscribers have
                     // seen the stop event. A missing or non-numeric id is ignored, and the message
@@ -251,89 +250,89 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 }
                 else if (xmlDocument.DocumentElement.Name == "QueuedEvent")
                 {
-                    if (OnQueuedEvent != null)
+                    if (hx != null)
                     {
-                        OnQueuedEvent(this, new QueueEventArgs(xmlDocument, this));
+                        hx(this, new QueueEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "NetworkReachedEvent")
                 {
-                    if (OnNetworkReachedEvent != null)
+                    if (hy != null)
                     {
-                        OnNetworkReachedEvent(this, new NetworkReachedEventArgs(xmlDocument, this));
+                        hy(this, new NetworkReachedEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "GetAgentStateResponse")
                 {
-                    if (OnGetAgentStateResponse != null)
+                    if (hp != null)
                     {
                         // The empty string in the last argument marks a successful reply. The
                         // failure branches further down pass the raw XML in that position instead.
-                        OnGetAgentStateResponse(this, new GetAgentStateResponseArgs(invokeId, this, xmlDocument, userState, ""));
+                        hp(this, new GetAgentStateResponseArgs(invokeId, this, xmlDocument, userState, ""));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "GetAgentLoginResponse")
                 {
-                    if (OnGetAgentLoginResponse != null)
+                    if (hj != null)
                     {
-                        OnGetAgentLoginResponse(this, new GetAgentLoginResponseArgs(invokeId, userState, ""));
+                        hj(this, new GetAgentLoginResponseArgs(invokeId, userState, ""));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "SetAgentStateResponse")
                 {
-                    if (OnSetAgentStateResponse != null)
+                    if (hq != null)
                     {
-                        OnSetAgentStateResponse(this, new SetAgentStateResponseArgs(invokeId, this, xmlDocument, userState, ""));
+                        hq(this, new SetAgentStateResponseArgs(invokeId, this, xmlDocument, userState, ""));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "RouteRegisterResponse")
                 {
-                    if (OnRouteRegisterResponse != null)
+                    if (hr != null)
                     {
-                        OnRouteRegisterResponse(this, new RouteRegiserResponseArgs(invokeId, this, xmlDocument, userState, ""));
+                        hr(this, new RouteRegiserResponseArgs(invokeId, this, xmlDocument, userState, ""));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "RouteRegisterCancelResponse")
                 {
-                    if (OnRouteRegisterCancelResponse != null)
+                    if (hs != null)
                     {
-                        OnRouteRegisterCancelResponse(this, new RouteRegisterCancelResponseArgs(invokeId, this, xmlDocument, userState, ""));
+                        hs(this, new RouteRegisterCancelResponseArgs(invokeId, this, xmlDocument, userState, ""));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "SelectiveListeningHoldResponse")
                 {
-                    if (OnDeviceMonitoringHoldResponse != null)
+                    if (hl != null)
                     {
-                        OnDeviceMonitoringHoldResponse(this, new ThirdPartyCallController.SelectiveListeningHoldResponseArgs(invokeId, userState, ""));
+                        hl(this, new ThirdPartyCallController.SelectiveListeningHoldResponseArgs(invokeId, userState, ""));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "SelectiveListeningRetrieveResponse")
                 {
-                    if (OnDeviceMonitoringRetrieveResponse != null)
+                    if (hm != null)
                     {
-                        OnDeviceMonitoringRetrieveResponse(this, new ThirdPartyCallController.SelectiveListeningRetrieveResponseArgs(invokeId, userState, ""));
+                        hm(this, new ThirdPartyCallController.SelectiveListeningRetrieveResponseArgs(invokeId, userState, ""));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "GetCallLinkageDataResponse")
                 {
-                    if (OnGetCallLinkageDataResponse != null)
+                    if (hk != null)
                     {
-                        OnGetCallLinkageDataResponse(this, new GetCallLinkageDataResponseArgs(invokeId, this, xmlDocument, userState, ""));
+                        hk(this, new GetCallLinkageDataResponseArgs(invokeId, this, xmlDocument, userState, ""));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "GetAcdSplitResponse")
                 {
-                    if (OnGetAcdSplitResponse != null)
+                    if (hi != null)
                     {
                         // Counts absent from the reply stay 0 here. The GetACDSplitRequest branch
                         // uses -1 for absent counts, and the failure branch passes -1 for all
@@ -357,7 +356,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                         {
                             acdAgentsLoggedIn = int.Parse(tempString);
                         }
-                        OnGetAcdSplitResponse(this, new ThirdPartyCallController.GetAcdSplitResponseArgs(invokeId, acdAvalAgents, acdCallsInQueue, acdAgentsLoggedIn, userState, ""));
+                        hi(this, new ThirdPartyCallController.GetAcdSplitResponseArgs(invokeId, acdAvalAgents, acdCallsInQueue, acdAgentsLoggedIn, userState, ""));
                     }
                     return 1;
                 }
@@ -403,7 +402,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 }
                 else if (xmlDocument.DocumentElement.Name == "SingleStepConferenceCallResponse")
                 {
-                    if (OnSingleStepConferenceCallResponse != null)
+                    if (hg != null)
                     {
                         XmlDocument data = new XmlDocument();
                         tempNodes = xmlDocument.GetElementsByTagName("SingleStepConferenceCallResponsePrivateData");
@@ -441,7 +440,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                                 // difference matters.
                                 CallIdentifier firstCallIdent = new CallIdentifier(this.ServiceProvider.getXmlProcessor.getXmlInfo("deviceId", itemCall),
                                    this.ServiceProvider.getXmlProcessor.getXmlInfo("callID", itemCall));
-                                         OnSingleStepConferenceCallResponse(this, new ThirdPartyCallController.SingleStepConferenceCallResponseArgs(firstCallIdent,
+                                         hg(this, new ThirdPartyCallController.SingleStepConferenceCallResponseArgs(firstCallIdent,
                                             invokeId, userState, "", this.ServiceProvider.getXmlProcessor.getXmlInfo("globallyUniqueCallLinkageID", xmlDocument), singleStepConferenceDevices));
                             }
                         }
@@ -459,7 +458,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 }
                 else if (xmlDocument.DocumentElement.Name == "SnapshotCallResponse")
                 {
-                    if (OnSnapshotCallResponse != null)
+                    if (hf != null)
                     {
                         // The null assignment is immediately replaced by the next lookup.
                         tempNodes = null;
@@ -483,7 +482,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                             callInfo.localConnectionInfo = this.ServiceProvider.getXmlProcessor.getXmlInfo("localConnectionInfo", itemDoc);
                             info.Add(callInfo);
                         }
-                        this.OnSnapshotCallResponse(this, new ThirdPartyCallController.SnapshotCallResponseArgs(deviceId, invokeId, userState, info, ""));
+                        this.hf(this, new ThirdPartyCallController.SnapshotCallResponseArgs(deviceId, invokeId, userState, info, ""));
                     }
                     return 1;
                 }
@@ -514,7 +513,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     }
                     return 1;
                 }
-                else if (xmlDocument.DocumentElement.Name == "ChangeMonitorFilterResponse" && responseHandler == OnChangeMonitorResponse)
+                else if (xmlDocument.DocumentElement.Name == "ChangeMonitorFilterResponse" && responseHandler == hh)
                 {
 
                     // Remove both checks and consumes the pending entry, so a second reply with
@@ -524,18 +523,18 @@ namespace Galdevia.ApplicationEnablement.DMCC
                         return 0;
                     }
 
-                    if (OnChangeMonitorResponse != null)
+                    if (hh != null)
                     {
-                        OnChangeMonitorResponse(this, new ThirdPartyCallController.ChangeMonitorResponseArgs(this, deviceId, invokeId, userState, "", xmlDocument));
+                        hh(this, new ThirdPartyCallController.ChangeMonitorResponseArgs(this, deviceId, invokeId, userState, "", xmlDocument));
                     }
                     return 1;
                 }
-                else if (xmlDocument.DocumentElement.Name == "MonitorStopResponse" && responseHandler == OnThirdPartyCallControlStopMonitorResponse)
+                else if (xmlDocument.DocumentElement.Name == "MonitorStopResponse" && responseHandler == OnStopMonitorResponse)
                 {
 
-                    if (OnThirdPartyCallControlStopMonitorResponse != null)
+                    if (OnStopMonitorResponse != null)
                     {
-                        OnThirdPartyCallControlStopMonitorResponse(this, new ThirdPartyCallController.ThirdPartyCallControlStopMonitorResponseArgs(deviceId, invokeId,
+                        OnStopMonitorResponse(this, new ThirdPartyCallController.ThirdPartyCallControlStopMonitorResponseArgs(deviceId, invokeId,
                                 userState, ""));
                     }
                     return 1;
@@ -655,12 +654,12 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 }
                 else if (xmlDocument.DocumentElement.Name == "MakePredictiveCallResponse")
                 {
-                    if (OnMakePredictiveCallResponse != null)
+                    if (hn != null)
                     {
                         string callID = this.ServiceProvider.getXmlProcessor.getXmlInfo("callID", xmlDocument);
                         string deviceIdentifier = this.ServiceProvider.getXmlProcessor.getXmlInfo("deviceID", xmlDocument);
                         ThirdPartyCallController.CallLinkageData tempCallLinkageData = new CallLinkageData(xmlDocument, this);
-                        OnMakePredictiveCallResponse(this, new ThirdPartyCallController.MakePredictiveCallResponseArgs(invokeId,
+                        hn(this, new ThirdPartyCallController.MakePredictiveCallResponseArgs(invokeId,
                                 new CallIdentifier(deviceIdentifier, callID), tempCallLinkageData, userState, ""));
 
                     }
@@ -668,7 +667,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 }
                 else if (xmlDocument.DocumentElement.Name == "GetACDSplitRequest")
                 {
-                    if (OnGetAcdSplitResponse != null)
+                    if (hi != null)
                     {
                         // This branch is keyed on the request element name but raises the
                         // split-response event. Absent counts default to -1 here, not to the 0
@@ -689,16 +688,16 @@ namespace Galdevia.ApplicationEnablement.DMCC
                         {
                             acdAgentsLoggedIn = int.Parse(tempString);
                         }
-                        OnGetAcdSplitResponse(this, new ThirdPartyCallController.GetAcdSplitResponseArgs(invokeId, acdAvalAgents, acdCallsInQueue, acdAgentsLoggedIn, userState, ""));
+                        hi(this, new ThirdPartyCallController.GetAcdSplitResponseArgs(invokeId, acdAvalAgents, acdCallsInQueue, acdAgentsLoggedIn, userState, ""));
 
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "DirectedPickupCallResponse")
                 {
-                    if (OnDirectedPickupResponse != null)
+                    if (ho != null)
                     {
-                        OnDirectedPickupResponse(this, new ThirdPartyCallController.DirectedPickupResponseArgs(invokeId, userState, ""));
+                        ho(this, new ThirdPartyCallController.DirectedPickupResponseArgs(invokeId, userState, ""));
                     }
                     return 1;
                 }
@@ -744,26 +743,26 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 }
                 else if (xmlDocument.DocumentElement.Name == "GetDoNotDisturbResponse")
                 {
-                    if (OnGetDoNotDisturbResponse != null)
+                    if (hb != null)
                     {
                         tempString = this.ServiceProvider.getXmlProcessor.getXmlInfo("doNotDisturbOn", xmlDocument);
                         // Only the exact lowercase text "true" turns do-not-disturb on. Any other
                         // value, including an empty one or "True", counts as off.
-                        OnGetDoNotDisturbResponse(this, new ThirdPartyCallController.GetDoNotDisturbResponseArgs(invokeId, (tempString == "true"), userState, ""));
+                        hb(this, new ThirdPartyCallController.GetDoNotDisturbResponseArgs(invokeId, (tempString == "true"), userState, ""));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "SetDoNotDisturbResponse")
                 {
-                    if (OnSetDoNotDisturbResponse != null)
+                    if (hd != null)
                     {
-                        OnSetDoNotDisturbResponse(this, new ThirdPartyCallController.SetDoNotDisturbResponseArgs(invokeId, userState, ""));
+                        hd(this, new ThirdPartyCallController.SetDoNotDisturbResponseArgs(invokeId, userState, ""));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "GetForwardingResponse")
                 {
-                    if (OnGetFowardingResponse != null)
+                    if (hc != null)
                     {
                         List<GetForwardingResponseArgs.ThirdPartyCallControlForwardingListItem> forwardingList = new List<GetForwardingResponseArgs.ThirdPartyCallControlForwardingListItem>();
 
@@ -793,64 +792,64 @@ namespace Galdevia.ApplicationEnablement.DMCC
                             newInfo.forwardDNField = tempString;
                             forwardingList.Add(newInfo);
                         }
-                        OnGetFowardingResponse(this, new ThirdPartyCallController.GetForwardingResponseArgs(invokeId, userState, forwardingList, ""));
+                        hc(this, new ThirdPartyCallController.GetForwardingResponseArgs(invokeId, userState, forwardingList, ""));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "SetForwardingResponse")
                 {
-                    if (OnSetFowardingResponse != null)
+                    if (he != null)
                     {
-                        OnSetFowardingResponse(this, new ThirdPartyCallController.SetForwardingResponseArgs(invokeId, userState, ""));
+                        he(this, new ThirdPartyCallController.SetForwardingResponseArgs(invokeId, userState, ""));
 
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "EndpointUnregisteredEvent")
                 {
-                    if (OnEndpointUnregisteredEvent != null)
+                    if (jc != null)
                     {
-                        OnEndpointUnregisteredEvent(this, new EndpointUnregisteredEventArgs(this, xmlDocument));
+                        jc(this, new EndpointUnregisteredEventArgs(this, xmlDocument));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "EndpointRegisteredEvent")
                 {
-                    if (OnEndpointRegisteredEvent != null)
+                    if (jb != null)
                     {
-                        OnEndpointRegisteredEvent(this, new EndpointRegisteredEventArgs(this, xmlDocument));
+                        jb(this, new EndpointRegisteredEventArgs(this, xmlDocument));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "EndpointRegistrationInfoResponse")
                 {
-                    if (OnEndpointRegistrationInfoResponse != null)
+                    if (jd != null)
                     {
-                        OnEndpointRegistrationInfoResponse(this, new EndpointRegistrationInfoResponseArgs(this, xmlDocument, invokeId, userState, ""));
+                        jd(this, new EndpointRegistrationInfoResponseArgs(this, xmlDocument, invokeId, userState, ""));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "MessageWaitingEvent")
                 {
-                    if (OnMessageWaitingEvent != null)
+                    if (je != null)
                     {
-                        OnMessageWaitingEvent(this, new MessageWaitingEventArgs(this, xmlDocument));
+                        je(this, new MessageWaitingEventArgs(this, xmlDocument));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "SetMessageWaitingIndicatorResponse")
                 {
-                    if (OnSetMessageWaitingIndicatorResponse != null)
+                    if (jf != null)
                     {
-                        OnSetMessageWaitingIndicatorResponse(this, new SetMessageWaitingIndicatorResponseArgs(this, xmlDocument, invokeId, userState, ""));
+                        jf(this, new SetMessageWaitingIndicatorResponseArgs(this, xmlDocument, invokeId, userState, ""));
                     }
                     return 1;
                 }
-                else if (xmlDocument.DocumentElement.Name == "GetMessageWaitingIndicatorResponse" && responseHandler == OnGetMessageWaitingIndicatorResponse)
+                else if (xmlDocument.DocumentElement.Name == "GetMessageWaitingIndicatorResponse" && responseHandler == jg)
                 {
-                    if (OnGetMessageWaitingIndicatorResponse != null)
+                    if (jg != null)
                     {
-                        OnGetMessageWaitingIndicatorResponse(this, new GetMessageWaitingIndicatorResponseArgs(this, xmlDocument, invokeId, userState, ""));
+                        jg(this, new GetMessageWaitingIndicatorResponseArgs(this, xmlDocument, invokeId, userState, ""));
                     }
                     return 1;
                 }
@@ -883,32 +882,32 @@ namespace Galdevia.ApplicationEnablement.DMCC
                                 invokeId, userState, xmlDocument.OuterXml, ""));
                     return 1;
                 }
-                else if (responseHandler == OnChangeMonitorResponse)
+                else if (responseHandler == hh)
                 {
                     // This branch has no return of its own, so after raising the event it falls
                     // through to the final return 0.
-                    if (OnChangeMonitorResponse != null)
+                    if (hh != null)
                     {
-                        OnChangeMonitorResponse(this, new ThirdPartyCallController.ChangeMonitorResponseArgs(this, deviceId, invokeId, userState, xmlDocument.OuterXml, xmlDocument));
+                        hh(this, new ThirdPartyCallController.ChangeMonitorResponseArgs(this, deviceId, invokeId, userState, xmlDocument.OuterXml, xmlDocument));
                     }
                 }
-                else if (responseHandler == OnThirdPartyCallControlStopMonitorResponse)
+                else if (responseHandler == OnStopMonitorResponse)
                 {
                     // This branch also has no return of its own and falls through to return 0.
-                    if (OnThirdPartyCallControlStopMonitorResponse != null)
+                    if (OnStopMonitorResponse != null)
                     {
-                        OnThirdPartyCallControlStopMonitorResponse(this, new ThirdPartyCallController.ThirdPartyCallControlStopMonitorResponseArgs(deviceId, invokeId,
+                        OnStopMonitorResponse(this, new ThirdPartyCallController.ThirdPartyCallControlStopMonitorResponseArgs(deviceId, invokeId,
                              userState, xmlDocument.OuterXml));
                     }
                 }
-                else if (responseHandler == this.OnSnapshotCallResponse)
+                else if (responseHandler == this.hf)
                 {
-                    this.OnSnapshotCallResponse(this, new ThirdPartyCallController.SnapshotCallResponseArgs(deviceId, invokeId, userState, null, xmlDocument.OuterXml));
+                    this.hf(this, new ThirdPartyCallController.SnapshotCallResponseArgs(deviceId, invokeId, userState, null, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == OnSingleStepConferenceCallResponse)
+                else if (responseHandler == hg)
                 {
-                    OnSingleStepConferenceCallResponse(this, new ThirdPartyCallController.SingleStepConferenceCallResponseArgs(null,
+                    hg(this, new ThirdPartyCallController.SingleStepConferenceCallResponseArgs(null,
                             invokeId, userState, xmlDocument.OuterXml, "", null));
                     return 1;
                 }
@@ -949,52 +948,52 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     OnDeflectCallResponse(this, new ThirdPartyCallController.DeflectCallResponseArgs(invokeId, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == OnGetAcdSplitResponse)
+                else if (responseHandler == hi)
                 {
                     // -1 in each count marks that no figures were obtained.
-                    OnGetAcdSplitResponse(this, new ThirdPartyCallController.GetAcdSplitResponseArgs(invokeId, -1, -1, -1, userState, xmlDocument.OuterXml));
+                    hi(this, new ThirdPartyCallController.GetAcdSplitResponseArgs(invokeId, -1, -1, -1, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == OnGetAgentStateResponse)
+                else if (responseHandler == hp)
                 {
                     // The failure branch still passes the document, so the argument class receives
                     // the error reply as its data source.
-                    OnGetAgentStateResponse(this, new ThirdPartyCallController.GetAgentStateResponseArgs(invokeId, this, xmlDocument, userState, xmlDocument.OuterXml));
+                    hp(this, new ThirdPartyCallController.GetAgentStateResponseArgs(invokeId, this, xmlDocument, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == OnGetAgentLoginResponse)
+                else if (responseHandler == hj)
                 {
-                    OnGetAgentLoginResponse(this, new ThirdPartyCallController.GetAgentLoginResponseArgs(invokeId, userState, xmlDocument.OuterXml));
+                    hj(this, new ThirdPartyCallController.GetAgentLoginResponseArgs(invokeId, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == OnSetAgentStateResponse)
+                else if (responseHandler == hq)
                 {
-                    OnSetAgentStateResponse(this, new ThirdPartyCallController.SetAgentStateResponseArgs(invokeId, this, xmlDocument, userState, xmlDocument.OuterXml));
+                    hq(this, new ThirdPartyCallController.SetAgentStateResponseArgs(invokeId, this, xmlDocument, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == OnRouteRegisterResponse)
+                else if (responseHandler == hr)
                 {
-                    OnRouteRegisterResponse(this, new ThirdPartyCallController.RouteRegiserResponseArgs(invokeId, this, xmlDocument, userState, xmlDocument.OuterXml));
+                    hr(this, new ThirdPartyCallController.RouteRegiserResponseArgs(invokeId, this, xmlDocument, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == OnRouteRegisterCancelResponse)
+                else if (responseHandler == hs)
                 {
-                    OnRouteRegisterCancelResponse(this, new ThirdPartyCallController.RouteRegisterCancelResponseArgs(invokeId, this, xmlDocument, userState, xmlDocument.OuterXml));
+                    hs(this, new ThirdPartyCallController.RouteRegisterCancelResponseArgs(invokeId, this, xmlDocument, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == OnDeviceMonitoringHoldResponse)
+                else if (responseHandler == hl)
                 {
-                    OnDeviceMonitoringHoldResponse(this, new ThirdPartyCallController.SelectiveListeningHoldResponseArgs(invokeId, userState, xmlDocument.OuterXml));
+                    hl(this, new ThirdPartyCallController.SelectiveListeningHoldResponseArgs(invokeId, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == OnDeviceMonitoringRetrieveResponse)
+                else if (responseHandler == hm)
                 {
-                    OnDeviceMonitoringRetrieveResponse(this, new ThirdPartyCallController.SelectiveListeningRetrieveResponseArgs(invokeId, userState, xmlDocument.OuterXml));
+                    hm(this, new ThirdPartyCallController.SelectiveListeningRetrieveResponseArgs(invokeId, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == OnGetCallLinkageDataResponse)
+                else if (responseHandler == hk)
                 {
-                    OnGetCallLinkageDataResponse(this, new ThirdPartyCallController.GetCallLinkageDataResponseArgs(invokeId, this, xmlDocument, userState, xmlDocument.OuterXml));
+                    hk(this, new ThirdPartyCallController.GetCallLinkageDataResponseArgs(invokeId, this, xmlDocument, userState, xmlDocument.OuterXml));
                     return 1;
                 }
                 else if (responseHandler == OnGenerateDigitsResponse)
@@ -1002,17 +1001,17 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     OnGenerateDigitsResponse(this, new ThirdPartyCallController.GenerateDigitsResponseArgs(invokeId, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == OnGetDoNotDisturbResponse)
+                else if (responseHandler == hb)
                 {
                     // On failure, do-not-disturb is reported as off; the error text is what tells
                     // it apart from a real "off".
-                    OnGetDoNotDisturbResponse(this, new ThirdPartyCallController.GetDoNotDisturbResponseArgs(invokeId, false, userState, xmlDocument.OuterXml));
+                    hb(this, new ThirdPartyCallController.GetDoNotDisturbResponseArgs(invokeId, false, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == OnGetFowardingResponse)
+                else if (responseHandler == hc)
                 {
                     // The forwarding list is null on failure, not empty.
-                    OnGetFowardingResponse(this, new ThirdPartyCallController.GetForwardingResponseArgs(invokeId, userState, null, xmlDocument.OuterXml));
+                    hc(this, new ThirdPartyCallController.GetForwardingResponseArgs(invokeId, userState, null, xmlDocument.OuterXml));
                     return 1;
                 }
                 else if (responseHandler == OnHoldCallResponse)
@@ -1025,9 +1024,9 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     OnMakeCallResponse(this, new ThirdPartyCallController.MakeCallResponseArgs(invokeId, null, null, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == OnMakePredictiveCallResponse)
+                else if (responseHandler == hn)
                 {
-                    OnMakePredictiveCallResponse(this, new ThirdPartyCallController.MakePredictiveCallResponseArgs(invokeId, null, null, userState, xmlDocument.OuterXml));
+                    hn(this, new ThirdPartyCallController.MakePredictiveCallResponseArgs(invokeId, null, null, userState, xmlDocument.OuterXml));
                     return 1;
                 }
                 else if (responseHandler == OnReconnectCallResponse)
@@ -1035,9 +1034,9 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     OnReconnectCallResponse(this, new ThirdPartyCallController.ReconnectCallResponseArgs(invokeId, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == OnDirectedPickupResponse)
+                else if (responseHandler == ho)
                 {
-                    OnDirectedPickupResponse(this, new ThirdPartyCallController.DirectedPickupResponseArgs(invokeId, userState, xmlDocument.OuterXml));
+                    ho(this, new ThirdPartyCallController.DirectedPickupResponseArgs(invokeId, userState, xmlDocument.OuterXml));
                     return 1;
                 }
                 else if (responseHandler == OnRetrieveCallResponse)
@@ -1045,14 +1044,14 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     OnRetrieveCallResponse(this, new ThirdPartyCallController.RetrieveCallResponseArgs(invokeId, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == OnSetDoNotDisturbResponse)
+                else if (responseHandler == hd)
                 {
-                    OnSetDoNotDisturbResponse(this, new ThirdPartyCallController.SetDoNotDisturbResponseArgs(invokeId, userState, xmlDocument.OuterXml));
+                    hd(this, new ThirdPartyCallController.SetDoNotDisturbResponseArgs(invokeId, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == OnSetFowardingResponse)
+                else if (responseHandler == he)
                 {
-                    OnSetFowardingResponse(this, new ThirdPartyCallController.SetForwardingResponseArgs(invokeId, userState, xmlDocument.OuterXml));
+                    he(this, new ThirdPartyCallController.SetForwardingResponseArgs(invokeId, userState, xmlDocument.OuterXml));
                     return 1;
                 }
                 else if (responseHandler == OnSingleStepTransferCallResponse)
@@ -1065,30 +1064,30 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     OnTransferCallResponse(this, new ThirdPartyCallController.TransferCallResponseArgs(invokeId, null, null, null, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == this.OnRouteRegisterEndResponse)
+                else if (responseHandler == this.hu)
                 {
-                    this.OnRouteRegisterEndResponse(this, new RouteEndResponseArgs(invokeId, userState, xmlDocument.OuterXml));
+                    this.hu(this, new RouteEndResponseArgs(invokeId, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == this.OnRouteSelectResponse)
+                else if (responseHandler == this.ht)
                 {
-                    this.OnRouteSelectResponse(this, new RouteSelectResponseArgs(invokeId, userState, xmlDocument.OuterXml));
+                    this.ht(this, new RouteSelectResponseArgs(invokeId, userState, xmlDocument.OuterXml));
                     return 1;
                 }
 
-                else if (responseHandler == this.OnEndpointRegistrationInfoResponse)
+                else if (responseHandler == this.jd)
                 {
-                    OnEndpointRegistrationInfoResponse(this, new EndpointRegistrationInfoResponseArgs(this, xmlDocument, invokeId, userState, xmlDocument.OuterXml));
+                    jd(this, new EndpointRegistrationInfoResponseArgs(this, xmlDocument, invokeId, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == this.OnSetMessageWaitingIndicatorResponse)
+                else if (responseHandler == this.jf)
                 {
-                    OnSetMessageWaitingIndicatorResponse(this, new SetMessageWaitingIndicatorResponseArgs(this, xmlDocument, invokeId, userState, xmlDocument.OuterXml));
+                    jf(this, new SetMessageWaitingIndicatorResponseArgs(this, xmlDocument, invokeId, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == this.OnGetMessageWaitingIndicatorResponse)
+                else if (responseHandler == this.jg)
                 {
-                    OnGetMessageWaitingIndicatorResponse(this, new GetMessageWaitingIndicatorResponseArgs(this, xmlDocument, invokeId, userState, xmlDocument.OuterXml));
+                    jg(this, new GetMessageWaitingIndicatorResponseArgs(this, xmlDocument, invokeId, userState, xmlDocument.OuterXml));
                     return 1;
                 }
 

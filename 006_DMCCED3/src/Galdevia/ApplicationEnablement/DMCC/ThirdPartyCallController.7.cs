@@ -5,7 +5,6 @@ using System.Xml;
 
 namespace Galdevia.ApplicationEnablement.DMCC {
     public partial class ThirdPartyCallController : IThirdPartyCallController {
-        public ServiceProvider ServiceProvider;
 
         internal List<TrunkInterfaceInfoItem>
             BuildTrunkList(

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics;
-using ServiceProviderClassNS;
 
 namespace Galdevia.ApplicationEnablement.DMCC
 {
@@ -78,9 +77,9 @@ namespace Galdevia.ApplicationEnablement.DMCC
             {
                 // Raising the event directly after the null check can still fail if the last
                 // handler is removed in between; any such exception lands in the catch below.
-                if (OnThirdPartyCallControlObjectDeactivated != null)
+                if (jh != null)
                 {
-                    OnThirdPartyCallControlObjectDeactivated(this, new ThirdPartyCallControlObjectDeactivatedEventArgs(this, reason, moreInfo));
+                    jh(this, new ThirdPartyCallControlObjectDeactivatedEventArgs(this, reason, moreInfo));
                 }
                 PendingMonitorIds.Clear();
                 ValidMonitors.Clear();

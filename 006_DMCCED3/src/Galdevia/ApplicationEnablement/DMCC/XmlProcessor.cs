@@ -251,7 +251,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 
 
         #region Declarations
-        private static DMCC_log4net.ILog XmlLog = DMCC_log4net.LogManager.GetLogger("XML");
+        private static log4net.ILog XmlLog = log4net.LogManager.GetLogger("XML");
         private SocketUtilities socketUtil;
         private ServiceProvider SvcProvider;
         private Hashtable responseHandlerList = new Hashtable();
