@@ -1,8 +1,7 @@
 using System;
 using System.Threading;
-using Galdevia.ApplicationEnablement.DMCC.GenericEventsSupport;
 using Galdevia.ApplicationEnablement.DMCC;
-using Galdevia.ApplicationEnablement.DMCC.ThirdPartyCallController;
+using static Galdevia.ApplicationEnablement.DMCC.ThirdPartyCallController;
 using OnPremServerCore;
 using OnPremUtils;
 

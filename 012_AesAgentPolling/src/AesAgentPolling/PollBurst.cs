@@ -1,6 +1,6 @@
 using Galdevia.ApplicationEnablement.DMCC;
-using Galdevia.ApplicationEnablement.DMCC.ServiceProvider;
-using Galdevia.ApplicationEnablement.DMCC.ThirdPartyCallController;
+using static Galdevia.ApplicationEnablement.DMCC.ServiceProvider;
+using static Galdevia.ApplicationEnablement.DMCC.ThirdPartyCallController;
 using OnPremServerCore;
 using OnPremUtils;
 using System;

@@ -3,8 +3,8 @@ using System.Collections.Concurrent;
 using System.Threading;
 using System.Diagnostics;
 
-using Galdevia.ApplicationEnablement.DMCC.ServiceProvider;
-using Galdevia.ApplicationEnablement.DMCC.ThirdPartyCallController;
+using static Galdevia.ApplicationEnablement.DMCC.ServiceProvider;
+using static Galdevia.ApplicationEnablement.DMCC.ThirdPartyCallController;
 using OnPremUtils;
 using OnPremServerCore;
 
@@ -23,8 +23,8 @@ namespace AesAgentPolling
 		private readonly GetPhysicalDeviceInformationResponseArgs.DeviceCategory dmccDevCatUnknown = GetPhysicalDeviceInformationResponseArgs.DeviceCategory.Unknown;
 		
 		/// <summary>
-		/// Static, so every instance shares it. A constructor whose config value does not parse
-		/// leaves the previous value, which is 0 at start.
+		/// Static, so every instance shares it. A size below 1 (a value that does not parse, 0, or
+		/// a fraction of no agents) becomes DEFAULT_PENDING_POLLS.
 		/// </summary>
 		static int                               maxPendingPollsQueueSize = 0;
 		private       int         excludedAgentRecheck = 0;
@@ -68,7 +68,7 @@ namespace AesAgentPolling
 				totalRecv += (ulong)burst.BurstRecvPollsCount;
 				
 				var time = burst.LastRecvPoll - burst.FirstSentPoll;
-				totalTime += (ulong)time.TotalMilliseconds;
+				totalTime += (ulong)Math.Max(0, time.TotalMilliseconds); // a burst without a reply has no LastRecvPoll: 0 ms
 				// The average divides by the bursts actually enumerated, not by Count, because
 				// Count can change after the snapshot. Integer division truncates: 2500 ms over 3
 				// bursts gives 833.
@@ -104,6 +104,8 @@ namespace AesAgentPolling
 					maxPendingPollsQueueSize = (int)Math.Ceiling(tmpPendPolls);
 				}
 			}
+			if(maxPendingPollsQueueSize < 1)
+				maxPendingPollsQueueSize = DEFAULT_PENDING_POLLS;
 			
 			Console.WriteLine($"\n\t - - - Pending Polls Queue Size: {maxPendingPollsQueueSize} - - -\n");
 			Thread.Sleep(1000);

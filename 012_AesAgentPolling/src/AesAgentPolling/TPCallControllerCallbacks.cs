@@ -1,7 +1,7 @@
 using System;
 using OnPremUtils;
-using Galdevia.ApplicationEnablement.DMCC.ServiceProvider;
-using Galdevia.ApplicationEnablement.DMCC.ThirdPartyCallController;
+using static Galdevia.ApplicationEnablement.DMCC.ServiceProvider;
+using static Galdevia.ApplicationEnablement.DMCC.ThirdPartyCallController;
 using System.Collections.Concurrent;
 using Ralvirex.Tunnelling;
 using OnPremServerCore;
