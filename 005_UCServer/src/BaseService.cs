@@ -12,7 +12,7 @@ using System.ComponentModel;
 namespace UCServer
 {
 	[DesignerGenerated()]
-	public class BaseService : ServiceBase
+	public partial class BaseService : ServiceBase
 	{
 
 		// UserService overrides dispose to clean up the component list.

@@ -51,12 +51,8 @@ namespace UCServer
 		public static string gSystemUserId = "";
 		public static string gEnterpriseId = "";
 
-		/// <summary>
-		/// The local dbName hides the static field, which this method leaves unchanged.
-		/// </summary>
 		public static void InitDb()
 		{
-			string dbName;
 			MSSQLLocalDB objMSSQLLocalDB = new MSSQLLocalDB();
 			dbName = "UcServer";
 			if (!objMSSQLLocalDB.StoreExists("UcServer"))

@@ -11,7 +11,7 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace UCServer
 {
-	public class TcpSession
+	public partial class TcpSession
 	{
 		public enum ClientSessionType : int
 		{

@@ -143,7 +143,7 @@ namespace UCServer
 		}
 	}
 
-	class dbEntity : dbPacket
+	partial class dbEntity : dbPacket
 	{
 		public string HostId;
 		public ServerTcpSession HostSession;
@@ -185,7 +185,7 @@ namespace UCServer
 					else if (!HostSession.Valid)
 						return "";
 					else
-						return "";
+						return HostSession.RemoteIP;
 				if (Operators.CompareString(UsField, "STATE", false) == 0)
 					return State;
 				if (Operators.CompareString(UsField, "CONTACTID", false) == 0)

@@ -23,7 +23,7 @@ namespace UCClient
 		public Entities(XmlElement xNode, Session _Session = null) : base(xNode)
 		{
             MonitorId = ""; 
-            Session = null;
+            Session = _Session;
         }
 
         /// <summary>
@@ -42,7 +42,7 @@ namespace UCClient
                 XDocument xDoc = XDocument.Parse(m_xNode.OuterXml);
                 XElement root = xDoc.Root;
 
-                var orderedElements = xDoc.Root.Elements().OrderBy(x => x.Element(sNodeName).Value);
+                var orderedElements = bAscending ? xDoc.Root.Elements().OrderBy(x => x.Element(sNodeName).Value) : xDoc.Root.Elements().OrderByDescending(x => x.Element(sNodeName).Value);
 
                 root.ReplaceAll(orderedElements.Select(x => x));
 

@@ -6,7 +6,7 @@ using Microsoft.VisualBasic.Devices;
 
 namespace UCClient
 {
-	public class EventQueue
+	public partial class EventQueue
 	{
 
 		Queue<dbPacket> qMaster;

@@ -85,7 +85,7 @@ namespace UCClient
     }
 
     [StandardModule]
-    internal sealed class UCClient
+    internal sealed partial class UCClient
     {
         /// <summary>
         /// Pairs a wait handle with a result slot. A waiting thread blocks on mrEvent until

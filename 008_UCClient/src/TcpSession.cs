@@ -10,7 +10,7 @@ using System.Net.Security;
 using OnPremUtils;
 namespace UCClient
 {
-    public class TcpSession
+    public partial class TcpSession
 	{
 
 		public enum ClientSessionType
