@@ -156,7 +156,7 @@ namespace UCTelephony
 
             Host.Devices = scSession.dbGetEntities("DEVICE", new UCClient.dbFilter("EquipmentId", OnPremUtils.UCTelephonyProcessInfo.EquipmentId), new UCClient.dbFields("All,State"), true);
             // Devices are kept in ShortName order.
-            Host.Devices.Packet.Sort("ShortName", true);
+            Host.Devices.FastSort("ShortName", true);
 
             // Add throws if this EquipmentId is already present, so a second InitEquipment call
             // fails here. The host is registered before Initalize runs, so other readers of
