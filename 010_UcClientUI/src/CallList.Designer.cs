@@ -1145,7 +1145,11 @@ namespace UcClientUI
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
+				if (_tsMakeCalls != null)
+					_tsMakeCalls.ButtonClick -= tsMakeCalls_ButtonClick;
 				_tsMakeCalls = value;
+				if (_tsMakeCalls != null)
+					_tsMakeCalls.ButtonClick += tsMakeCalls_ButtonClick;
 			}
 		}
 
@@ -1160,7 +1164,11 @@ namespace UcClientUI
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
+				if (_tsConsult != null)
+					_tsConsult.Click -= tsConsult_Click;
 				_tsConsult = value;
+				if (_tsConsult != null)
+					_tsConsult.Click += tsConsult_Click;
 			}
 		}
 
@@ -1175,7 +1183,11 @@ namespace UcClientUI
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
+				if (_tsTransfer != null)
+					_tsTransfer.Click -= tsTransfer_Click;
 				_tsTransfer = value;
+				if (_tsTransfer != null)
+					_tsTransfer.Click += tsTransfer_Click;
 			}
 		}
 
@@ -1190,7 +1202,11 @@ namespace UcClientUI
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
+				if (_tsDeflect != null)
+					_tsDeflect.Click -= tsDeflect_Click;
 				_tsDeflect = value;
+				if (_tsDeflect != null)
+					_tsDeflect.Click += tsDeflect_Click;
 			}
 		}
 
@@ -1205,7 +1221,11 @@ namespace UcClientUI
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
+				if (_tsMakeCall != null)
+					_tsMakeCall.Click -= tsMakeCall_Click;
 				_tsMakeCall = value;
+				if (_tsMakeCall != null)
+					_tsMakeCall.Click += tsMakeCall_Click;
 			}
 		}
 
@@ -1220,7 +1240,11 @@ namespace UcClientUI
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
+				if (_tsPickup != null)
+					_tsPickup.Click -= tsPickup_Click;
 				_tsPickup = value;
+				if (_tsPickup != null)
+					_tsPickup.Click += tsPickup_Click;
 			}
 		}
 
@@ -1235,7 +1259,11 @@ namespace UcClientUI
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
+				if (_tsAnswer != null)
+					_tsAnswer.Click -= tsAnswer_Click;
 				_tsAnswer = value;
+				if (_tsAnswer != null)
+					_tsAnswer.Click += tsAnswer_Click;
 			}
 		}
 
@@ -1250,7 +1278,11 @@ namespace UcClientUI
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
+				if (_tsHangup != null)
+					_tsHangup.Click -= tsHangup_Click;
 				_tsHangup = value;
+				if (_tsHangup != null)
+					_tsHangup.Click += tsHangup_Click;
 			}
 		}
 
@@ -1265,7 +1297,11 @@ namespace UcClientUI
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
+				if (_tsHold != null)
+					_tsHold.Click -= tsHold_Click;
 				_tsHold = value;
+				if (_tsHold != null)
+					_tsHold.Click += tsHold_Click;
 			}
 		}
 
@@ -1280,7 +1316,11 @@ namespace UcClientUI
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
+				if (_tsSendDtmf != null)
+					_tsSendDtmf.Click -= tsSendDtmf_Click;
 				_tsSendDtmf = value;
+				if (_tsSendDtmf != null)
+					_tsSendDtmf.Click += tsSendDtmf_Click;
 			}
 		}
 
@@ -1295,7 +1335,11 @@ namespace UcClientUI
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
+				if (_tsContact1 != null)
+					_tsContact1.Click -= tsContact_Click;
 				_tsContact1 = value;
+				if (_tsContact1 != null)
+					_tsContact1.Click += tsContact_Click;
 			}
 		}
 
@@ -1310,7 +1354,11 @@ namespace UcClientUI
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
+				if (_tsContact2 != null)
+					_tsContact2.Click -= tsContact_Click;
 				_tsContact2 = value;
+				if (_tsContact2 != null)
+					_tsContact2.Click += tsContact_Click;
 			}
 		}
 
@@ -1325,7 +1373,11 @@ namespace UcClientUI
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
+				if (_tsContact3 != null)
+					_tsContact3.Click -= tsContact_Click;
 				_tsContact3 = value;
+				if (_tsContact3 != null)
+					_tsContact3.Click += tsContact_Click;
 			}
 		}
 
@@ -1340,7 +1392,11 @@ namespace UcClientUI
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
+				if (_tsContact4 != null)
+					_tsContact4.Click -= tsContact_Click;
 				_tsContact4 = value;
+				if (_tsContact4 != null)
+					_tsContact4.Click += tsContact_Click;
 			}
 		}
 	}

@@ -1,16 +1,7 @@
 using System;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using UCClient.Statics;
 using UcClientUI;
-using UCServer;
-using UCServer.UcConfigDataSetTableAdapters;
-using UCServerCore.BeOnPrem.Helpers;
-using UCServerCore.BeOnPrem.Helpers.IOUtils;
-using UCServerCore.Static;
-using UCServerCore.Tables;
-using static UCClient.Statics.GetControlCasting;
-using static UCServerCore.BeOnPrem.Helpers.SerialTools;
 namespace UCConfig
 {
     public partial class frmMain : System.Windows.Forms.Form
