@@ -19,7 +19,7 @@ namespace AesAgentPolling.Tests
     {
         public RuleTests()
         {
-            OnPremUtils.Tests.TestHost.Init();
+            TestShared.TestHost.Init();
             lock (typeof(RuleTests))
                 if (AesPollingExe.AgentDevs == null)
                 {

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Collections.Generic;
+using TestShared;
 using Xunit;
 
 namespace OnPremUtils.Tests

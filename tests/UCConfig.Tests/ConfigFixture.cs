@@ -13,21 +13,6 @@ using Xunit;
 namespace UCConfig.Tests
 {
     /// <summary>
-    /// ConfigReader takes its start folder from the entry assembly, which the xunit AppDomain lacks;
-    /// Init runs this (empty) exe once so the start folder is bin/Debug (onprem.config, equipment.config).
-    /// </summary>
-    public static class TestHost
-    {
-        public static void Main() { }
-
-        public static void Init()
-        {
-            if (System.Reflection.Assembly.GetEntryAssembly() == null)
-                AppDomain.CurrentDomain.ExecuteAssembly(typeof(TestHost).Assembly.Location);
-        }
-    }
-
-    /// <summary>
     /// An X display (Xvfb started here when DISPLAY is unset), the SQL stand-in with the UcServer
     /// schema and the rows the tests read, and UCServer in its exe mode on a free base port.
     /// </summary>
@@ -37,11 +22,10 @@ namespace UCConfig.Tests
         public readonly UCServer.BaseService Service = new UCServer.BaseService();
         public readonly string Server;
         public readonly string EquipmentId = Guid.NewGuid().ToString();
-        private Process xvfb;
 
         public ConfigFixture()
         {
-            StartDisplay();
+            Display.Need();
             TestHost.Init();
             Sql = new SqlStandIn();
             Seed();
@@ -58,22 +42,6 @@ namespace UCConfig.Tests
             doc.Save(config);
             Service.StartExe(new string[0]);
             Server = "127.0.0.1:" + port;
-        }
-
-        private void StartDisplay()
-        {
-            if (!string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY")))
-                return;
-            for (int n = 91; n < 200; n++)
-            {
-                if (File.Exists("/tmp/.X" + n + "-lock") || File.Exists("/tmp/.X11-unix/X" + n))
-                    continue;
-                xvfb = Process.Start(new ProcessStartInfo("Xvfb", ":" + n + " -nolisten tcp -screen 0 1024x768x24") { UseShellExecute = false, RedirectStandardError = true });
-                for (int i = 0; i < 100 && !File.Exists("/tmp/.X11-unix/X" + n); i++)
-                    Thread.Sleep(100);
-                Environment.SetEnvironmentVariable("DISPLAY", ":" + n);
-                return;
-            }
         }
 
         private void Row(string sql, params object[] values)
@@ -138,12 +106,6 @@ namespace UCConfig.Tests
                 basUCConfig.gSession.Dispose();
             Service.StopExe();
             Sql.Dispose();
-            if (xvfb != null && !xvfb.HasExited)
-            {
-                // SIGTERM, so that Xvfb removes its lock and socket.
-                Process.Start("kill", xvfb.Id.ToString()).WaitForExit();
-                xvfb.WaitForExit(5000);
-            }
         }
     }
 

@@ -1,6 +1,4 @@
 using System;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
 using System.Net.Sockets;
 using System.Reflection;
@@ -106,30 +104,16 @@ namespace UCServer.Tests
         [Fact]
         public void DebugFormListsSessionsAndQueueCounts()
         {
-            Process xvfb = null;
-            if (Environment.GetEnvironmentVariable("DISPLAY") == null)
+            TestShared.Display.Need();
+            using (Session s = fx.Login())
+            using (var frm = new frmDebug())
             {
-                int d = new Random().Next(100, 400);
-                xvfb = Process.Start(new ProcessStartInfo("Xvfb", ":" + d + " -nolisten tcp") { UseShellExecute = false });
-                for (int i = 0; i < 50 && !File.Exists("/tmp/.X11-unix/X" + d); i++) Thread.Sleep(100);
-                Environment.SetEnvironmentVariable("DISPLAY", ":" + d);
-            }
-            try
-            {
-                using (Session s = fx.Login())
-                using (var frm = new frmDebug())
-                {
-                    typeof(frmDebug).GetMethod("Timer_Tick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { null, EventArgs.Empty });
-                    var row = frm.grdSessions.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Single(r => (string)r.Cells[0].Value == s.SessionId);
-                    Assert.Equal("admin", row.Cells[3].Value);
-                    Assert.Equal("tests", row.Cells[4].Value);
-                    Assert.Equal("0", frm.cntMaster.Text);
-                    Assert.Contains(frm.cmdPriority.Text, new[] { "Login", "Ping" });
-                }
-            }
-            finally
-            {
-                if (xvfb != null) { xvfb.Kill(); xvfb.WaitForExit(5000); }
+                typeof(frmDebug).GetMethod("Timer_Tick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { null, EventArgs.Empty });
+                var row = frm.grdSessions.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Single(r => (string)r.Cells[0].Value == s.SessionId);
+                Assert.Equal("admin", row.Cells[3].Value);
+                Assert.Equal("tests", row.Cells[4].Value);
+                Assert.Equal("0", frm.cntMaster.Text);
+                Assert.Contains(frm.cmdPriority.Text, new[] { "Login", "Ping" });
             }
         }
 

@@ -9,21 +9,6 @@ using Xunit;
 namespace UCServer.Tests
 {
     /// <summary>
-    /// ConfigReader takes its start folder from the entry assembly, which the xunit AppDomain lacks;
-    /// Init runs this (empty) exe once so the start folder is bin/Debug (onprem.config, equipment.config).
-    /// </summary>
-    public static class TestHost
-    {
-        public static void Main() { }
-
-        public static void Init()
-        {
-            if (System.Reflection.Assembly.GetEntryAssembly() == null)
-                AppDomain.CurrentDomain.ExecuteAssembly(typeof(TestHost).Assembly.Location);
-        }
-    }
-
-    /// <summary>
     /// The SQL stand-in with the UcServer schema and sample rows, and UCServer started in its exe
     /// mode on a free base port (onprem.config beside the tests points both at them).
     /// </summary>

@@ -11,21 +11,6 @@ using Xunit;
 namespace UCTelephony.Tests
 {
     /// <summary>
-    /// ConfigReader takes its start folder from the entry assembly, which the xunit AppDomain lacks;
-    /// Init runs this (empty) exe once so the start folder is bin/Debug (onprem.config, equipment.config).
-    /// </summary>
-    public static class TestHost
-    {
-        public static void Main() { }
-
-        public static void Init()
-        {
-            if (System.Reflection.Assembly.GetEntryAssembly() == null)
-                AppDomain.CurrentDomain.ExecuteAssembly(typeof(TestHost).Assembly.Location);
-        }
-    }
-
-    /// <summary>
     /// The SQL stand-in holding a user, one SAMSUNG equipment and its three devices (written here),
     /// UCServer in its exe mode in this process on a free port, and a TAPI stand-in script with the
     /// PBX's lines (TAPI32_SCRIPT). The tests run 007's own code for that equipment in this process.
@@ -38,7 +23,6 @@ namespace UCTelephony.Tests
         public readonly UCServer.BaseService Service = new UCServer.BaseService();
         public readonly int Port;
         public readonly string Folder, Script, Temp;
-        private Process xvfb;
 
         public Fixture()
         {
@@ -98,20 +82,6 @@ namespace UCTelephony.Tests
             File.AppendAllText(Script, command + "\n");
         }
 
-        /// <summary>
-        /// WinForms needs an X display: the one given, else an Xvfb started here.
-        /// </summary>
-        public void NeedDisplay()
-        {
-            if (!string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY")) || xvfb != null)
-                return;
-            int n = 90 + new Random().Next(300);
-            xvfb = Process.Start(new ProcessStartInfo("Xvfb", ":" + n + " -nolisten tcp -screen 0 1024x768x24") { UseShellExecute = false });
-            for (int i = 0; i < 50 && !File.Exists("/tmp/.X11-unix/X" + n); i++)
-                Thread.Sleep(100);
-            Environment.SetEnvironmentVariable("DISPLAY", ":" + n);
-        }
-
         public static bool WaitFor(Func<bool> condition, int timeoutMs = 10000)
         {
             var sw = Stopwatch.StartNew();
@@ -127,7 +97,6 @@ namespace UCTelephony.Tests
         {
             Service.StopExe();
             Sql.Dispose();
-            if (xvfb != null) { try { xvfb.Kill(); xvfb.WaitForExit(3000); } catch (Exception) { } }
             try { Directory.Delete(Temp, true); } catch (Exception) { }
         }
     }

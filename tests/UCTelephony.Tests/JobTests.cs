@@ -38,7 +38,7 @@ namespace UCTelephony.Tests
 
         private List<string[]> DebugGrid(Func<frmDebug, DataGridView> grid)
         {
-            fx.NeedDisplay();
+            TestShared.Display.Need();
             using (var f = new frmDebug())
             {
                 typeof(frmDebug).GetMethod("Timer_Tick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
@@ -110,7 +110,7 @@ namespace UCTelephony.Tests
         public void ConfigDialogOkSavesIpAndTrunkInTheEquipmentSettingsAndCancelLeavesThem()
         {
             Host();
-            fx.NeedDisplay();
+            TestShared.Display.Need();
             dbResult r = Configure(Worker.scSession.dbGetEntity("EQUIPMENT", Fixture.EquipmentId, false), f =>
             {
                 Assert.Equal("10.1.1.1", f.txtIp.Text);

@@ -25,8 +25,6 @@ namespace UcClientUI.Tests
         private string folder;
         private Thread uiThread;
 
-        public static void Main() { }
-
         public UcRig()
         {
             try { Start(); }
@@ -35,19 +33,9 @@ namespace UcClientUI.Tests
 
         private void Start()
         {
-            // The client's TcpSession reads onprem.config/equipment.config beside the entry assembly:
-            // run this exe once in the test domain to make it that (start folder bin/Debug).
-            if (System.Reflection.Assembly.GetEntryAssembly() == null)
-                AppDomain.CurrentDomain.ExecuteAssembly(typeof(UcRig).Assembly.Location);
-            if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY")))
-            {
-                // Xvfb is stopped by its shell once this process has ended: killing it earlier would
-                // make Mono's X11 driver end this process with a fatal IO error.
-                string sh = "Xvfb -displayfd 1 -nolisten tcp -screen 0 1024x768x24 2>/dev/null & x=$!; while kill -0 "
-                    + Process.GetCurrentProcess().Id + " 2>/dev/null; do sleep 1; done; kill $x";
-                Process xvfb = Process.Start(new ProcessStartInfo("sh", "-c '" + sh + "'") { UseShellExecute = false, RedirectStandardOutput = true });
-                Environment.SetEnvironmentVariable("DISPLAY", ":" + xvfb.StandardOutput.ReadLine().Trim());
-            }
+            // The client's TcpSession reads onprem.config/equipment.config beside the entry assembly.
+            TestHost.Init();
+            Display.Need();
             sql = new SqlStandIn();
             sql.Execute("INSERT INTO dbo.[User] (Id, ShortName, Name, Password) VALUES (@id, N'ui', N'UI test', @pw)", "@id", Guid.NewGuid(), "@pw", Session.PasswordHash("pw"));
             string bin = Path.GetDirectoryName(typeof(UcRig).Assembly.Location);

@@ -1,11 +1,11 @@
 using System;
-using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
 using log4net.Appender;
 using log4net.Config;
+using TestShared;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -35,34 +35,15 @@ namespace apmiteloig.Tests
     }
 
     /// <summary>A python3 stand-in from stubs/, its stdout lines collected; ended with SIGINT.</summary>
-    sealed class StandIn : IDisposable
+    sealed class StandIn : ChildProcess, IDisposable
     {
-        public readonly Process proc;
-        readonly List<string> lines = new List<string>();
+        public StandIn(string script, string args = "") : base("python3", "-u " + System.IO.Path.Combine(Stubs(), script) + " " + args) { }
 
-        public StandIn(string script, string args = "")
+        static string Stubs()
         {
             string root = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(System.IO.Path.Combine(root, "stubs"))) root = System.IO.Path.GetDirectoryName(root);
-            var psi = new ProcessStartInfo("python3", "-u " + System.IO.Path.Combine(root, "stubs", script) + " " + args)
-            { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardInput = true };
-            proc = Process.Start(psi);
-            proc.OutputDataReceived += (s, e) => { if (e.Data != null) lock (lines) lines.Add(e.Data); };
-            proc.BeginOutputReadLine();
-        }
-
-        public string[] Lines { get { lock (lines) return lines.ToArray(); } }
-
-        public string WaitFor(string text, int count = 1, int ms = 10000)
-        {
-            var sw = Stopwatch.StartNew();
-            while (sw.ElapsedMilliseconds < ms)
-            {
-                var hits = Lines.Where(l => l.Contains(text)).ToArray();
-                if (hits.Length >= count) return hits[count - 1];
-                Thread.Sleep(50);
-            }
-            throw new TimeoutException("no '" + text + "' in:\n" + string.Join("\n", Lines));
+            return System.IO.Path.Combine(root, "stubs");
         }
 
         public void Dispose()

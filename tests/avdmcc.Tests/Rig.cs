@@ -1,45 +1,21 @@
 using System;
-using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
 using Mono.Unix.Native;
+using TestShared;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 namespace avdmcc.Tests
 {
     /// <summary>A child process whose stdout lines are collected; stdin takes stand-in commands.</summary>
-    sealed class Proc : IDisposable
+    sealed class Proc : ChildProcess, IDisposable
     {
-        readonly Process proc;
-        readonly List<string> lines = new List<string>();
+        public Proc(string file, string args) : base(file, args) { }
 
-        public Proc(string file, string args)
-        {
-            var psi = new ProcessStartInfo(file, args)
-            { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardInput = true };
-            proc = Process.Start(psi);
-            proc.OutputDataReceived += (s, e) => { if (e.Data != null) lock (lines) lines.Add(e.Data); };
-            proc.BeginOutputReadLine();
-        }
-
-        public string[] Lines { get { lock (lines) return lines.ToArray(); } }
         public int Count(string text) => Lines.Count(l => l.Contains(text));
-
-        public string WaitFor(string text, int count = 1, int ms = 15000)
-        {
-            var sw = Stopwatch.StartNew();
-            while (sw.ElapsedMilliseconds < ms)
-            {
-                var hits = Lines.Where(l => l.Contains(text)).ToArray();
-                if (hits.Length >= count) return hits[count - 1];
-                Thread.Sleep(50);
-            }
-            throw new TimeoutException("no '" + text + "' in:\n" + string.Join("\n", Lines));
-        }
 
         public void Send(params string[] commands)
         {
