@@ -114,7 +114,7 @@ namespace UCServer
 
 	/// <summary>
 	/// Runs the client requests (README "Protocols and formats": Login, Ping, GetEntities,
-	/// SetEntity, DeleteEntity, Host, StopMonitor) and tells monitoring sessions of changes.
+	/// SetEntity, DeleteEntity, Host, TestNumber, StopMonitor) and tells monitoring sessions of changes.
 	/// </summary>
 	[StandardModule]
 	sealed class ServerCommands
@@ -153,6 +153,9 @@ namespace UCServer
 							break;
 						case "HOST":
 							sReason = Host(xSession, Msg.Packet);
+							break;
+						case "TESTNUMBER":
+							sReason = TestNumber(Msg.Packet, xResponse);
 							break;
 						case "STOPMONITOR":
 							lock (xSession.Monitors)
@@ -324,6 +327,44 @@ namespace UCServer
 			Store.Delete(xDef, xEntity.Id);
 			Store.GetCache(xDef).Remove(xEntity.Id);
 			Notify(xDef, xEntity, "Removed", "", null);
+			return "";
+		}
+
+		/// <summary>
+		/// What the site (EQUIPMENT EntityId) dials for Number, from the settings in its XML column:
+		/// Country (calling code), AreaCode, LocalPrefix and InternationalPrefix. A number in canonical form (+country
+		/// area number) is dialled within the site's area or country without those codes, else with
+		/// the international prefix; any other number as it is given. Answers Data/Dial.
+		/// </summary>
+		private static string TestNumber(dbPacket xRequest, dbPacket xResponse)
+		{
+			string sId = Conversions.ToString(xRequest.get_Value("EntityId", ""));
+			dbEntity xSite = Store.GetCache(Store.GetDef("EQUIPMENT")).Find(sId);
+			if (xSite == null)
+				return "Unknown EQUIPMENT " + sId;
+			string sNumber = Conversions.ToString(xRequest.get_Value("Number", ""));
+			string sDigits = new string(sNumber.Where(char.IsDigit).ToArray());
+			if (sDigits.Length == 0 || sNumber.Any(c => !char.IsDigit(c) && " +-().".IndexOf(c) < 0))
+				return "Not a telephone number: " + sNumber;
+			dbPacket xXml = ((dbPacket)xSite)["XML"];
+			dbPacket xSettings = xXml == null || xXml.Count == 0 ? null : xXml[0];
+			Func<string, string> Setting = sName => xSettings == null ? "" : Strings.Trim(Conversions.ToString(xSettings.get_Value(sName, "")));
+			string sCountry = Setting("Country");
+			string sArea = Setting("AreaCode");
+			string sDial = sDigits;
+			if (Strings.Left(Strings.Trim(sNumber), 1) == "+")
+			{
+				if (sCountry.Length == 0 || !sDigits.StartsWith(sCountry))
+					sDial = Setting("InternationalPrefix") + sDigits;
+				else
+				{
+					sDial = sDigits.Substring(sCountry.Length);
+					if (sArea.Length > 0 && sDial.StartsWith(sArea))
+						sDial = sDial.Substring(sArea.Length);
+				}
+				sDial = Setting("LocalPrefix") + sDial;
+			}
+			xResponse["Data", true].set_Value("Dial", null, sDial);
 			return "";
 		}
 

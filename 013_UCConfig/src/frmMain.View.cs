@@ -802,7 +802,7 @@ namespace UCConfig
 
             Page("Site", pnlSite, "Site");
             Setting(pnlSite, "&Name:", siteName, "Name");
-            Setting(pnlSite, "&Country:", siteCountry, "Country");
+            Setting(pnlSite, "&Country code:", siteCountry, "Country");
             Setting(pnlSite, "&Area code:", siteArea, "AreaCode");
             Setting(pnlSite, "&Language:", siteLanguage, "Language");
             Setting(pnlSite, "&Local prefix:", siteLocal, "LocalPrefix");

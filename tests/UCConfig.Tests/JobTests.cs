@@ -142,7 +142,7 @@ namespace UCConfig.Tests
             {
                 f.ShowPage("Site");
                 Assert.Equal("Head office", f.siteName.Text);
-                Assert.Equal("Spain", f.siteCountry.Text);
+                Assert.Equal("34", f.siteCountry.Text);
                 Assert.False(f.siteSave.Enabled);
                 f.siteLocal.Text = "8";
                 Assert.True(f.siteSave.Enabled);
@@ -161,7 +161,7 @@ namespace UCConfig.Tests
             {
                 f.ShowPage("Site");
                 Assert.Equal("8", f.siteLocal.Text);
-                Assert.Equal("Spain", f.siteCountry.Text);
+                Assert.Equal("34", f.siteCountry.Text);
             }
             finally
             {
@@ -170,7 +170,7 @@ namespace UCConfig.Tests
         }
 
         [Fact]
-        public void CallsAndHistoryShowTheirControls_NumberTestAsksTheServer()
+        public void CallsAndHistoryShowTheirControls_NumberTestShowsWhatTheSiteDials()
         {
             frmMain f = Open();
             try
@@ -190,14 +190,15 @@ namespace UCConfig.Tests
                 Assert.True(f.pnlCallHistory.Visible && f.lstCallHistory.Visible);
                 Assert.True(ConfigFixture.WaitFor(() => f.lstCallHistory.Grid.Rows.Count > 0));
                 f.ShowPage("Site");
+                f.siteLocal.Text = "7";
+                f.siteSave.PerformClick();
                 f.siteTest.PerformClick();
                 frmTest t = MyProject.Forms.frmTest;
                 Assert.True(t.Visible);
                 Assert.False(t.siteTestCheck.Enabled);
-                t.siteTestTel.Text = "0044201234";
-                string before = t.siteTestDesc.Text;
+                t.siteTestTel.Text = "+34 91 555 1234";
                 t.siteTestCheck.PerformClick();
-                Assert.True(ConfigFixture.WaitFor(() => t.siteTestDesc.Text != before));
+                Assert.True(ConfigFixture.WaitFor(() => t.siteTestDesc.Text == "Dialled: 75551234"));
                 t.Close();
             }
             finally

@@ -42,6 +42,29 @@ namespace UCServer.Tests
         }
 
         [Fact]
+        public void TestNumberDialsWithinTheAreaTheCountryOrAbroadFromTheSiteSettings()
+        {
+            using (Session s = fx.Login())
+            {
+                System.Func<string, string, string> dial = (site, number) =>
+                {
+                    var q = new UCClient.dbPacket("Request", "Command=TestNumber;Type=EQUIPMENT");
+                    q.set_Value("EntityId", null, site);
+                    q.set_Value("Number", null, number);
+                    dbResult r = s.dbRequest(q);
+                    return r.Success ? (string)r.Data.get_Value("Dial") : r.Reason;
+                };
+                // The sample site: country 34, area 91, local prefix 0, international prefix 00.
+                Assert.Equal("05551234", dial(ServerFixture.EquipmentId, "+34 (91) 555-1234"));
+                Assert.Equal("0931234567", dial(ServerFixture.EquipmentId, "+34 93 123 4567"));
+                Assert.Equal("000442079460000", dial(ServerFixture.EquipmentId, "+44 20 7946 0000"));
+                Assert.Equal("201", dial(ServerFixture.EquipmentId, "201"));
+                Assert.Equal("Not a telephone number: call 201", dial(ServerFixture.EquipmentId, "call 201"));
+                Assert.Equal("Unknown EQUIPMENT nope", dial("nope", "201"));
+            }
+        }
+
+        [Fact]
         public void EntitiesSortBothWaysAndKeepTheirSession()
         {
             var list = new UCClient.dbPacket("Entities");
