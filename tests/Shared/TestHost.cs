@@ -1,4 +1,7 @@
 using System;
+using System.Net;
+using System.Net.Sockets;
+using System.Xml.Linq;
 
 namespace TestShared
 {
@@ -20,6 +23,28 @@ namespace TestShared
             lock (lockObj)
                 if (System.Reflection.Assembly.GetEntryAssembly() == null)
                     AppDomain.CurrentDomain.ExecuteAssembly(typeof(TestHost).Assembly.Location);
+        }
+
+        public static int FreePort()
+        {
+            var l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return port;
+        }
+
+        /// <summary>
+        /// Sets (or adds) the appSettings key in a config file.
+        /// </summary>
+        public static void SetConfig(string file, string key, string value)
+        {
+            XDocument doc = XDocument.Load(file);
+            XElement settings = doc.Root.Element("appSettings");
+            foreach (XElement e in settings.Elements("add"))
+                if ((string)e.Attribute("key") == key) { e.SetAttributeValue("value", value); doc.Save(file); return; }
+            settings.Add(new XElement("add", new XAttribute("key", key), new XAttribute("value", value)));
+            doc.Save(file);
         }
     }
 }

@@ -1,11 +1,8 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
-using System.Xml.Linq;
 using TestShared;
 using UCClient;
 using Xunit;
@@ -31,15 +28,8 @@ namespace UCConfig.Tests
             Seed();
             string folder = Path.GetDirectoryName(typeof(ConfigFixture).Assembly.Location);
             Sql.WriteConnString(folder);
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            string config = Path.Combine(folder, "onprem.config");
-            XDocument doc = XDocument.Load(config);
-            foreach (XElement e in doc.Root.Element("appSettings").Elements("add"))
-                if ((string)e.Attribute("key") == "ucBaseTcp") e.SetAttributeValue("value", port.ToString());
-            doc.Save(config);
+            int port = TestHost.FreePort();
+            TestHost.SetConfig(Path.Combine(folder, "onprem.config"), "ucBaseTcp", port.ToString());
             Service.StartExe(new string[0]);
             Server = "127.0.0.1:" + port;
         }

@@ -1,8 +1,5 @@
 using System;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
-using System.Xml.Linq;
 using TestShared;
 using Xunit;
 
@@ -25,15 +22,8 @@ namespace UCServer.Tests
             Sql = new SqlStandIn("005_UCServer/sql/UcServer.sql", "005_UCServer/sql/UcServer.sample.sql");
             string folder = Path.GetDirectoryName(typeof(ServerFixture).Assembly.Location);
             Sql.WriteConnString(folder);
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            Port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            string config = Path.Combine(folder, "onprem.config");
-            XDocument doc = XDocument.Load(config);
-            foreach (XElement e in doc.Root.Element("appSettings").Elements("add"))
-                if ((string)e.Attribute("key") == "ucBaseTcp") e.SetAttributeValue("value", Port.ToString());
-            doc.Save(config);
+            Port = TestHost.FreePort();
+            TestHost.SetConfig(Path.Combine(folder, "onprem.config"), "ucBaseTcp", Port.ToString());
             Service.StartExe(new string[0]);
         }
 

@@ -1,10 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading;
-using System.Xml.Linq;
 using TestShared;
 using Xunit;
 
@@ -42,28 +39,9 @@ namespace UCTelephony.Tests
                 Sql.Execute("INSERT INTO dbo.Device (Id, EquipmentId, ClassType, ShortName, Name) VALUES (@id, @eq, 'DE', @sn, @n)",
                     "@id", Guid.NewGuid(), "@eq", new Guid(EquipmentId), "@sn", d, "@n", "Phone " + d);
             Sql.WriteConnString(Folder);
-            Port = FreePort();
-            SetConfig(Path.Combine(Folder, "onprem.config"), "ucBaseTcp", Port.ToString());
+            Port = TestHost.FreePort();
+            TestHost.SetConfig(Path.Combine(Folder, "onprem.config"), "ucBaseTcp", Port.ToString());
             Service.StartExe(new string[0]);
-        }
-
-        public static int FreePort()
-        {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
-        }
-
-        public static void SetConfig(string file, string key, string value)
-        {
-            XDocument doc = XDocument.Load(file);
-            XElement settings = doc.Root.Element("appSettings");
-            foreach (XElement e in settings.Elements("add"))
-                if ((string)e.Attribute("key") == key) { e.SetAttributeValue("value", value); doc.Save(file); return; }
-            settings.Add(new XElement("add", new XAttribute("key", key), new XAttribute("value", value)));
-            doc.Save(file);
         }
 
         public UCClient.Session Login()

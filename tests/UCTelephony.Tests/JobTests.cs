@@ -140,7 +140,7 @@ namespace UCTelephony.Tests
             Directory.CreateDirectory(wk);
             foreach (string f in new[] { "UCTelephony.exe", "equSamsung.dll", "UCClient.dll", "OnPremUtils.dll", "Serilog.dll", "Serilog.Sinks.File.dll", "libtapi32.so", "equipment.config" })
                 File.Copy(Path.Combine(fx.Folder, f), Path.Combine(wk, f));
-            int port = Fixture.FreePort();
+            int port = TestShared.TestHost.FreePort();
             string script = Path.Combine(dir, "tapi.script");
             File.WriteAllText(script, "line 201\nline 202\nline 203\n");
             foreach (string cfg in new[] { Path.Combine(srv, "onprem.config"), Path.Combine(wk, "onprem.config") })
@@ -149,7 +149,7 @@ namespace UCTelephony.Tests
                 foreach (var kv in new Dictionary<string, string> { { "dbConnString", fx.Sql.ConnectionString }, { "ucBaseTcp", port.ToString() },
                     { "ucTelephonyExe", Path.Combine(wk, "UCTelephony.exe") }, { "ucServer", "127.0.0.1:" + port }, { "ucTelephonyUser", "admin" },
                     { "ucTelephonyPassword", "admin" }, { "traceSystemVariables", "0" }, { "sendReceiveApiTrace", "0" } })
-                    Fixture.SetConfig(cfg, kv.Key, kv.Value);
+                    TestShared.TestHost.SetConfig(cfg, kv.Key, kv.Value);
             }
             var psi = new ProcessStartInfo("mono", "\"" + Path.Combine(fx.Folder, "UCServer.exe") + "\" /exe")
             { UseShellExecute = false, WorkingDirectory = srv, RedirectStandardOutput = true };

@@ -1,11 +1,8 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
-using System.Xml.Linq;
 using TestShared;
 using UCClient;
 
@@ -46,14 +43,8 @@ namespace UcClientUI.Tests
                 File.Copy(f, Path.Combine(folder, Path.GetFileName(f)));
             sql.WriteConnString(folder);
             sql.WriteConnString(bin);
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            XDocument doc = XDocument.Load(Path.Combine(folder, "onprem.config"));
-            foreach (XElement add in doc.Root.Element("appSettings").Elements("add"))
-                if ((string)add.Attribute("key") == "ucBaseTcp") add.SetAttributeValue("value", port);
-            doc.Save(Path.Combine(folder, "onprem.config"));
+            int port = TestHost.FreePort();
+            TestHost.SetConfig(Path.Combine(folder, "onprem.config"), "ucBaseTcp", port.ToString());
             var psi = new ProcessStartInfo("mono", "UCServer.exe /exe") { WorkingDirectory = folder, UseShellExecute = false, RedirectStandardOutput = true };
             psi.EnvironmentVariables["MONO_IOMAP"] = "all";
             server = Process.Start(psi);
