@@ -332,9 +332,10 @@ namespace UCServer
 
 		/// <summary>
 		/// What the site (EQUIPMENT EntityId) dials for Number, from the settings in its XML column:
-		/// Country (calling code), AreaCode, LocalPrefix and InternationalPrefix. A number in canonical form (+country
-		/// area number) is dialled within the site's area or country without those codes, else with
-		/// the international prefix; any other number as it is given. Answers Data/Dial.
+		/// Country (calling code), AreaCode, LocalPrefix and InternationalPrefix. A number in
+		/// canonical form (+country area number) is dialled within the site's area or country
+		/// without those codes, else with the international prefix; any other number as it is
+		/// given. Answers Data/Dial.
 		/// </summary>
 		private static string TestNumber(dbPacket xRequest, dbPacket xResponse)
 		{
