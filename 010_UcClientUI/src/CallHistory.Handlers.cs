@@ -167,7 +167,7 @@ namespace UcClientUI
             Row.Cells[0].Value = CallFormat.NoImage;
             Row.Cells[1].Value = CallFormat.NoImage;
             Row.Cells[2].Value = dStart == DateTime.MinValue ? "" : Strings.Format(dStart, "HH:mm");
-            string sDuration = CallFormat.Duration(CallFormat.Seconds(xCall, "DurationTotal"));
+            string sDuration = CallFormat.Duration(CallFormat.Elapsed(xCall));
             if (m_Grid == grdDevice)
             {
                 Row.Cells[3].Value = CallFormat.OtherTel(xCall, m_LocalTel);

@@ -89,10 +89,10 @@ namespace UcClientUI.Tests
         [Fact]
         public void CallHistory_PagesFilterAndNavigation()
         {
-            var start = new DateTime(2026, 12, 17, 8, 0, 0);
+            var start = DateTime.Now.AddHours(-44).AddSeconds(-62);           // the newest call started 62 s ago
             for (int i = 0; i < 45; i++)
                 rig.Conn("h" + i, "Device", "204", "Caller", i % 2 == 0 ? "400" : "204", "Called", i % 2 == 0 ? "204" : "400",
-                    "Direction", i % 2 == 0 ? "In" : "Out", "Start", start.AddHours(i).ToString("yyyy-MM-dd HH:mm:ss"), "DurationTotal", "65");
+                    "Direction", i % 2 == 0 ? "In" : "Out", "Start", start.AddHours(i).ToString("yyyy-MM-dd HH:mm:ss"));
             var h = rig.On(() => { var x = new CallHistory { Dock = DockStyle.Fill }; rig.Form.Controls.Clear(); rig.Form.Controls.Add(x); return x; });
             int pages = 0;
             h.PageChanged += () => pages++;
@@ -104,7 +104,7 @@ namespace UcClientUI.Tests
             {
                 Assert.Same(h.grdConnection, h.Grid);
                 Assert.Equal("h44", ((dbPacket)calls()[0].Tag).Id);              // newest first
-                Assert.Equal("1:05", calls()[0].Cells[6].Value);
+                Assert.StartsWith("1:0", (string)calls()[0].Cells[6].Value);   // its duration: since its Start
                 Assert.False(h.NavLeft.Enabled);
                 h.NavRight.PerformClick();
             });

@@ -4,15 +4,15 @@ namespace UcClientUI.My.Resources
 {
     /// <summary>
     /// The images of the CallList and CallHistory designers: blank placeholders of the size each is
-    /// drawn at (16x16 icons, the contact panel's background).
+    /// drawn at (16x16 icons, the contact panel's background); the page arrows opaque, so they can be seen.
     /// </summary>
     internal static class Resources
     {
-        private static Bitmap Blank(int iWidth, int iHeight)
+        private static Bitmap Blank(int iWidth, int iHeight, bool bOpaque = false)
         {
             var bmp = new Bitmap(iWidth, iHeight);
             using (var g = Graphics.FromImage(bmp))
-                g.Clear(Color.Transparent);
+                g.Clear(bOpaque ? Color.SteelBlue : Color.Transparent);
             return bmp;
         }
 
@@ -24,8 +24,8 @@ namespace UcClientUI.My.Resources
         internal static Bitmap Hangup16 => Blank(16, 16);
         internal static Bitmap Hold16 => Blank(16, 16);
         internal static Bitmap Makecall16 => Blank(16, 16);
-        internal static Bitmap PageLeft => Blank(16, 16);
-        internal static Bitmap PageRight => Blank(16, 16);
+        internal static Bitmap PageLeft => Blank(16, 16, true);
+        internal static Bitmap PageRight => Blank(16, 16, true);
         internal static Bitmap Pickup16 => Blank(16, 16);
         internal static Bitmap SendDigits16 => Blank(16, 16);
         internal static Bitmap Transfer16 => Blank(16, 16);
