@@ -162,7 +162,10 @@ namespace UCServer
 								xSession.Monitors.Remove(Conversions.ToString(Msg.Packet.get_Value("MonitorId", "")));
 							break;
 						default:
-							sReason = "Unknown command " + Msg.Command;
+							if (Forward(xSession, Msg.Packet, sCommand))
+								xResponse = null;
+							else
+								sReason = "Unknown command " + Msg.Command;
 							break;
 					}
 				}
@@ -172,9 +175,12 @@ namespace UCServer
 				sReason = ex.Message;
 				modUCServer.DealErrorSvr(ex.Message + "  @  ServerCommands." + Msg.Command);
 			}
-			xResponse.set_Value("Success", null, Strings.Len(sReason) == 0 ? "1" : "0");
-			xResponse.set_Value("Reason", null, sReason);
-			xSession.Send(xResponse);
+			if (xResponse != null)
+			{
+				xResponse.set_Value("Success", null, Strings.Len(sReason) == 0 ? "1" : "0");
+				xResponse.set_Value("Reason", null, sReason);
+				xSession.Send(xResponse);
+			}
 
 			System.Threading.Interlocked.Decrement(ref xSession.QueueSize);
 			xSession.Delay = (dStart - Msg.Received).TotalMilliseconds;
@@ -410,6 +416,51 @@ namespace UCServer
 				modUCServer.ServerDiagnostics("HOST", xDef.Name + " " + xEntity.Id + " hosted by session " + sHostId);
 			}
 			return "";
+		}
+
+		private static int s_ForwardSeq;
+		private static Dictionary<string, KeyValuePair<ServerTcpSession, string>> s_Forwards = new Dictionary<string, KeyValuePair<ServerTcpSession, string>>();
+
+		/// <summary>
+		/// A command the server doesn't know, for an entity (Type, EntityId) a live session hosts
+		/// (a DEVICE not hosted itself: through the EQUIPMENT of its EquipmentId), goes to that
+		/// host, or to the priority host when the command is among its PriorityHostCommands,
+		/// under an Id of the server's own; Answered sends the host's Response back. False: no host.
+		/// </summary>
+		private static bool Forward(ServerTcpSession xSession, dbPacket xRequest, string sCommand)
+		{
+			defBase xDef = Store.GetDef(Conversions.ToString(xRequest.get_Value("Type", "")));
+			dbEntity xEntity = xDef == null ? null : Store.GetCache(xDef).Find(Conversions.ToString(xRequest.get_Value("EntityId", "")));
+			if (xEntity != null && (xEntity.HostSession == null || !xEntity.HostSession.Valid) && Operators.CompareString(xDef.Name, "DEVICE", false) == 0)
+				xEntity = Store.GetCache(Store.GetDef("EQUIPMENT")).Find(xEntity.GetStored("EquipmentId"));
+			if (xEntity == null)
+				return false;
+			ServerTcpSession xHost = xEntity.HostSession;
+			if (xEntity.PriorityHostSession != null && xEntity.PriorityHostSession.Valid && Strings.InStr("," + Strings.UCase(xEntity.PriorityHostCommands) + ",", "," + sCommand + ",") > 0)
+				xHost = xEntity.PriorityHostSession;
+			if (xHost == null || !xHost.Valid)
+				return false;
+			string sId = "H" + Conversions.ToString(System.Threading.Interlocked.Increment(ref s_ForwardSeq));
+			lock (s_Forwards)
+				s_Forwards[sId] = new KeyValuePair<ServerTcpSession, string>(xSession, xRequest.Id);
+			xRequest.set_Value("Id", null, sId);
+			return xHost.Send(xRequest);
+		}
+
+		/// <summary>
+		/// A host's Response to a forwarded command goes to the session that asked, with its Id.
+		/// </summary>
+		public static void Answered(dbPacket xResponse)
+		{
+			KeyValuePair<ServerTcpSession, string> xAsker;
+			lock (s_Forwards)
+			{
+				if (!s_Forwards.TryGetValue(xResponse.Id, out xAsker))
+					return;
+				s_Forwards.Remove(xResponse.Id);
+			}
+			xResponse.set_Value("Id", null, xAsker.Value);
+			xAsker.Key.Send(xResponse);
 		}
 
 		/// <summary>

@@ -142,7 +142,10 @@ namespace UCServer
 
 		internal override void OnReceive(dbPacket Packet)
 		{
-			Queue.AddMessage(new QueueMessage(this, Packet));
+			if (Operators.CompareString(Packet.Name, "Response", false) == 0)
+				ServerCommands.Answered(Packet);
+			else
+				Queue.AddMessage(new QueueMessage(this, Packet));
 		}
 
 		internal override void OnMalformed(string sData)

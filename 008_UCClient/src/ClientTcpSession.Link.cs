@@ -88,9 +88,15 @@ namespace UCClient
 			m_Queue.Add(xClosed);
 		}
 
+		/// <summary>
+		/// A Request the server hands on to this session (its host) is raised as "REQUEST" / its Command.
+		/// </summary>
 		private void m_Queue_NextEvent(dbPacket pEvent)
 		{
-			AsyncEventEvent?.Invoke(Conversions.ToString(pEvent.get_Value("Category", "")), Conversions.ToString(pEvent.get_Value("Name", "")), pEvent);
+			if (Operators.CompareString(pEvent.Name, "Request", false) == 0)
+				AsyncEventEvent?.Invoke("REQUEST", Conversions.ToString(pEvent.get_Value("Command", "")), pEvent);
+			else
+				AsyncEventEvent?.Invoke(Conversions.ToString(pEvent.get_Value("Category", "")), Conversions.ToString(pEvent.get_Value("Name", "")), pEvent);
 		}
 
 		/// <summary>

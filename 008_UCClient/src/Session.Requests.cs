@@ -152,6 +152,22 @@ namespace UCClient
             return sId;
         }
 
+        /// <summary>
+        /// Answers a Request the server handed on to this session (AsyncEvent "REQUEST", the packet's
+        /// Id) with xResult: Success, Reason and its Data when it has any. False when not sent.
+        /// </summary>
+        public bool dbResponse(string sRequestId, dbResult xResult)
+        {
+            var xResponse = new dbPacket("Response");
+            xResponse.set_Value("Id", null, sRequestId);
+            xResponse.set_Value("Success", null, xResult.Success ? "1" : "0");
+            xResponse.set_Value("Reason", null, xResult.Reason);
+            if (xResult.Data != null && Strings.Len(xResult.Data.InnerXml) > 0)
+                xResponse["Data"] = xResult.Data;
+            ClientTcpSession xClient = m_ClientSession;
+            return xClient != null && m_Connected && xClient.Send(xResponse);
+        }
+
         private static dbPacket NewRequest(string sCommand, string sType)
         {
             var xRequest = new dbPacket("Request");

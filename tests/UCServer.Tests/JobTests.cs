@@ -101,6 +101,66 @@ namespace UCServer.Tests
             }
         }
 
+        private const string Device201 = "6A1F0C2E-0000-4000-8000-000000000032";
+
+        /// <summary>
+        /// A session that hosts the equipment (taking over, Commands listed first when given) and
+        /// answers each request handed on to it with Data/By = sBy and what it was asked.
+        /// </summary>
+        private Session Host(string sCommands, string sBy)
+        {
+            Session h = fx.Login();
+            h.AsyncEvent += (cat, name, p) =>
+            {
+                if (cat != "REQUEST") return;
+                var r = new dbResult(true, "");
+                r.Data.set_Value("By", null, sBy);
+                r.Data.set_Value("Asked", null, name + " " + p.get_Value("Type") + " " + p.get_Value("EntityId") + " " + p.get_Value("Destination"));
+                h.dbResponse(p.Id, r);
+            };
+            Assert.True(h.dbHost("EQUIPMENT", "", new dbHosts(ServerFixture.EquipmentId + "=" + sCommands), null, "Ignore").Success);
+            return h;
+        }
+
+        [Fact]
+        public void HostedDevicesCommandIsAnsweredByItsEquipmentsHost()
+        {
+            using (Session s = fx.Login("agent", "agent"))
+            using (Session h = Host("", "worker"))
+            {
+                var q = new UCClient.dbPacket("Request", "Command=MakeCall;Type=DEVICE;EntityId=" + Device201 + ";Destination=202");
+                dbResult r = s.dbRequest(q);
+                Assert.True(r.Success, r.Reason);
+                Assert.Equal(q.Id, r.RequestId);
+                Assert.Equal("MakeCall DEVICE " + Device201 + " 202", r.Data.get_Value("Asked"));
+            }
+        }
+
+        [Fact]
+        public void UnknownCommandGoesToThePriorityHostIfListedElseToTheHostElseIsRefused()
+        {
+            using (Session s = fx.Login())
+            using (Session prio = Host("Answer,Hold", "prio"))
+            {
+                System.Func<string, string> ask = cmd =>
+                {
+                    dbResult r = s.dbRequest(new UCClient.dbPacket("Request", "Command=" + cmd + ";Type=DEVICE;EntityId=" + Device201));
+                    return r.Success ? (string)r.Data.get_Value("By") : r.Reason;
+                };
+                Entities equ = s.dbGetEntities("EQUIPMENT", null, new dbFields("All"), true);
+                var freed = new ManualResetEvent(false);
+                equ.Updated += (id, e, ch) => { if ((string)e.get_Value("HostId") == "") freed.Set(); };
+                using (Session plain = Host("", "plain"))
+                {
+                    Assert.Equal("prio", ask("Hold"));
+                    Assert.Equal("plain", ask("MakeCall"));
+                }
+                Assert.True(freed.WaitOne(5000));
+                Assert.Equal("prio", ask("hold"));
+                Assert.Equal("Unknown command MakeCall", ask("MakeCall"));
+            }
+        }
+
         [Fact]
         public void DebugFormListsSessionsAndQueueCounts()
         {
