@@ -114,7 +114,8 @@ namespace UCServer
 
 	/// <summary>
 	/// Runs the client requests (README "Protocols and formats": Login, Ping, GetEntities,
-	/// SetEntity, DeleteEntity, Host, TestNumber, StopMonitor) and tells monitoring sessions of changes.
+	/// SetEntity, DeleteEntity, Host, TestNumber, StopMonitor), hands any other command for a hosted
+	/// entity to its host (Forward) and tells monitoring sessions of changes.
 	/// </summary>
 	[StandardModule]
 	sealed class ServerCommands
