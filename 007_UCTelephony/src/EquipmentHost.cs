@@ -46,6 +46,21 @@ namespace UCTelephony
             m_Driver?.Close();
         }
 
+        /// <summary>
+        /// A device added to the equipment (already in Devices) gets its line, a removed one's line
+        /// is closed; LinesOpen follows.
+        /// </summary>
+        public void DeviceEvent(string sEventName, string sDeviceId)
+        {
+            if (m_Driver == null)
+                return;
+            if (sEventName == "Added" && Devices.GetEntity(sDeviceId) != null)
+                m_Driver.OpenDevice(Devices.GetEntity(sDeviceId));
+            else if (sEventName == "Removed")
+                m_Driver.CloseDevice(sDeviceId);
+            LinesOpen = m_Driver.Devices.Count;
+        }
+
         internal static object LoadDriver(string sClassType)
         {
             string sFile = Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "equ*.dll")

@@ -33,7 +33,8 @@ namespace UCTelephony
 
         /// <summary>
         /// A change of a hosted equipment's devices (the monitor of InitEquipment's dbGetEntities,
-        /// already applied to Host.Devices) sorts them by ShortName again.
+        /// already applied to Host.Devices) sorts them by ShortName again and opens the line of an
+        /// added device, closes that of a removed one.
         /// </summary>
         private static void qMaster_NextEvent(UCClient.dbPacket pEvent)
         {
@@ -44,7 +45,10 @@ namespace UCTelephony
             lock (Equipments)
                 foreach (EquipmentHost Host in Equipments.Values)
                     if (Host.Devices != null && Host.Devices.MonitorId == sMonitorId)
+                    {
                         Host.Devices.FastSort("ShortName", true);
+                        Host.DeviceEvent(Conversions.ToString(pEvent.get_Value("Name", "")), pEvent["Data", true].Id);
+                    }
         }
 
         private static void ShowDebugThread()

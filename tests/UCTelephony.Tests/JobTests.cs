@@ -84,6 +84,36 @@ namespace UCTelephony.Tests
             }
         }
 
+        /// <summary>
+        /// The state of the live call at a device (its CONNECTION, as a monitor holds it), or null.
+        /// </summary>
+        private static string StateAt(Entities conns, string device)
+        {
+            lock (XmlHelper.gxDoc)
+                return conns.Packet.SubPackets.Cast<dbPacket>().Where(c => (string)c.get_Value("Device") == device)
+                    .Select(c => (string)c.get_Value("State")).FirstOrDefault();
+        }
+
+        [Fact]
+        public void DeviceAddedWhileTheWorkerRunsGetsItsLineAndLosesItWhenRemoved()
+        {
+            EquipmentHost host = Host();
+            fx.Tapi("line 204");
+            using (Session s = fx.Login())
+            {
+                Entities conns = s.dbGetEntities("CONNECTION", null, new dbFields("All,State"), true);
+                string id = Guid.NewGuid().ToString().ToUpper();
+                Assert.True(s.dbSetEntity("DEVICE", new dbPacket("DEVICE", "Id=" + id + ";EquipmentId=" + Fixture.EquipmentId + ";ClassType=DE;ShortName=204;Name=Phone 204")).Success);
+                Assert.True(Fixture.WaitFor(() => host.LinesOpen == 4), "lines open: " + host.LinesOpen);
+                fx.Tapi("call 204 5551234");
+                Assert.True(Fixture.WaitFor(() => StateAt(conns, "204") == "Ringing"));
+                fx.Tapi("hangup 204");
+                Assert.True(Fixture.WaitFor(() => StateAt(conns, "204") == null));
+                Assert.True(s.dbDeleteEntity("DEVICE", id).Success);
+                Assert.True(Fixture.WaitFor(() => host.LinesOpen == 3), "lines open: " + host.LinesOpen);
+            }
+        }
+
         private static UCClient.dbResult Configure(dbPacket equipment, Action<equSamsung.frmConfig> act)
         {
             EventHandler idle = null;
