@@ -11,10 +11,18 @@
  * are written (the file is polled every 100 ms):
  *   line <ext>               one more line
  *   call <ext> <from> [trunk] an inbound call from <from> rings at <ext> (OFFERING)
- *   dial <ext> <to>          <ext> dials out to <to> (DIALING, then RINGBACK)
- *   answer <ext>             the call at <ext> is answered (CONNECTED)
+ *   dial <ext> <to>          <ext> dials out to <to> (DIALING, then RINGBACK); when <to> is a
+ *                            line too, the call rings there (OFFERING), linked to the dialling one
+ *   answer <ext>             the call at <ext> is answered (CONNECTED, and its linked call too)
  *   hold <ext>               the call at <ext> is held (ONHOLD)
- *   hangup <ext>             the call at <ext> ends (DISCONNECTED, then IDLE)
+ *   hangup <ext>             the call at <ext> ends (DISCONNECTED, then IDLE, and its linked call too)
+ * The line functions an application calls play the same on the PBX and raise the same messages:
+ * lineMakeCall as dial, lineAnswer as answer, lineHold as hold (lineUnhold: CONNECTED again),
+ * lineDrop as hangup; lineBlindTransfer (a connected or held call) and lineRedirect (a ringing one)
+ * end the call at its line and ring the number given with the far party, linePickup takes the call
+ * ringing at the number given to the caller's line (CONNECTED); lineGenerateDigits on a connected
+ * call prints the digits to stdout. The asynchronous ones return a request id and send its
+ * LINE_REPLY; a call in the wrong state for a function gets LINEERR_INVALCALLSTATE.
  * It opens no socket. Built into the output folder of the projects that load it by
  * stubs/tapi/tapi.targets (Mono finds DllImport("tapi32.dll") as libtapi32.so there):
  *   gcc -shared -fPIC -O2 -o libtapi32.so tapi32.c -lpthread
@@ -27,6 +35,7 @@
 
 #define LINE_CALLSTATE 2
 #define LINE_CLOSE 3
+#define LINE_REPLY 12
 #define LINE_APPNEWCALL 23
 #define LINECALLSTATE_IDLE 0x1
 #define LINECALLSTATE_OFFERING 0x2
@@ -45,6 +54,8 @@
 #define LINEERR_INVALCALLHANDLE 0x80000018
 #define LINEERR_STRUCTURETOOSMALL 0x8000004D
 #define LINEERR_INVALPOINTER 0x80000035
+#define LINEERR_INVALCALLSTATE 0x8000001C
+#define LINEERR_INVALADDRESS 0x80000007
 
 #define MAX_LINES 64
 #define MAX_APPS 64
@@ -57,7 +68,7 @@ typedef void (*LINECALLBACK)(int hDevice, int dwMessage, int dwCallbackInstance,
 
 struct app { int used; LINECALLBACK cb; };
 struct open_line { int used; int app; int line; int instance; };
-struct call { int used; int line; int callid; int origin; int state; int trunk; char caller[NUM_SIZE]; char called[NUM_SIZE]; };
+struct call { int used; int line; int callid; int origin; int state; int trunk; int peer; char caller[NUM_SIZE]; char called[NUM_SIZE]; };
 struct msg { LINECALLBACK cb; int h, m, inst, p1, p2, p3; };
 
 static pthread_mutex_t mu = PTHREAD_MUTEX_INITIALIZER;
@@ -67,6 +78,7 @@ static struct app apps[MAX_APPS + 1];       /* hLineApp = index */
 static struct open_line opens[MAX_OPEN + 1]; /* hLine = 0x100 + index */
 static struct call calls[MAX_CALLS + 1];    /* hCall = 0x1000 + index */
 static int next_callid = 1;
+static int next_request = 1;
 static long script_pos = -1;
 static pthread_t watcher;
 static int watching;
@@ -131,6 +143,62 @@ static int new_call(struct msg *q, int *n, int line, int origin, const char *cal
     return 0;
 }
 
+/* the call at another line that call c is linked to, or 0 */
+static int peer_of(int c)
+{
+    int p = calls[c].peer;
+    return p && calls[p].used && calls[p].peer == c ? p : 0;
+}
+
+/* <line> dials <to> (DIALING, RINGBACK); when <to> is a line it rings there (OFFERING) */
+static int place_call(struct msg *q, int n, int line, const char *to, int trunk, int *hcall)
+{
+    int c = new_call(q, &n, line, LINECALLORIGIN_OUTBOUND, lines[line], to, trunk), to_line = find_line(to), p;
+    if (!c) return n;
+    if (hcall) *hcall = 0x1000 + c;
+    n = set_state(q, n, c, LINECALLSTATE_DIALING, 0);
+    n = set_state(q, n, c, LINECALLSTATE_RINGBACK, 0);
+    if (to_line >= 0 && (p = new_call(q, &n, to_line, LINECALLORIGIN_INBOUND, lines[line], to, -1))) {
+        calls[c].peer = p; calls[p].peer = c;
+        n = set_state(q, n, p, LINECALLSTATE_OFFERING, 0);
+    }
+    return n;
+}
+
+static int answer_call(struct msg *q, int n, int c)
+{
+    int p = peer_of(c);
+    n = set_state(q, n, c, LINECALLSTATE_CONNECTED, 0);
+    return p ? set_state(q, n, p, LINECALLSTATE_CONNECTED, 0) : n;
+}
+
+/* call c ends (DISCONNECTED, IDLE); with both, its linked call too */
+static int end_call(struct msg *q, int n, int c, int both)
+{
+    int p = peer_of(c);
+    calls[c].peer = 0;
+    n = set_state(q, n, c, LINECALLSTATE_DISCONNECTED, LINEDISCONNECTMODE_NORMAL);
+    n = set_state(q, n, c, LINECALLSTATE_IDLE, 0);
+    if (p) { calls[p].peer = 0; if (both) n = end_call(q, n, p, 0); }
+    return n;
+}
+
+/* call c ends at its line and its far party goes on to <to_line> (when a line), in state there */
+static int move_call(struct msg *q, int n, int c, int to_line, int state, int *hcall)
+{
+    int p = peer_of(c), trunk = calls[c].trunk, m;
+    char far[NUM_SIZE];
+    snprintf(far, NUM_SIZE, "%s", calls[c].origin == LINECALLORIGIN_OUTBOUND ? calls[c].called : calls[c].caller);
+    n = end_call(q, n, c, 0);
+    if (to_line >= 0 && (m = new_call(q, &n, to_line, LINECALLORIGIN_INBOUND, far, lines[to_line], trunk))) {
+        if (hcall) *hcall = 0x1000 + m;
+        if (p) { calls[m].peer = p; calls[p].peer = m; }
+        n = set_state(q, n, m, state, 0);
+        if (p && state == LINECALLSTATE_CONNECTED) n = set_state(q, n, p, state, 0);
+    }
+    return n;
+}
+
 /* runs one script command; the messages it raises are returned in q */
 static int run_command(const char *s, struct msg *q)
 {
@@ -144,19 +212,15 @@ static int run_command(const char *s, struct msg *q)
         if ((c = new_call(q, &n, line, LINECALLORIGIN_INBOUND, b, a, trunk)))
             n = set_state(q, n, c, LINECALLSTATE_OFFERING, 0);
     } else if (strcmp(cmd, "dial") == 0 && *b) {
-        if ((c = new_call(q, &n, line, LINECALLORIGIN_OUTBOUND, a, b, trunk))) {
-            n = set_state(q, n, c, LINECALLSTATE_DIALING, 0);
-            n = set_state(q, n, c, LINECALLSTATE_RINGBACK, 0);
-        }
+        n = place_call(q, n, line, b, trunk, NULL);
     } else if (!c) {
         fprintf(stderr, "tapi32 stand-in: no call at %s\n", a);
     } else if (strcmp(cmd, "answer") == 0) {
-        n = set_state(q, n, c, LINECALLSTATE_CONNECTED, 0);
+        n = answer_call(q, n, c);
     } else if (strcmp(cmd, "hold") == 0) {
         n = set_state(q, n, c, LINECALLSTATE_ONHOLD, 0);
     } else if (strcmp(cmd, "hangup") == 0) {
-        n = set_state(q, n, c, LINECALLSTATE_DISCONNECTED, LINEDISCONNECTMODE_NORMAL);
-        n = set_state(q, n, c, LINECALLSTATE_IDLE, 0);
+        n = end_call(q, n, c, 1);
     }
     return n;
 }
@@ -349,6 +413,122 @@ int lineDeallocateCall(int hCall)
     int c = hCall - 0x1000, rc = (int)LINEERR_INVALCALLHANDLE;
     pthread_mutex_lock(&mu);
     if (c >= 1 && c <= MAX_CALLS && calls[c].used && calls[c].state == LINECALLSTATE_IDLE) { calls[c].used = 0; rc = 0; }
+    pthread_mutex_unlock(&mu);
+    return rc;
+}
+
+/* the line of an open hLine, or -1 */
+static int open_line_of(int hLine)
+{
+    int o = hLine - 0x100;
+    return o >= 1 && o <= MAX_OPEN && opens[o].used ? opens[o].line : -1;
+}
+
+/* the call of an hCall in one of the states given (a mask), or 0 with *rc set */
+static int call_in(int hCall, int states, int *rc)
+{
+    int c = hCall - 0x1000;
+    if (c < 1 || c > MAX_CALLS || !calls[c].used) { *rc = (int)LINEERR_INVALCALLHANDLE; return 0; }
+    if (!(calls[c].state & states)) { *rc = (int)LINEERR_INVALCALLSTATE; return 0; }
+    return c;
+}
+
+/* ends an asynchronous line function (entered with mu held): a new request id, whose LINE_REPLY
+   follows the messages it raised on the line; an error returns at once */
+static int finish(struct msg *q, int n, int line, int rc)
+{
+    int id = 0;
+    if (rc == 0) {
+        id = next_request++;
+        n = queue_line(q, n, line, 0, LINE_REPLY, id, 0, 0);
+    }
+    pthread_mutex_unlock(&mu);
+    deliver(q, n);
+    return rc ? rc : id;
+}
+
+int lineMakeCall(int hLine, int *lphCall, const char *lpszDestAddress, int dwCountryCode, void *lpCallParams)
+{
+    struct msg q[64];
+    int n = 0, rc = 0, line;
+    (void)dwCountryCode; (void)lpCallParams;
+    if (!lphCall) return (int)LINEERR_INVALPOINTER;
+    pthread_mutex_lock(&mu);
+    if ((line = open_line_of(hLine)) < 0) rc = (int)LINEERR_INVALLINEHANDLE;
+    else if (!lpszDestAddress || !*lpszDestAddress) rc = (int)LINEERR_INVALADDRESS;
+    else n = place_call(q, n, line, lpszDestAddress, -1, lphCall);
+    return finish(q, n, line, rc);
+}
+
+/* the functions on one call: in which states they take it, what they do */
+static int on_call(int hCall, int states, int op, const char *to)
+{
+    struct msg q[64];
+    int n = 0, rc = 0, c;
+    pthread_mutex_lock(&mu);
+    if ((c = call_in(hCall, states, &rc))) {
+        switch (op) {
+        case 'a': n = answer_call(q, n, c); break;
+        case 'd': n = end_call(q, n, c, 1); break;
+        case 'h': n = set_state(q, n, c, LINECALLSTATE_ONHOLD, 0); break;
+        case 'u': n = set_state(q, n, c, LINECALLSTATE_CONNECTED, 0); break;
+        case 't': n = move_call(q, n, c, find_line(to ? to : ""), LINECALLSTATE_OFFERING, NULL); break;
+        }
+    }
+    return finish(q, n, c ? calls[c].line : -1, rc);
+}
+
+int lineAnswer(int hCall, const char *lpsUserUserInfo, int dwSize)
+{
+    (void)lpsUserUserInfo; (void)dwSize;
+    return on_call(hCall, LINECALLSTATE_OFFERING, 'a', NULL);
+}
+
+int lineDrop(int hCall, const char *lpsUserUserInfo, int dwSize)
+{
+    (void)lpsUserUserInfo; (void)dwSize;
+    return on_call(hCall, ~LINECALLSTATE_IDLE, 'd', NULL);
+}
+
+int lineHold(int hCall) { return on_call(hCall, LINECALLSTATE_CONNECTED, 'h', NULL); }
+
+int lineUnhold(int hCall) { return on_call(hCall, LINECALLSTATE_ONHOLD, 'u', NULL); }
+
+int lineBlindTransfer(int hCall, const char *lpszDestAddress, int dwCountryCode)
+{
+    (void)dwCountryCode;
+    return on_call(hCall, LINECALLSTATE_CONNECTED | LINECALLSTATE_ONHOLD, 't', lpszDestAddress);
+}
+
+int lineRedirect(int hCall, const char *lpszDestAddress, int dwCountryCode)
+{
+    (void)dwCountryCode;
+    return on_call(hCall, LINECALLSTATE_OFFERING, 't', lpszDestAddress);
+}
+
+int linePickup(int hLine, int dwAddressID, int *lphCall, const char *lpszDestAddress, const char *lpszGroupID)
+{
+    struct msg q[64];
+    int n = 0, rc = 0, line, at = -1, c = 0;
+    (void)dwAddressID; (void)lpszGroupID;
+    if (!lphCall) return (int)LINEERR_INVALPOINTER;
+    pthread_mutex_lock(&mu);
+    if ((line = open_line_of(hLine)) < 0) rc = (int)LINEERR_INVALLINEHANDLE;
+    else if (!lpszDestAddress || (at = find_line(lpszDestAddress)) < 0) rc = (int)LINEERR_INVALADDRESS;
+    else if (!(c = call_at(at)) || calls[c].state != LINECALLSTATE_OFFERING) rc = (int)LINEERR_INVALCALLSTATE;
+    else n = move_call(q, n, c, line, LINECALLSTATE_CONNECTED, lphCall);
+    return finish(q, n, line, rc);
+}
+
+int lineGenerateDigits(int hCall, int dwDigitMode, const char *lpszDigits, int dwDuration)
+{
+    int rc = 0, c;
+    (void)dwDigitMode; (void)dwDuration;
+    pthread_mutex_lock(&mu);
+    if ((c = call_in(hCall, LINECALLSTATE_CONNECTED, &rc))) {
+        printf("tapi32 stand-in: %s sends digits %s\n", lines[calls[c].line], lpszDigits ? lpszDigits : "");
+        fflush(stdout);
+    }
     pthread_mutex_unlock(&mu);
     return rc;
 }
