@@ -61,6 +61,15 @@ namespace UCTelephony
             LinesOpen = m_Driver.Devices.Count;
         }
 
+        /// <summary>
+        /// The driver's line of a device of this equipment, with its call actions; null when it has
+        /// none open.
+        /// </summary>
+        public UCClient.Interfaces.IDeviceTelephony GetDevice(string sDeviceId)
+        {
+            return m_Driver == null ? null : m_Driver.GetDevice(sDeviceId);
+        }
+
         internal static object LoadDriver(string sClassType)
         {
             string sFile = Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "equ*.dll")

@@ -4,7 +4,7 @@ namespace equSamsung
     using UCClient.Interfaces;
 
     /// <summary>
-    /// The TAPI 2 line calls the driver makes (tapi32.dll, ANSI), and the message, state and
+    /// The TAPI 2 line calls the driver makes (tapi32.dll, ANSI), and the message, state, error and
     /// LINECALLINFO / LINEDEVCAPS offsets it reads.
     /// </summary>
     internal static class Tapi
@@ -28,6 +28,7 @@ namespace equSamsung
         public const int LINECALLPRIVILEGE_OWNER = 0x4;
         public const int LINEMEDIAMODE_INTERACTIVEVOICE = 0x4;
         public const int LINECALLORIGIN_OUTBOUND = 0x1;
+        public const int LINEDIGITMODE_DTMF = 0x2;
 
         // LINEDEVCAPS
         public const int DEVCAPS_LINENAMESIZE = 32;
@@ -61,6 +62,52 @@ namespace equSamsung
 
         [DllImport("tapi32.dll")]
         public static extern int lineDeallocateCall(int hCall);
+
+        // The call functions: a negative result is a LINEERR_ error; the asynchronous ones return
+        // a request id, which TAPI's LINE_REPLY answers.
+        [DllImport("tapi32.dll", CharSet = CharSet.Ansi)]
+        public static extern int lineMakeCall(int hLine, out int hCall, string lpszDestAddress, int dwCountryCode, System.IntPtr lpCallParams);
+
+        [DllImport("tapi32.dll")]
+        public static extern int lineAnswer(int hCall, System.IntPtr lpsUserUserInfo, int dwSize);
+
+        [DllImport("tapi32.dll")]
+        public static extern int lineDrop(int hCall, System.IntPtr lpsUserUserInfo, int dwSize);
+
+        [DllImport("tapi32.dll")]
+        public static extern int lineHold(int hCall);
+
+        [DllImport("tapi32.dll")]
+        public static extern int lineUnhold(int hCall);
+
+        [DllImport("tapi32.dll", CharSet = CharSet.Ansi)]
+        public static extern int lineBlindTransfer(int hCall, string lpszDestAddress, int dwCountryCode);
+
+        [DllImport("tapi32.dll", CharSet = CharSet.Ansi)]
+        public static extern int lineRedirect(int hCall, string lpszDestAddress, int dwCountryCode);
+
+        [DllImport("tapi32.dll", CharSet = CharSet.Ansi)]
+        public static extern int linePickup(int hLine, int dwAddressID, out int hCall, string lpszDestAddress, string lpszGroupID);
+
+        [DllImport("tapi32.dll", CharSet = CharSet.Ansi)]
+        public static extern int lineGenerateDigits(int hCall, int dwDigitMode, string lpszDigits, int dwDuration);
+
+        /// <summary>
+        /// The name of a LINEERR_ result (those the call functions give), else its number.
+        /// </summary>
+        public static string ErrorName(int iError)
+        {
+            switch (unchecked((uint)iError))
+            {
+                case 0x80000007: return "LINEERR_INVALADDRESS";
+                case 0x80000018: return "LINEERR_INVALCALLHANDLE";
+                case 0x8000001C: return "LINEERR_INVALCALLSTATE";
+                case 0x8000002B: return "LINEERR_INVALLINEHANDLE";
+                case 0x80000035: return "LINEERR_INVALPOINTER";
+                case 0x80000048: return "LINEERR_OPERATIONFAILED";
+                default: return "LINEERR 0x" + iError.ToString("X8");
+            }
+        }
 
         /// <summary>
         /// The ANSI string a size/offset pair of a TAPI structure points at, without its ending 0.

@@ -20,6 +20,14 @@ namespace equSamsung
         private readonly System.Collections.Generic.Dictionary<string, DateTime> m_Starts = new System.Collections.Generic.Dictionary<string, DateTime>();
 
         /// <summary>
+        /// The TAPI call (hCall) and the last state of each of the line's connections, by the
+        /// connection's Id, for the call actions (kept under m_Starts' lock).
+        /// </summary>
+        private readonly System.Collections.Generic.Dictionary<string, int> m_Calls = new System.Collections.Generic.Dictionary<string, int>();
+
+        private readonly System.Collections.Generic.Dictionary<string, int> m_States = new System.Collections.Generic.Dictionary<string, int>();
+
+        /// <summary>
         /// Initializes TAPI with this device's own callback (m_LineEvent, kept so the delegate
         /// lives as long as the device) and opens the line whose name is Address. False when TAPI
         /// has no such line.
@@ -122,8 +130,14 @@ namespace equSamsung
                     if (!this.m_Starts.ContainsKey(sId))
                         this.m_Starts[sId] = DateTime.Now;
                     xConnection.set_Value("Start", null, this.m_Starts[sId].ToString("yyyy-MM-dd HH:mm:ss"));
+                    this.m_Calls[sId] = hCall;
+                    this.m_States[sId] = iState;
                     if (iState == Tapi.LINECALLSTATE_IDLE)
+                    {
                         this.m_Starts.Remove(sId);
+                        this.m_Calls.Remove(sId);
+                        this.m_States.Remove(sId);
+                    }
                 }
             }
             return xConnection;

@@ -94,6 +94,12 @@ namespace UCTelephony.Tests
                     .Select(c => (string)c.get_Value("State")).FirstOrDefault();
         }
 
+        private static string ConnAt(Entities conns, string device)
+        {
+            lock (XmlHelper.gxDoc)
+                return conns.Packet.SubPackets.Cast<dbPacket>().Where(c => (string)c.get_Value("Device") == device).Select(c => c.Id).FirstOrDefault();
+        }
+
         [Fact]
         public void DeviceAddedWhileTheWorkerRunsGetsItsLineAndLosesItWhenRemoved()
         {
@@ -111,6 +117,44 @@ namespace UCTelephony.Tests
                 Assert.True(Fixture.WaitFor(() => StateAt(conns, "204") == null));
                 Assert.True(s.dbDeleteEntity("DEVICE", id).Success);
                 Assert.True(Fixture.WaitFor(() => host.LinesOpen == 3), "lines open: " + host.LinesOpen);
+            }
+        }
+
+        /// <summary>
+        /// 010's SessionDevice sends an action as a request; its answer (PendingEvent) is the one
+        /// the worker's device gave.
+        /// </summary>
+        private static string Act(UcClientUI.SessionDevice d, Action<UcClientUI.SessionDevice> act)
+        {
+            dbResult r = null;
+            var done = new System.Threading.ManualResetEvent(false);
+            UCClient.Interfaces.IDevice.PendingEventEventHandler h = x => { r = x; done.Set(); };
+            d.PendingEvent += h;
+            act(d);
+            Assert.True(done.WaitOne(10000));
+            d.PendingEvent -= h;
+            return r.Success ? "OK" : r.Reason;
+        }
+
+        [Fact]
+        public void CallActionsOfACallListDeviceGoThroughTheServerToTheWorkersTapiLines()
+        {
+            Host();
+            using (Session s = fx.Login())
+            {
+                Func<string, UcClientUI.SessionDevice> device = n => new UcClientUI.SessionDevice(s, s.dbGetEntities("DEVICE", new dbFilter("ShortName", n), null, false).Packet[0].Id);
+                UcClientUI.SessionDevice d201 = device("201"), d202 = device("202");
+                Entities conns = s.dbGetEntities("CONNECTION", null, new dbFields("All,State"), true);
+                Assert.Equal("No number to call", Act(d201, d => d.MakeCall("")));
+                Assert.Equal("OK", Act(d201, d => d.MakeCall("202")));
+                Assert.True(Fixture.WaitFor(() => StateAt(conns, "201") == "Dialing" && StateAt(conns, "202") == "Ringing"));
+                Assert.Equal("lineAnswer: LINEERR_INVALCALLSTATE", Act(d201, d => d.Answer(ConnAt(conns, "201"))));
+                Assert.Equal("OK", Act(d202, d => d.Answer(ConnAt(conns, "202"))));
+                Assert.True(Fixture.WaitFor(() => StateAt(conns, "201") == "Connected" && StateAt(conns, "202") == "Connected"));
+                Assert.Equal("OK", Act(d202, d => d.Hold(ConnAt(conns, "202"))));
+                Assert.True(Fixture.WaitFor(() => StateAt(conns, "202") == "Held"));
+                Assert.Equal("OK", Act(d202, d => d.Hangup(ConnAt(conns, "202"))));
+                Assert.True(Fixture.WaitFor(() => StateAt(conns, "201") == null && StateAt(conns, "202") == null));
             }
         }
 
