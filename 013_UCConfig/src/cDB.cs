@@ -12,19 +12,22 @@ namespace UCConfig
     internal sealed class cDB
     {
         /// <summary>
-        /// The fields the UcServer tables keep in columns; any other field an entity doesn't hold
-        /// itself (as the live SESSION entities do) lives in the element its XML column holds
-        /// (named as the entity type).
+        /// The fields the UcServer tables keep in columns: ID and NAME in every table edited here,
+        /// TYPE.FIELD only in the table of that type. Any other field an entity doesn't hold itself
+        /// (as the live SESSION entities do) lives in the element its XML column holds (named as
+        /// the entity type; for EQUIPMENT "Settings", the element its equipment driver reads).
         /// </summary>
-        private const string gColumns = ",ID,NAME,SHORTNAME,CLASSTYPE,EMAIL,PRIORITY,PASSWORD,POLICYID,USERPROFILEID,DEVICEID,EQUIPMENTID,";
+        private const string gColumns = ",ID,NAME,EQUIPMENT.SHORTNAME,EQUIPMENT.CLASSTYPE,DEVICE.SHORTNAME,DEVICE.CLASSTYPE,DEVICE.EQUIPMENTID," +
+            "USER.SHORTNAME,USER.EMAIL,USER.PASSWORD,USER.POLICYID,USER.USERPROFILEID,USER.DEVICEID,GROUP.SHORTNAME,GROUP.CLASSTYPE," +
+            "COMPUTER.SHORTNAME,COMPUTER.CLASSTYPE,RULE.PRIORITY,";
 
         private static dbPacket Holder(dbPacket xValues, string sField, bool bCreate)
         {
-            if (Strings.InStr(gColumns, "," + Strings.UCase(sField) + ",") > 0 || xValues.get_XmlElement(sField) != null)
+            if (Strings.InStr(gColumns, "," + Strings.UCase(sField) + ",") > 0 || Strings.InStr(gColumns, "," + Strings.UCase(xValues.Name + "." + sField) + ",") > 0 || xValues.get_XmlElement(sField) != null)
                 return xValues;
             dbPacket xXml = xValues["XML", bCreate];
             if (bCreate && xXml.Count == 0)
-                return xXml[xValues.Name, true];
+                return xXml[xValues.Name == "EQUIPMENT" ? "Settings" : xValues.Name, true];
             return xXml[0];
         }
 

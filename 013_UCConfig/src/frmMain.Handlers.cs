@@ -195,6 +195,8 @@ namespace UCConfig
                     var xNew = new dbPacket(grd.m_EntityType);
                     if (GridClass(grd).Length > 0)
                         xNew.set_Value("ClassType", null, GridClass(grd));
+                    if (grd.m_EntityType == "DEVICE")
+                        xNew.set_Value("EquipmentId", null, m_Settings["EQUIPMENT"].Id);
                     EditEntity(grd, xNew);
                     break;
                 case "Edit":
@@ -327,7 +329,7 @@ namespace UCConfig
                 basUCConfig.ShowResult(Result, Text);
                 return;
             }
-            m_Settings[sType] = Result.Data != null && Strings.Len(Result.Data.Id) > 0 ? cDB.Copy(Result.Data) : xValues;
+            m_Settings[sType] = Result.Data != null && Strings.Len(Result.Data[sType].Id) > 0 ? cDB.Copy(Result.Data[sType]) : xValues;
             DrawSettings(sPage);
         }
 
@@ -370,6 +372,11 @@ namespace UCConfig
         }
 
         private void tapi_TextChanged(object sender, EventArgs e)
+        {
+            Changed(sender);
+        }
+
+        private void sec_Changed(object sender, EventArgs e)
         {
             Changed(sender);
         }

@@ -815,12 +815,12 @@ namespace UCConfig
 
             Page("PBX", pnlPBX, "PBX");
             Setting(pnlPBX, "&Type:", pbxType, "ClassType");
-            Setting(pnlPBX, "&Address:", pbxIP, "IP");
+            Setting(pnlPBX, "&Address:", pbxIP, "PbxIp");
             Setting(pnlPBX, "&Second address:", pbxIP2, "IP2");
             Setting(pnlPBX, "&Port:", pbxPort, "Port");
             Setting(pnlPBX, "&User:", pbxUser, "User");
             Setting(pnlPBX, "Pass&word:", pbxPassword, "Password");
-            Setting(pnlPBX, "T&runk:", pbxTrunk, "Trunk");
+            Setting(pnlPBX, "T&runk:", pbxTrunk, "TrunkCode");
             Setting(pnlPBX, "&First trunk:", pbxFirstTrunk, "FirstTrunk");
             Setting(pnlPBX, "&Last trunk:", pbxLastTrunk, "LastTrunk");
             Setting(pnlPBX, "&Create devices automatically", pbxAutoCreate, "AutoCreate");
@@ -887,6 +887,13 @@ namespace UCConfig
             Setting(pnlSecurity, "Anonymous logins (&WAN)", secAnonymousWan, "AnonymousWan");
             Setting(pnlSecurity, "Create users at login (WA&N)", secDynamicCreateWan, "DynamicCreateWan");
             Buttons(pnlSecurity, secButtons, secSave, secCancel);
+            foreach (CheckBox chk in new CheckBox[] { secAnonymousLocal, secDynamicCreateLocal, secAnonymousWan, secDynamicCreateWan })
+                chk.CheckedChanged += sec_Changed;
+            tapMode1.CheckedChanged += tapi_TextChanged;
+            tapMode2.CheckedChanged += tapi_TextChanged;
+            pbxType.TextChanged += pbx_TextChanged;
+            pbxDirMode.TextChanged += pbx_TextChanged;
+            licCountry.TextChanged += lic_TextChanged;
 
             foreach (Button btn in new Button[] { siteSave, pbxSave, archSave, advSave, tapSave, secSave })
                 btn.Text = basUCConfig.QT("&Save", true);
