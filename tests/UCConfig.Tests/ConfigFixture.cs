@@ -50,7 +50,7 @@ namespace UCConfig.Tests
             string hash = Session.PasswordHash("secret");
             Row("INSERT INTO [User] (Id, ShortName, Name, Password, Email) VALUES (@p0, @p1, @p2, @p3, @p4)", Guid.NewGuid().ToString(), "admin", "Administrator", hash, "admin@example.org");
             Row("INSERT INTO [User] (Id, ShortName, Name, Password, Email) VALUES (@p0, @p1, @p2, @p3, @p4)", Guid.NewGuid().ToString(), "alice", "Alice Smith", hash, "alice@example.org");
-            Row("INSERT INTO Equipment (Id, Name, ShortName, ClassType, XML) VALUES (@p0, @p1, @p2, @p3, @p4)", EquipmentId, "Head office", "HQ", "SAMSUNG", "<EQUIPMENT><Country>34</Country><AreaCode>91</AreaCode></EQUIPMENT>");
+            Row("INSERT INTO Equipment (Id, Name, ShortName, ClassType, XML) VALUES (@p0, @p1, @p2, @p3, @p4)", EquipmentId, "Head office", "HQ", "SAMSUNG", "<Settings><PbxIp>10.0.0.5</PbxIp><Country>34</Country><AreaCode>91</AreaCode></Settings>");
             foreach (string[] d in new[] { new[] { "DE", "201", "Reception" }, new[] { "DE", "202", "Sales desk" }, new[] { "DE", "203", "Support" }, new[] { "DT", "801", "Trunk 1" }, new[] { "DA", "5001", "Agent Ann" }, new[] { "DG", "600", "Sales group" }, new[] { "DP", "700", "Park 1" } })
                 Row("INSERT INTO Device (Id, EquipmentId, ClassType, ShortName, Name) VALUES (@p0, @p1, @p2, @p3, @p4)", Guid.NewGuid().ToString(), EquipmentId, d[0], d[1], d[2]);
             Row("INSERT INTO [Group] (Id, ShortName, Name) VALUES (@p0, @p1, @p2)", Guid.NewGuid().ToString(), "sales", "Sales");

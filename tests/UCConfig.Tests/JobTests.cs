@@ -26,6 +26,12 @@ namespace UCConfig.Tests
             dbResult r = fx.Login();
             Assert.True(r.Success, r.Reason);
             frmMain f = MyProject.Forms.frmMain;
+            // A message box (a refused Save shows the server's reason) is closed, so that the test
+            // fails on what follows instead of waiting for a click.
+            var guard = new Timer { Interval = 500 };
+            guard.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(m => m.GetType().Name == "MessageBoxForm").ToList().ForEach(m => m.Close());
+            guard.Start();
+            f.FormClosed += (s, e) => guard.Dispose();
             f.Show();
             Application.DoEvents();
             return f;
@@ -95,6 +101,29 @@ namespace UCConfig.Tests
             }
         }
 
+        /// <summary>
+        /// Fills the dialog of type T and clicks its OK once it is shown (within 10 s).
+        /// </summary>
+        private static Timer Answer<T>(Action<T> fill) where T : frmEdit
+        {
+            var timer = new Timer { Interval = 100 };
+            int ticks = 0;
+            timer.Tick += (s, e) =>
+            {
+                T dlg = Application.OpenForms.OfType<T>().FirstOrDefault();
+                if (dlg != null && dlg.Visible)
+                {
+                    timer.Stop();
+                    fill(dlg);
+                    dlg.btnOK.PerformClick();
+                }
+                else if (++ticks > 100)
+                    timer.Stop();
+            };
+            timer.Start();
+            return timer;
+        }
+
         [Fact]
         public void DoubleClickedRow_EditedInItsDialog_SavedAndUpdatedInTheGrid()
         {
@@ -104,22 +133,11 @@ namespace UCConfig.Tests
                 f.ShowPage("DevicesDE");
                 DataGridViewRow row = RowOf(f.grdDevice_DE, "202");
                 string id = f.grdDevice_DE.RowId(row.Index);
-                var timer = new Timer { Interval = 100 };
-                int ticks = 0;
-                timer.Tick += (s, e) =>
+                Timer timer = Answer<editDeviceDE>(dlg =>
                 {
-                    editDeviceDE dlg = Application.OpenForms.OfType<editDeviceDE>().FirstOrDefault();
-                    if (dlg != null && dlg.Visible)
-                    {
-                        timer.Stop();
-                        Assert.Equal("Sales desk", dlg.txtName.Text);
-                        dlg.txtName.Text = "Sales desk 2";
-                        dlg.btnOK.PerformClick();
-                    }
-                    else if (++ticks > 100)
-                        timer.Stop();
-                };
-                timer.Start();
+                    Assert.Equal("Sales desk", dlg.txtName.Text);
+                    dlg.txtName.Text = "Sales desk 2";
+                });
                 // The grid's CellDoubleClick, as a double-click on the row raises it.
                 typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
                     .Invoke(f.grdDevice_DE, new object[] { new DataGridViewCellEventArgs(1, row.Index) });
@@ -127,6 +145,75 @@ namespace UCConfig.Tests
                 Assert.True(ConfigFixture.WaitFor(() => RowOf(f.grdDevice_DE, "Sales desk 2") != null));
                 Entity stored = basUCConfig.gSession.dbGetEntity("DEVICE", id, false);
                 Assert.Equal("Sales desk 2", stored.get_Value("Name"));
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void NewDevice_BelongsToTheSite()
+        {
+            frmMain f = Open();
+            try
+            {
+                f.ShowPage("DevicesDT");
+                Timer timer = Answer<editDeviceDT>(dlg =>
+                {
+                    dlg.txtName.Text = "Trunk 2";
+                    dlg.txtShortName.Text = "802";
+                });
+                ((ToolStrip)f.tsDevice_DT.Controls[0]).Items["New"].PerformClick();
+                timer.Dispose();
+                Assert.True(ConfigFixture.WaitFor(() => RowOf(f.grdDevice_DT, "802") != null));
+                string id = f.grdDevice_DT.RowId(RowOf(f.grdDevice_DT, "802").Index);
+                Assert.Equal(fx.EquipmentId, (string)basUCConfig.gSession.dbGetEntity("DEVICE", id, false).get_Value("EquipmentId"), true);
+            }
+            finally
+            {
+                f.Close();
+            }
+        }
+
+        /// <summary>
+        /// The first Save creates the SETTING "Server" entity, the next pages' Saves update it; fields
+        /// that are columns of USER only (E-mail, Password) go into the XML column's element.
+        /// </summary>
+        [Fact]
+        public void SettingsPages_NewEntitySavedOnce_CheckBoxEnablesSave_OtherTypesColumnsInTheXml()
+        {
+            frmMain f = Open();
+            try
+            {
+                f.ShowPage("Licensing");
+                f.licEmail.Text = "it@example.org";
+                f.licNext.PerformClick();
+                f.ShowPage("Security");
+                Assert.False(f.secSave.Enabled);
+                f.secAnonymousWan.Checked = true;
+                Assert.True(f.secSave.Enabled && f.secCancel.Enabled);
+                f.secSave.PerformClick();
+                f.ShowPage("PBX");
+                Assert.Equal("10.0.0.5", f.pbxIP.Text);
+                f.pbxPassword.Text = "pbxsecret";
+                f.pbxSave.PerformClick();
+                Assert.False(f.pbxSave.Enabled);
+            }
+            finally
+            {
+                f.Close();
+            }
+            f = Open();
+            try
+            {
+                f.ShowPage("Licensing");
+                Assert.Equal("it@example.org", f.licEmail.Text);
+                f.ShowPage("Security");
+                Assert.True(f.secAnonymousWan.Checked);
+                f.ShowPage("PBX");
+                Assert.Equal("pbxsecret", f.pbxPassword.Text);
+                Assert.Equal(1, basUCConfig.gSession.dbGetEntities("SETTING", null, null, false).Packet.Count);
             }
             finally
             {
