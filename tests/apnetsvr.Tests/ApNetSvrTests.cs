@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Net.Sockets;
 using System.Text;
+using System.Threading;
 using Mono.Unix;
 using Xunit;
 using static apnetsvr.Tests.Pkt;
@@ -77,6 +78,17 @@ namespace apnetsvr.Tests
                 client.GetStream().ReadTimeout = 5000;
                 Assert.Equal(6, client.GetStream().Read(restart, 0, 6));
                 Assert.Equal(new byte[] { 6, 0, 0, 0, 20, 0 }, restart);
+                // restarts while clients connect and leave: the server keeps running
+                var stop = new ManualResetEventSlim();
+                var churn = Enumerable.Range(0, 4).Select(_ => new Thread(() =>
+                {
+                    try { while (!stop.IsSet) new TcpClient("127.0.0.1", 9004).Close(); } catch (SocketException) { }
+                })).ToList();
+                churn.ForEach(t => t.Start());
+                for (int i = 0; i < 20; i++)
+                    Assert.Equal("OK\n", cmd("remoteRestart"));
+                stop.Set();
+                churn.ForEach(t => t.Join());
                 Assert.True(Proc.Term(p));
             }
         }

@@ -579,6 +579,7 @@ namespace apnetsvr
         protected void RemoteRestart()
         {
             log.InfoFormat("Restart remote ALP instances");
+            lock (tasks)
             foreach (HandleClientTask task in tasks)
             {
                 task.RemoteRestart();
