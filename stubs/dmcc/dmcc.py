@@ -11,7 +11,8 @@ call events to the monitors of the devices a call touches.
 
 Start: python3 stubs/dmcc/dmcc.py [--port 4721] [--user dmcc] [--password dmcc]
                                   [--station-password PWD] [--script FILE]
-Commands (from --script FILE first, then stdin; one per line, '#' starts a comment):
+Commands (from --script FILE first, then stdin; one per line, '#' starts a comment
+          but not in dtmf's DIGITS):
   call A B [UUI]     A calls B (B rings): DeliveredEvent
   answer B           B answers its ringing call: EstablishedEvent
   hangup X           X leaves its call: ConnectionClearedEvent (a call left with one party ends)
@@ -703,6 +704,8 @@ COMMANDS = {"call": cmd_call, "answer": cmd_answer, "hangup": cmd_hangup, "hold"
 
 def run_command(line):
     words = line.split("#", 1)[0].split()
+    if words[:1] == ["dtmf"]:
+        words = line.split()[:3]
     if not words:
         return True
     if words[0] == "quit":
