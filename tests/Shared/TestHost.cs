@@ -25,13 +25,21 @@ namespace TestShared
                     AppDomain.CurrentDomain.ExecuteAssembly(typeof(TestHost).Assembly.Location);
         }
 
+        /// <summary>
+        /// A free port whose +9 (UCServer's diagnostics port) is free too.
+        /// </summary>
         public static int FreePort()
         {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
+            while (true)
+            {
+                var l = new TcpListener(IPAddress.Loopback, 0);
+                l.Start();
+                int port = ((IPEndPoint)l.LocalEndpoint).Port;
+                var d = new TcpListener(IPAddress.Any, port + 9);
+                try { d.Start(); d.Stop(); return port; }
+                catch (SocketException) { }
+                finally { l.Stop(); }
+            }
         }
 
         /// <summary>
