@@ -54,8 +54,9 @@ namespace UCTelephony
         {
             if (m_Driver == null)
                 return;
-            if (sEventName == "Added" && Devices.GetEntity(sDeviceId) != null)
-                m_Driver.OpenDevice(Devices.GetEntity(sDeviceId));
+            UCClient.Entity xDevice = Devices.GetEntity(sDeviceId);
+            if (sEventName == "Added" && xDevice != null)
+                m_Driver.OpenDevice(xDevice);
             else if (sEventName == "Removed")
                 m_Driver.CloseDevice(sDeviceId);
             LinesOpen = m_Driver.Devices.Count;

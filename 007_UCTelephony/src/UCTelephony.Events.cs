@@ -41,12 +41,10 @@ namespace UCTelephony
         private static void qMaster_NextEvent(UCClient.dbPacket pEvent)
         {
             localLog.TraceSystemVariable("pEvent", pEvent, "TelephonyService qMaster_NextEvent");
-            if (Conversions.ToString(pEvent.get_Value("Category", "")) == "REQUEST")
-            {
+            string sCategory = Conversions.ToString(pEvent.get_Value("Category", ""));
+            if (sCategory == "REQUEST")
                 RunRequest(pEvent["Data", true]);
-                return;
-            }
-            if (Conversions.ToString(pEvent.get_Value("Category", "")) != "MONITOR")
+            if (sCategory != "MONITOR")
                 return;
             string sMonitorId = Conversions.ToString(pEvent.get_Value("MonitorId", ""));
             lock (Equipments)

@@ -85,19 +85,13 @@ namespace UCTelephony.Tests
         }
 
         /// <summary>
-        /// The state of the live call at a device (its CONNECTION, as a monitor holds it), or null.
+        /// A field (State, Id) of the live call at a device (its CONNECTION, as a monitor holds it), or null.
         /// </summary>
-        private static string StateAt(Entities conns, string device)
+        private static string At(Entities conns, string device, string field = "State")
         {
             lock (XmlHelper.gxDoc)
                 return conns.Packet.SubPackets.Cast<dbPacket>().Where(c => (string)c.get_Value("Device") == device)
-                    .Select(c => (string)c.get_Value("State")).FirstOrDefault();
-        }
-
-        private static string ConnAt(Entities conns, string device)
-        {
-            lock (XmlHelper.gxDoc)
-                return conns.Packet.SubPackets.Cast<dbPacket>().Where(c => (string)c.get_Value("Device") == device).Select(c => c.Id).FirstOrDefault();
+                    .Select(c => (string)c.get_Value(field)).FirstOrDefault();
         }
 
         [Fact]
@@ -112,9 +106,9 @@ namespace UCTelephony.Tests
                 Assert.True(s.dbSetEntity("DEVICE", new dbPacket("DEVICE", "Id=" + id + ";EquipmentId=" + Fixture.EquipmentId + ";ClassType=DE;ShortName=204;Name=Phone 204")).Success);
                 Assert.True(Fixture.WaitFor(() => host.LinesOpen == 4), "lines open: " + host.LinesOpen);
                 fx.Tapi("call 204 5551234");
-                Assert.True(Fixture.WaitFor(() => StateAt(conns, "204") == "Ringing"));
+                Assert.True(Fixture.WaitFor(() => At(conns, "204") == "Ringing"));
                 fx.Tapi("hangup 204");
-                Assert.True(Fixture.WaitFor(() => StateAt(conns, "204") == null));
+                Assert.True(Fixture.WaitFor(() => At(conns, "204") == null));
                 Assert.True(s.dbDeleteEntity("DEVICE", id).Success);
                 Assert.True(Fixture.WaitFor(() => host.LinesOpen == 3), "lines open: " + host.LinesOpen);
             }
@@ -147,14 +141,14 @@ namespace UCTelephony.Tests
                 Entities conns = s.dbGetEntities("CONNECTION", null, new dbFields("All,State"), true);
                 Assert.Equal("No number to call", Act(d201, d => d.MakeCall("")));
                 Assert.Equal("OK", Act(d201, d => d.MakeCall("202")));
-                Assert.True(Fixture.WaitFor(() => StateAt(conns, "201") == "Dialing" && StateAt(conns, "202") == "Ringing"));
-                Assert.Equal("lineAnswer: LINEERR_INVALCALLSTATE", Act(d201, d => d.Answer(ConnAt(conns, "201"))));
-                Assert.Equal("OK", Act(d202, d => d.Answer(ConnAt(conns, "202"))));
-                Assert.True(Fixture.WaitFor(() => StateAt(conns, "201") == "Connected" && StateAt(conns, "202") == "Connected"));
-                Assert.Equal("OK", Act(d202, d => d.Hold(ConnAt(conns, "202"))));
-                Assert.True(Fixture.WaitFor(() => StateAt(conns, "202") == "Held"));
-                Assert.Equal("OK", Act(d202, d => d.Hangup(ConnAt(conns, "202"))));
-                Assert.True(Fixture.WaitFor(() => StateAt(conns, "201") == null && StateAt(conns, "202") == null));
+                Assert.True(Fixture.WaitFor(() => At(conns, "201") == "Dialing" && At(conns, "202") == "Ringing"));
+                Assert.Equal("lineAnswer: LINEERR_INVALCALLSTATE", Act(d201, d => d.Answer(At(conns, "201", "Id"))));
+                Assert.Equal("OK", Act(d202, d => d.Answer(At(conns, "202", "Id"))));
+                Assert.True(Fixture.WaitFor(() => At(conns, "201") == "Connected" && At(conns, "202") == "Connected"));
+                Assert.Equal("OK", Act(d202, d => d.Hold(At(conns, "202", "Id"))));
+                Assert.True(Fixture.WaitFor(() => At(conns, "202") == "Held"));
+                Assert.Equal("OK", Act(d202, d => d.Hangup(At(conns, "202", "Id"))));
+                Assert.True(Fixture.WaitFor(() => At(conns, "201") == null && At(conns, "202") == null));
             }
         }
 
