@@ -295,7 +295,7 @@ namespace UcClientUI
 
         /// <summary>
         /// Runs one action of the device; a failure, now or later through PendingEvent, is shown
-        /// under the actions. An action that took the number clears the number box.
+        /// in a tooltip above the actions. An action that took the number clears the number box.
         /// </summary>
         private void DoAction(Func<IDeviceTelephony, string, string, dbResult> fAction, bool bUsesDigits)
         {
