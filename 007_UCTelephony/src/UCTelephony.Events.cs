@@ -35,8 +35,8 @@ namespace UCTelephony
         /// <summary>
         /// A request the server hands on for a hosted device (REQUEST) runs on its line. A change
         /// of a hosted equipment's devices (the monitor of InitEquipment's dbGetEntities, already
-        /// applied to Host.Devices) sorts them by ShortName again and opens the line of an added
-        /// device, closes that of a removed one.
+        /// applied to Host.Devices) sorts them by ShortName again (unless one has none) and opens
+        /// the line of an added device, closes that of a removed one.
         /// </summary>
         private static void qMaster_NextEvent(UCClient.dbPacket pEvent)
         {
@@ -51,7 +51,8 @@ namespace UCTelephony
                 foreach (EquipmentHost Host in Equipments.Values)
                     if (Host.Devices != null && Host.Devices.MonitorId == sMonitorId)
                     {
-                        Host.Devices.FastSort("ShortName", true);
+                        try { Host.Devices.FastSort("ShortName", true); }
+                        catch (System.NullReferenceException) { } // a device with no ShortName: the order stays
                         Host.DeviceEvent(Conversions.ToString(pEvent.get_Value("Name", "")), pEvent["Data", true].Id);
                     }
         }

@@ -102,6 +102,9 @@ namespace UCTelephony.Tests
             using (Session s = fx.Login())
             {
                 Entities conns = s.dbGetEntities("CONNECTION", null, new dbFields("All,State"), true);
+                // A device saved with no ShortName (no line) first: later changes are still followed.
+                string idNone = Guid.NewGuid().ToString().ToUpper();
+                Assert.True(s.dbSetEntity("DEVICE", new dbPacket("DEVICE", "Id=" + idNone + ";EquipmentId=" + Fixture.EquipmentId + ";ClassType=DE;Name=NoNumber")).Success);
                 string id = Guid.NewGuid().ToString().ToUpper();
                 Assert.True(s.dbSetEntity("DEVICE", new dbPacket("DEVICE", "Id=" + id + ";EquipmentId=" + Fixture.EquipmentId + ";ClassType=DE;ShortName=204;Name=Phone 204")).Success);
                 Assert.True(Fixture.WaitFor(() => host.LinesOpen == 4), "lines open: " + host.LinesOpen);
@@ -111,6 +114,7 @@ namespace UCTelephony.Tests
                 Assert.True(Fixture.WaitFor(() => At(conns, "204") == null));
                 Assert.True(s.dbDeleteEntity("DEVICE", id).Success);
                 Assert.True(Fixture.WaitFor(() => host.LinesOpen == 3), "lines open: " + host.LinesOpen);
+                Assert.True(s.dbDeleteEntity("DEVICE", idNone).Success);
             }
         }
 
