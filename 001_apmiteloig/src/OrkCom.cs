@@ -27,13 +27,18 @@ namespace apmiteloig
                 unixClient = new UnixClient("/tmp/apresa_ork");
             else
                 unixClient = new UnixClient("/tmp/apresa");
-            NetworkStream stream = unixClient.GetStream();
+            try
+            {
+                NetworkStream stream = unixClient.GetStream();
 
-            Byte[] data = System.Text.Encoding.UTF8.GetBytes(msg);
-            stream.Write(data, 0, data.Length);
-
-            unixClient.Close();
-            unixClient = null;
+                Byte[] data = System.Text.Encoding.UTF8.GetBytes(msg);
+                stream.Write(data, 0, data.Length);
+            }
+            finally
+            {
+                unixClient.Close();
+                unixClient = null;
+            }
         }
     }
 }
