@@ -26,11 +26,13 @@ namespace avdmcc
             }
 
 
-            NetworkStream stream = unixClient.GetStream();
-            byte[] data = Encoding.UTF8.GetBytes(msg);
-            stream.Write(data, 0, data.Length);
-
-            unixClient.Close();
+            try {
+                NetworkStream stream = unixClient.GetStream();
+                byte[] data = Encoding.UTF8.GetBytes(msg);
+                stream.Write(data, 0, data.Length);
+            } finally {
+                unixClient.Close();
+            }
         }
 
         public static bool IsUnix()
