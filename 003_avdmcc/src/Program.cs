@@ -1186,6 +1186,7 @@ namespace avdmcc
         /// </summary>
         private void GetThirdPartyCallController_OnEstablishedEvent(Object sender, ThirdPartyCallController.EstablishedEventArgs e)
         {
+            lock (globalIDs)
             try
             {
                 bool internalCall = false;
@@ -1836,6 +1837,10 @@ namespace avdmcc
                     }
                 }
                 log.Error("Error SSC for " + recphone.phonenum + ": " + ((ThirdPartyCallController.ThirdPartyCallControlCommonResponseArgs)e).getError);
+                if (recphone.isDup)
+                {
+                    recphone.callID = "";
+                }
                 ClearPhoneConnection(recphone);
             }
             else
@@ -1867,6 +1872,7 @@ namespace avdmcc
         /// </summary>
         private void GetThirdPartyCallController_OnTransferredEvent(object sender, ThirdPartyCallController.TransferredEventArgs e)
         {
+            lock (globalIDs)
             try
             {
                 String transferringDevice, transferredDevice, localConnectionState;
@@ -2675,6 +2681,7 @@ namespace avdmcc
                 // to find a matching recorded pre-reboot call
                 monph.transferGuc = gid;
                 GlobalID gidTemp;
+                lock (globalIDs)
                 if (monph.Guc != "" && globalIDs.TryGetValue(monph.Guc, out gidTemp))
                 {
                     log.Info("Service Initiated event. Make new Globalid [" + monph.transferGuc + "] set to external number " + gidTemp.phonenumberext );
@@ -2741,8 +2748,13 @@ namespace avdmcc
             recphone.snapshotDevices.Clear();
             recphone.pendingMutes.Clear();
             // An isDup recorder that is released becomes a normal primary candidate again in
-            // AcquireRecPhone. Its twin field is not reset here.
+            // AcquireRecPhone. Its twin link is removed on both sides.
             recphone.isDup = false;
+            if (recphone.twin != null && recphone.twin.twin == recphone)
+            {
+                recphone.twin.twin = null;
+            }
+            recphone.twin = null;
         }
 
         private void RecorderPhone_OnUnregisterTerminalResponse(object sender, Phone.UnregisterTerminalResponseArgs e)
@@ -2933,6 +2945,7 @@ namespace avdmcc
             int numKilled = 0;
             long now = (long)(DateTime.Now - DateTime.MinValue).TotalSeconds;
 
+            lock (globalIDs)
             try
             {
                 List<string> keys = new List<string>(globalIDs.Keys);
@@ -2950,6 +2963,20 @@ namespace avdmcc
             {
                 log.Error("Exception in cleanupGlobalIds. Message: " + ex.Message);
             }
+        }
+
+        private static List<T> CopyWithout<T>(List<T> list, int index)
+        {
+            List<T> copy = new List<T>(list);
+            copy.RemoveAt(index);
+            return copy;
+        }
+
+        private static List<T> CopyWith<T>(List<T> list, T item)
+        {
+            List<T> copy = new List<T>(list);
+            copy.Add(item);
+            return copy;
         }
 
         /// <summary>
@@ -3029,7 +3056,7 @@ namespace avdmcc
                         try
                         {
                             serviceProvider.getThirdPartyCallController.StopMonitor(monitoredPhones[i].monitorId, null);
-                            monitoredPhones.RemoveAt(i);
+                            monitoredPhones = CopyWithout(monitoredPhones, i);
                         }
                         catch (Exception e)
                         {
@@ -3056,7 +3083,7 @@ namespace avdmcc
                         MonitoredPhone phone = new MonitoredPhone(newMonitoredPhones[i].phonenum);
                         Device device = serviceProvider.GetNewDevice();
                         phone.device = device;
-                        monitoredPhones.Add(phone);
+                        monitoredPhones = CopyWith(monitoredPhones, phone);
 
                         device.OnGetDeviceIdResponse += new GetDeviceIdResponseHandler(monitoredDevice_OnGetDeviceIdResponse);
                         log.Info("Get Device ID for " + phone.phonenum);
@@ -3079,7 +3106,7 @@ namespace avdmcc
                         try
                         {
                             serviceProvider.getThirdPartyCallController.StopMonitor(monitoredPhones[i].monitorId, null);
-                            monitoredPhones.RemoveAt(i);
+                            monitoredPhones = CopyWithout(monitoredPhones, i);
                         }
                         catch (Exception e)
                         {
@@ -3110,7 +3137,7 @@ namespace avdmcc
                         try
                         {
                             serviceProvider.getThirdPartyCallController.StopMonitor(vdnMonitoredPhones[i].monitorId, null);
-                            vdnMonitoredPhones.RemoveAt(i);
+                            vdnMonitoredPhones = CopyWithout(vdnMonitoredPhones, i);
                         }
                         catch (Exception e)
                         {
@@ -3137,7 +3164,7 @@ namespace avdmcc
                         MonitoredPhone phone = new MonitoredPhone(newVDNPhones[i].phonenum);
                         Device device = serviceProvider.GetNewDevice();
                         phone.device = device;
-                        vdnMonitoredPhones.Add(phone);
+                        vdnMonitoredPhones = CopyWith(vdnMonitoredPhones, phone);
 
                         device.OnGetDeviceIdResponse += new GetDeviceIdResponseHandler(monitoredDevice_OnGetDeviceIdResponse);
                         log.Info("Get Device ID for " + phone.phonenum);
@@ -3162,7 +3189,7 @@ namespace avdmcc
                         try
                         {
                             serviceProvider.getThirdPartyCallController.StopMonitor(vdnMonitoredPhones[i].monitorId, null);
-                            vdnMonitoredPhones.RemoveAt(i);
+                            vdnMonitoredPhones = CopyWithout(vdnMonitoredPhones, i);
                         }
                         catch (Exception e)
                         {
@@ -3200,7 +3227,7 @@ namespace avdmcc
                                 recorderPhones[i].device.getPhone.UnregisterTerminal(recorderPhones[i]);
                                 recorderPhones[i].rtpClient.Close();
                                 recorderPhones[i].rtcpClient.Close();
-                                recorderPhones.RemoveAt(i);
+                                recorderPhones = CopyWithout(recorderPhones, i);
                             }
                             catch (Exception e)
                             {
@@ -3244,7 +3271,7 @@ namespace avdmcc
 
                         Device device = serviceProvider.GetNewDevice();
                         phone.device = device;
-                        recorderPhones.Add(phone);
+                        recorderPhones = CopyWith(recorderPhones, phone);
 
                         device.OnGetDeviceIdResponse += new GetDeviceIdResponseHandler(recorderDevice_OnGetDeviceIdResponse);
                         device.getPhone.OnRegisterTerminalResponse += new RegisterTerminalResponseHandler(RecorderPhone_OnRegisterTerminalResponse);
@@ -3273,7 +3300,7 @@ namespace avdmcc
                             recorderPhones[i].device.getPhone.UnregisterTerminal(recorderPhones[i]);
                             recorderPhones[i].rtpClient.Close();
                             recorderPhones[i].rtcpClient.Close();
-                            recorderPhones.RemoveAt(i);
+                            recorderPhones = CopyWithout(recorderPhones, i);
                         }
                         catch (Exception e)
                         {
