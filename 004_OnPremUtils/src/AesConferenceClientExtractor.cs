@@ -45,7 +45,7 @@ namespace OnPremUtils
         {
             var clientNumberBuffer = buffer.Substring(ConferenceClientNumberStartPosition);
             StringBuilder sb = new StringBuilder();
-            for (int i = 0; i < MaxPhoneNumberLength; i++)
+            for (int i = 0; i < MaxPhoneNumberLength && i < clientNumberBuffer.Length; i++)
             {
                 if (char.IsNumber(clientNumberBuffer[i]))
                 {
