@@ -58,19 +58,23 @@ namespace OnPremUtils
         {
             if (agentIDs == null) agentIDs = new List<string>();
             agentIDs.Clear();
-            SqlConnection dbc = Utils.DBConnection();
-            string sqlcmd = "select distinct(t.ShortName) from UcServer.dbo.Device t where t.ClassType = 'DA';";
-            SqlCommand dbcmd = dbc.CreateCommand();
-            dbcmd.CommandType = System.Data.CommandType.Text;
-            dbcmd.CommandText = sqlcmd;
-            // CloseConnection closes the connection when the reader is disposed.
-            using (var sqdr = dbcmd.ExecuteReader(System.Data.CommandBehavior.CloseConnection))
+            using (SqlConnection dbc = Utils.DBConnection())
             {
-                if (sqdr.HasRows)
+                string sqlcmd = "select distinct(t.ShortName) from UcServer.dbo.Device t where t.ClassType = 'DA';";
+                using (SqlCommand dbcmd = dbc.CreateCommand())
                 {
-                    while (sqdr.Read()) agentIDs.Add(sqdr.GetString(0));
+                    dbcmd.CommandType = System.Data.CommandType.Text;
+                    dbcmd.CommandText = sqlcmd;
+                    // CloseConnection closes the connection when the reader is disposed.
+                    using (var sqdr = dbcmd.ExecuteReader(System.Data.CommandBehavior.CloseConnection))
+                    {
+                        if (sqdr.HasRows)
+                        {
+                            while (sqdr.Read()) agentIDs.Add(sqdr.GetString(0));
+                        }
+                    }
+                    Utils.TryDispose(dbcmd);
                 }
-                Utils.TryDispose(dbcmd);
             }
             return agentIDs.Count > 0;
         }
