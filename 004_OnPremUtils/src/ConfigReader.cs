@@ -117,8 +117,8 @@ namespace OnPremUtils
         {
             ConfigReader cfr = new ConfigReader(ConfigReader.ONPREM_CONFIG);
             // Only keys already present in the file can be updated.
-            string trueKey = cfr.conf.AppSettings.Settings.AllKeys.First(i => i == key);
-            if( trueKey == null ) throw new Exception("KeyNotFoundInConfigFile: {0}".xFmt(trueKey));
+            string trueKey = cfr.conf.AppSettings.Settings.AllKeys.FirstOrDefault(i => i == key);
+            if( trueKey == null ) throw new Exception("KeyNotFoundInConfigFile: {0}".xFmt(key));
             cfr.Conf.AppSettings.Settings[trueKey].Value = keyval;
             cfr.Conf.Save(ConfigurationSaveMode.Minimal, true);
         }
@@ -133,15 +133,16 @@ namespace OnPremUtils
                 lock(lockObj)
                 {
                     ConfigReader cfg = new ConfigReader(ONPREM_CONFIG);
-                    counterTraceBits = cfg.AppSettingsValue("counterTraceBits", "ABCD");
+                    string bits = cfg.AppSettingsValue("counterTraceBits", "ABCD");
                     // "X" skips the format check. The regex is unanchored, so any run of two or
                     // more capitals anywhere passes, such as the default "ABCD".
-                    if(counterTraceBits != "X" )
+                    if(bits != "X" )
                     {
                         Regex rxTraceBits = new Regex("[A-Z]{2,4}");
-                        if (!rxTraceBits.IsMatch(counterTraceBits))
+                        if (!rxTraceBits.IsMatch(bits))
                             throw new FormatException("BadTraceBitsInput");
                     }
+                    counterTraceBits = bits;
                 }
                 return counterTraceBits;
             }
