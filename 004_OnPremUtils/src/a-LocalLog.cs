@@ -59,7 +59,7 @@ namespace OnPremUtils
                 }
                 catch(Exception ex0) 
                 {
-                    Type typo = localLogInfo.DataObject.GetType();
+                    Type typo = (localLogInfo.DataObject != null) ? localLogInfo.DataObject.GetType() : null;
                     msgToWrite = string.Format("DataObject Type: {0}\nError Converting DataObject ToString:\n\t{1}", typo, ex0.Message);
                 }
             }
