@@ -41,7 +41,14 @@ namespace OnPremUtils
             try
             {
                 Process[] processes = Process.GetProcessesByName(procName);
-                foreach (Process proc in processes) buff.Add(ProcessJSON(proc));
+                try
+                {
+                    foreach (Process proc in processes) buff.Add(ProcessJSON(proc));
+                }
+                finally
+                {
+                    foreach (Process proc in processes) proc.Dispose();
+                }
             }
             catch( Exception ex0 )
             {
@@ -75,12 +82,18 @@ namespace OnPremUtils
         {
             // One row per logical processor plus "_Total".
             string processorLoad = "select * from Win32_PerfFormattedData_PerfOS_Processor";
-            ManagementObjectSearcher searcher = new ManagementObjectSearcher(processorLoad);
-            foreach (ManagementObject obj in searcher.Get())
+            using (ManagementObjectSearcher searcher = new ManagementObjectSearcher(processorLoad))
+            using (ManagementObjectCollection results = searcher.Get())
             {
-                var perc = obj["PercentProcessorTime"];
-                var name = obj["Name"];
-                Console.WriteLine($"{name} : {perc}");
+                foreach (ManagementObject obj in results)
+                {
+                    using (obj)
+                    {
+                        var perc = obj["PercentProcessorTime"];
+                        var name = obj["Name"];
+                        Console.WriteLine($"{name} : {perc}");
+                    }
+                }
             }
             return null;
         }
@@ -90,12 +103,15 @@ namespace OnPremUtils
             string catName = "Process";
             string counterName = "% Processor Time";
             // The counter instance is chosen by process name alone.
-            PerformanceCounter counter = new PerformanceCounter(catName, counterName, proc.ProcessName);
-            // A rate counter's first NextValue reads 0, so a second sample after the pause gives
-            // the real value. Summed across cores, it can exceed 100.
-            counter.NextValue();
-            System.Threading.Thread.Sleep(2000);
-            float value = counter.NextValue();
+            float value;
+            using (PerformanceCounter counter = new PerformanceCounter(catName, counterName, proc.ProcessName))
+            {
+                // A rate counter's first NextValue reads 0, so a second sample after the pause gives
+                // the real value. Summed across cores, it can exceed 100.
+                counter.NextValue();
+                System.Threading.Thread.Sleep(2000);
+                value = counter.NextValue();
+            }
             var msg = $"pn: {proc.ProcessName} / cpu: {Math.Round(value, 4)}";
             Console.WriteLine(msg);
             return;
