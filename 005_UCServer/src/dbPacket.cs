@@ -58,7 +58,11 @@ namespace UCServer
 		/// </summary>
 		protected dbPacket(SerializationInfo info, StreamingContext context)
 		{
-			m_xNode = XmlHelper.StringToElement(info.GetString("XML"));
+			foreach (SerializationEntry entry in info)
+			{
+				if (entry.Name == "XML")
+					m_xNode = XmlHelper.StringToElement((string)entry.Value);
+			}
 		}
 
 		[SecurityPermission(SecurityAction.Demand, SerializationFormatter = true)]
@@ -198,7 +202,7 @@ namespace UCServer
 				orderedDocument.ReplaceAll(from x in sortedList
 										   select x);
 
-				m_xNode = XmlHelper.StringToElement(originalDoc.ToString());
+				m_xNode.InnerXml = string.Concat(orderedDocument.Nodes().Select(n => n.ToString(SaveOptions.DisableFormatting)));
 
 			}
 			catch (Exception ex)
