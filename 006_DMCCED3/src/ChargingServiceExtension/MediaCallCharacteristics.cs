@@ -28,7 +28,7 @@ namespace ChargingServiceExtension {
 
         private byte[] switchingSubDomainInformationElementsField;
         
-        private MediaCallCharacteristics() {
+        public MediaCallCharacteristics() {
             this.bitRateField = MediaCallCharacteristicsBitRate.constant;
         }
         
