@@ -174,10 +174,10 @@ namespace CmapiXMLGenerator
                     {
                         fileName = fileName + ".wav";
                     }
-                    // The filename is concatenated into the markup exactly as passed in, after the
+                    // The filename is XML-escaped and concatenated into the markup, after the
                     // ".wav" suffix is added. This branch covers the 3.x and 4.x messages and the
                     // 5.x message below 6.2.
-                    string save = "<private><RecordMessagePrivateData><filename>" + fileName + "</filename></RecordMessagePrivateData></private>";
+                    string save = "<private><RecordMessagePrivateData><filename>" + System.Security.SecurityElement.Escape(fileName) + "</filename></RecordMessagePrivateData></private>";
                     string fmagg = fmsg.Replace("<private />", save);
                     return fmagg;
 
