@@ -69,7 +69,7 @@ namespace CmapiXMLGenerator
                     // A packet size such as "20" is parsed into an int, and packetSizeSpecified is
                     // set so the serializer writes the field. Without that flag the value is left
                     // out of the XML.
-                    if (medInfo.PacketSize != "" && usePreviousValues == false)
+                    if (redMed.localMediaInfo != null && medInfo.PacketSize != "" && usePreviousValues == false)
                     {
                         redMed.localMediaInfo.packetSize = Int32.Parse(medInfo.PacketSize);
                         redMed.localMediaInfo.packetSizeSpecified = true;
@@ -113,7 +113,7 @@ namespace CmapiXMLGenerator
                 }
                 // The packet size is written only when usePreviousValues is false and the string
                 // is non-empty. It must parse as an int.
-                if (medInfo.PacketSize != "" && usePreviousValues == false)
+                if (redMed30.localMediaInfo != null && medInfo.PacketSize != "" && usePreviousValues == false)
                 {
                     redMed30.localMediaInfo.packetSize = Int32.Parse(medInfo.PacketSize);
                     redMed30.localMediaInfo.packetSizeSpecified = true;
@@ -803,7 +803,7 @@ namespace CmapiXMLGenerator
                         fileName += ".wav";
                     }
                     //insert file name into the xml
-                    string XmlDoc = xmlMsg.Replace("<private />", "<private><DeleteMessagePrivateData><filename>" + fileName + "</filename></DeleteMessagePrivateData></private>");
+                    string XmlDoc = xmlMsg.Replace("<private />", "<private><DeleteMessagePrivateData><filename>" + System.Security.SecurityElement.Escape(fileName) + "</filename></DeleteMessagePrivateData></private>");
                     return XmlDoc;
                 }
 
