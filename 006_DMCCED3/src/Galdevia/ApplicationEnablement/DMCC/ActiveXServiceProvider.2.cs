@@ -473,6 +473,8 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 Tpcc.OnEstablishedEvent += ActiveXServiceProvider_EventHandler;
                 Tpcc.OnForwardingEvent += ActiveXServiceProvider_EventHandler;
                 Tpcc.OnHeldEvent += ActiveXServiceProvider_EventHandler;
+                Tpcc.OnOriginatedEvent += ActiveXServiceProvider_EventHandler;
+                Tpcc.OnRetrievedEvent += ActiveXServiceProvider_EventHandler;
                 Tpcc.OnChangeMonitorResponse += ActiveXServiceProvider_EventHandler;
                 Tpcc.OnFailedEvent += ActiveXServiceProvider_EventHandler;
                 Tpcc.OnTransferredEvent += ActiveXServiceProvider_EventHandler;
