@@ -1292,8 +1292,11 @@ namespace Galdevia.ApplicationEnablement.DMCC
             for (int index = 0; index < 6 && connections.Count > index; index++)
             {
               ThirdPartyCallController.ConnectionListItem currentConnectionListItem = connections[index];
-              newcall[index] = currentConnectionListItem.getNewConnection.getCallId;
-              newdev[index] = currentConnectionListItem.getNewConnection.getDeviceIdAsString;
+              if (currentConnectionListItem.getNewConnection != null)
+              {
+                newcall[index] = currentConnectionListItem.getNewConnection.getCallId;
+                newdev[index] = currentConnectionListItem.getNewConnection.getDeviceIdAsString;
+              }
             }
           }
           // A blank identifier is used when the response has no conference connection, giving the
@@ -1671,8 +1674,11 @@ namespace Galdevia.ApplicationEnablement.DMCC
             for (int index = 0; index < 6 && connections.Count > index; index++)
             {
               ThirdPartyCallController.ConnectionListItem currentConnectionListItem = connections[index];
-              newcall[index] = currentConnectionListItem.getNewConnection.getCallId;
-              newdev[index] = currentConnectionListItem.getNewConnection.getDeviceIdAsString;
+              if (currentConnectionListItem.getNewConnection != null)
+              {
+                newcall[index] = currentConnectionListItem.getNewConnection.getCallId;
+                newdev[index] = currentConnectionListItem.getNewConnection.getDeviceIdAsString;
+              }
             }
           }
           // Without a transferred connection, both its device id and its call id reach the host as
