@@ -294,28 +294,27 @@ namespace Galdevia.ApplicationEnablement.DMCC
             if (MyServiceProvider != null)
             {
                 ServiceProvider.ServiceProviderObjectDeactivatedEventArgs.ServiceProviderObjectDeactivatedReason reasonCode;
-                // Each enum name is lowered before comparing, and Equals is case-sensitive. So
-                // only the all-lowercase form of the name matches, for example
-                // "request_from_application". The upper-case enum spelling falls through to OTHER.
-                if (reason.Equals("NO_SOCKET_CONNECTIVIY_TO_SERVER".ToLowerInvariant()))
+                // Each enum name is compared ignoring case, so both the lowercase form, for
+                // example "request_from_application", and the upper-case enum spelling match.
+                if (reason.Equals("NO_SOCKET_CONNECTIVIY_TO_SERVER".ToLowerInvariant(), StringComparison.OrdinalIgnoreCase))
                 {
                     reasonCode = ServiceProvider.ServiceProviderObjectDeactivatedEventArgs.ServiceProviderObjectDeactivatedReason.NO_SOCKET_CONNECTIVIY_TO_SERVER;
                 }
-                else if (reason.Equals("OBJECT_BEING_RELEASED_FROM_MEMORY".ToLowerInvariant()))
+                else if (reason.Equals("OBJECT_BEING_RELEASED_FROM_MEMORY".ToLowerInvariant(), StringComparison.OrdinalIgnoreCase))
                 {
                     reasonCode = ServiceProvider.ServiceProviderObjectDeactivatedEventArgs.ServiceProviderObjectDeactivatedReason.OBJECT_BEING_RELEASED_FROM_MEMORY;
                 }
-                else if (reason.Equals("REQUEST_FROM_APPLICATION".ToLowerInvariant()))
+                else if (reason.Equals("REQUEST_FROM_APPLICATION".ToLowerInvariant(), StringComparison.OrdinalIgnoreCase))
                 {
                     reasonCode = ServiceProvider.ServiceProviderObjectDeactivatedEventArgs.ServiceProviderObjectDeactivatedReason.REQUEST_FROM_APPLICATION;
                 }
-                else if (reason.Equals("SERVER_CONNECTION_DOWN_EVENT_RECEIVED".ToLowerInvariant()))
+                else if (reason.Equals("SERVER_CONNECTION_DOWN_EVENT_RECEIVED".ToLowerInvariant(), StringComparison.OrdinalIgnoreCase))
                 {
                     reasonCode = ServiceProvider.ServiceProviderObjectDeactivatedEventArgs.ServiceProviderObjectDeactivatedReason.SERVER_CONNECTION_DOWN_EVENT_RECEIVED;
                 }
                 else
                 {
-                    // Any text that matches none of the lowercase names, including an empty
+                    // Any text that matches none of the names in any case, including an empty
                     // string, is mapped to OTHER.
                     reasonCode = ServiceProvider.ServiceProviderObjectDeactivatedEventArgs.ServiceProviderObjectDeactivatedReason.OTHER;
                 }
