@@ -1730,8 +1730,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 }
                 ThirdPartyCallController.ChangeMonitorResponseArgs e = (ThirdPartyCallController.ChangeMonitorResponseArgs)message;
                 // One reply carries exactly one filter kind. Device filters are tried first, then
-                // per-call filters. Otherwise the calls-via-device filter is assumed and read
-                // without a null check.
+                // per-call filters. Otherwise the calls-via-device filter is read when present.
                 if (e.getEvents != null)
                 {
 
@@ -1762,8 +1761,13 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 else if (e.getPerCallEvents != null)
                 {
 
-                    // The per-call and calls-via-device forms raise their own events. They are not
-                    // checked for subscribers, unlike TpccChangeMonitorResponseEvent.
+                    // The per-call and calls-via-device forms raise their own events, each checked
+                    // for subscribers.
+                    if (null == TpccPerCallChangeMonitorResponseEvent)
+                    {
+                        DebugShow("TpccPerCallChangeMonitorResponseEvent is null");
+                        return;
+                    }
                     TpccPerCallChangeMonitorResponseEvent
                     (e.getInvokeId,
                         e.getPerCallEvents.CallClearedEvent,
@@ -1786,6 +1790,11 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 else
                 {
 
+                    if (null == TpccCallsViaDeviceChangeMonitorResponseEvent || null == e.getCallsViaDeviceEvents)
+                    {
+                        DebugShow("TpccCallsViaDeviceChangeMonitorResponseEvent is null or no filter");
+                        return;
+                    }
                     TpccCallsViaDeviceChangeMonitorResponseEvent
                     (e.getInvokeId,
                         e.getCallsViaDeviceEvents.CallClearedEvent,
