@@ -428,6 +428,10 @@ namespace Galdevia.ApplicationEnablement.DMCC
 
         public int TpccPerCallChangeMonitor(string monitorId, bool callClearedEvent, bool conferencedEvent, bool connectionClearedEvent, bool deliveredEvent, bool divertedEvent, bool establishedEvent, bool failedEvent, bool heldEvent, bool networkReachedEvent, bool originatedEvent, bool queuedEvent, bool retrievedEvent, bool serviceInitiatedEvent, bool transferredEvent)
         {
+            if (Tpcc == null)
+            {
+                return 0;
+            }
             // All fourteen per-call flags are assigned from the arguments. None is left at
             // whatever the constructor argument set.
             ThirdPartyCallController.ThirdPartyPerCallControlEvents events = new ThirdPartyCallController.ThirdPartyPerCallControlEvents(false);
@@ -451,6 +455,10 @@ namespace Galdevia.ApplicationEnablement.DMCC
 
         public int TpccCallsViaDeviceChangeMonitor(string monitorId, bool callClearedEvent, bool conferencedEvent, bool connectionClearedEvent, bool deliveredEvent, bool divertedEvent, bool enteredDigits, bool establishedEvent, bool failedEvent, bool heldEvent, bool networkReachedEvent, bool originatedEvent, bool queuedEvent, bool retrievedEvent, bool serviceInitiatedEvent, bool transferredEvent)
         {
+            if (Tpcc == null)
+            {
+                return 0;
+            }
             // This event set is the calls-via-device kind, which also carries EnteredDigitsEvent.
             // The per-call set has no such flag.
             ThirdPartyCallController.ThirdPartyCallsViaDeviceCallControlEvents events = new ThirdPartyCallController.ThirdPartyCallsViaDeviceCallControlEvents(false);
@@ -475,6 +483,10 @@ namespace Galdevia.ApplicationEnablement.DMCC
 
         public int TpccPerCallStartMonitor(string activeCallDeviceId, string activeCallCallId, bool callClearedEvent, bool conferencedEvent, bool connectionClearedEvent, bool deliveredEvent, bool divertedEvent, bool establishedEvent, bool failedEvent, bool heldEvent, bool networkReachedEvent, bool originatedEvent, bool queuedEvent, bool retrievedEvent, bool serviceInitiatedEvent, bool transferredEvent)
         {
+            if (Tpcc == null)
+            {
+                return 0;
+            }
             // Both parts of the call identifier are required. An empty device id or call id
             // returns 0 before any request is built.
             if (activeCallDeviceId == "") //cannot be empty
@@ -506,6 +518,10 @@ namespace Galdevia.ApplicationEnablement.DMCC
 
         public int TpccCallsViaDeviceStartMonitor(string deviceId, bool callClearedEvent, bool conferencedEvent, bool connectionClearedEvent, bool deliveredEvent, bool divertedEvent, bool enteredDigits, bool establishedEvent, bool failedEvent, bool heldEvent, bool networkReachedEvent, bool originatedEvent, bool queuedEvent, bool retrievedEvent, bool serviceInitiatedEvent, bool transferredEvent)
         {
+            if (Tpcc == null)
+            {
+                return 0;
+            }
             // An empty device id returns 0 without starting a monitor.
             if (deviceId == "")  //cannot be empty
             {
