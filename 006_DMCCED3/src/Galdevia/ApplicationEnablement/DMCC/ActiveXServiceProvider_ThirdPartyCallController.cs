@@ -224,11 +224,13 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     retrievalCriteria.InitialTimeout = initialTimeout;
                     retrievalCriteria.InterDigitTimeout = interDigitTimeout;
 
-                    // Only the first character of flushCharacter is used, so "#9" sets '#'. The
-                    // string needs at least one character, because ToCharArray(0, 1) on an empty
-                    // string throws instead of returning 0.
-                    retrievalCriteria.FlushCharacter =
-                        flushCharacter.ToCharArray(0, 1)[0];
+                    // Only the first character of flushCharacter is used, so "#9" sets '#'. An
+                    // empty string leaves FlushCharacter at its default.
+                    if (flushCharacter != "")
+                    {
+                        retrievalCriteria.FlushCharacter =
+                            flushCharacter.ToCharArray(0, 1)[0];
+                    }
                     int reqId =
                         media.SetToneRetrievalCriteria(retrievalCriteria, null);
                     return reqId;
@@ -619,7 +621,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             callEvents.RetrievedEvent = retrievedEvent;
             callEvents.ServiceInitiatedEvent = serviceInitiatedEvent;
             callEvents.TransferredEvent = transferredEvent;
-            return Tpcc.ChangeMonitor(monitorId, callEvents, null);
+            return Tpcc != null ? Tpcc.ChangeMonitor(monitorId, callEvents, null) : 0;
         }
 
 
@@ -655,7 +657,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             callEvents.RetrievedEvent = retrievedEvent;
             callEvents.ServiceInitiatedEvent = serviceInitiatedEvent;
             callEvents.TransferredEvent = transferredEvent;
-            return Tpcc.ChangeMonitor(monitorId, callEvents, null);
+            return Tpcc != null ? Tpcc.ChangeMonitor(monitorId, callEvents, null) : 0;
         }
 
 
@@ -700,7 +702,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             callEvents.RetrievedEvent = retrievedEvent;
             callEvents.ServiceInitiatedEvent = serviceInitiatedEvent;
             callEvents.TransferredEvent = transferredEvent;
-            return Tpcc.StartMonitor(new ThirdPartyCallController.CallIdentifier(activeCallDeviceId, activeCallCallId), callEvents, null);
+            return Tpcc != null ? Tpcc.StartMonitor(new ThirdPartyCallController.CallIdentifier(activeCallDeviceId, activeCallCallId), callEvents, null) : 0;
         }
 
 
@@ -740,7 +742,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             callEvents.RetrievedEvent = retrievedEvent;
             callEvents.ServiceInitiatedEvent = serviceInitiatedEvent;
             callEvents.TransferredEvent = transferredEvent;
-            return Tpcc.StartMonitor(deviceId, callEvents, null);
+            return Tpcc != null ? Tpcc.StartMonitor(deviceId, callEvents, null) : 0;
         }
 
 
