@@ -260,6 +260,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 catch (Exception ex)
                 {
                     ServiceProvider.Log.Debug("Exception in StopMonitor (CallAssociated.cs): " + ex.ToString() + "\r\n");
+                    ValidMonitors[numericMonitorId] = true;
                     throw ex;
                 }
             }
