@@ -32,7 +32,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		/// Destructor for CallInformationLink.
 		/// </summary>
 		/// <exception cref="Exception">
-		/// Thrown by shutDown.
+		/// Raised by shutDown and caught here, not rethrown.
 		/// </exception>
 		~CallInformationLink()
 		{
@@ -42,8 +42,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
  				shutDown(CilObjectDeactivatedEventArgs.ObjectDeactivatedReason.OBJECT_BEING_RELEASED_FROM_MEMORY, 
 							"Call Information Link Destructor");
 						
-			} catch(Exception ex) {
-				throw ex;
+			} catch(Exception) {
 			}
 
 		}
@@ -67,7 +66,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 				{
 					OnObjectDeactivatedEvent(this, new CilObjectDeactivatedEventArgs(this, reason, moreInfo));
 				}
-				PendingMonitorIds.Clear();
+				lock (PendingMonitorIds) { PendingMonitorIds.Clear(); }
 				ValidMonitors.Clear();
 			}catch(Exception ex) {
 				ServiceProvider.Log.Debug("Exception in CallInformationLink.shutdown: " + ex.Message);
@@ -163,7 +162,9 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					// recorded by StartMonitor on this object. Removing the entry both claims the
 					// response and stops a repeat of it being claimed again. Returning 0 lets the
 					// caller offer the document to another object.
-					if (!PendingMonitorIds.Remove(invokeId))
+					bool claimed;
+					lock (PendingMonitorIds) { claimed = PendingMonitorIds.Remove(invokeId); }
+					if (!claimed)
 					{
 						// Invoke Id is not in this dictionary, so this is not for this object
 						return 0;
@@ -233,7 +234,9 @@ namespace Galdevia.ApplicationEnablement.DMCC
 				}
 				else if (XmlDocument.DocumentElement.Name == "MonitorStartResponse")
 				{
-					if (!PendingMonitorIds.Remove(invokeId))
+					bool claimed;
+					lock (PendingMonitorIds) { claimed = PendingMonitorIds.Remove(invokeId); }
+					if (!claimed)
 					{
 						// Invoke Id is not in this dictionary, so this is not for this object
 						return 0;
@@ -486,6 +489,8 @@ namespace Galdevia.ApplicationEnablement.DMCC
 
 				// The OnStartMonitorResponse delegate is passed with the request. The fallback in
 				// processIncomingXmlDocument matches on it by reference.
+				lock (PendingMonitorIds)
+				{
 				invokeId = ServiceProvider.getXmlProcessor.internalInjectXml(ServiceProvider.cxg.getCallInformationMonitorStart(events),"",userState,OnStartMonitorResponse);
 
 				
@@ -497,6 +502,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 				} else {
 					// Indicate failure
 					PendingMonitorIds[invokeId] = false;
+				}
 				}
 				return invokeId;
 			} catch(Exception ex){
