@@ -502,17 +502,19 @@ namespace Galdevia.ApplicationEnablement.DMCC
                         if (responseHandler == null)
                             return 0;
 
-                        // This compares by reference against the delegate stored when the request
-                        // was sent. If handlers are added or removed in the meantime, the delegate
-                        // changes and the match fails, so 0 is returned.
-                        if (responseHandler == (object)OnGetDeviceIdResponse)
+                        // This matches the type of the delegate stored when the request was sent,
+                        // so handlers added or removed in the meantime do not stop delivery to the
+                        // current subscribers.
+                        if (responseHandler is GetDeviceIdResponseHandler)
                         {
-                            OnGetDeviceIdResponse(this, new GetDeviceIdResponseArgs(this, invokeId, userState, xmlDocument.OuterXml));
+                            if (OnGetDeviceIdResponse != null)
+                                OnGetDeviceIdResponse(this, new GetDeviceIdResponseArgs(this, invokeId, userState, xmlDocument.OuterXml));
                             return 1;
                         }
-                        else if (responseHandler == (object)OnReleaseDeviceIdResponse)
+                        else if (responseHandler is ReleaseDeviceIdResponseHandler)
                         {
-                            OnReleaseDeviceIdResponse(this, new ReleaseDeviceIdResponseArgs(this, invokeId, userState, xmlDocument.OuterXml));
+                            if (OnReleaseDeviceIdResponse != null)
+                                OnReleaseDeviceIdResponse(this, new ReleaseDeviceIdResponseArgs(this, invokeId, userState, xmlDocument.OuterXml));
                             return 1;
                         }
                         else
