@@ -26,6 +26,13 @@ namespace Galdevia.ApplicationEnablement.DMCC
         /// stop of the same id is rejected.
         /// </summary>
         private IDictionary<int, bool> ValidMonitors = new Dictionary<int, bool>();
+        private bool RemovePendingMonitorId(int invokeId)
+        {
+            lock (PendingMonitorIds)
+            {
+                return PendingMonitorIds.Remove(invokeId);
+            }
+        }
         internal Media(Device device)
         {
             this.device = device;
@@ -48,7 +55,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 // see this object's state. Exceptions from a listener are logged and do not stop
                 // shutdown.
                 if (OnMediaObjectDeactivatedEvent != null) OnMediaObjectDeactivatedEvent(this, new MediaObjectDeactivatedEventArgs(this, reason, moreInfo));
-                PendingMonitorIds.Clear();
+                lock (PendingMonitorIds) { PendingMonitorIds.Clear(); }
                 ValidMonitors.Clear();
             }
 	        catch (Exception error) {
@@ -168,18 +175,18 @@ namespace Galdevia.ApplicationEnablement.DMCC
 	        {
 		    ServiceProvider.Log.Debug("Media.ChangeMonitor waited too long to aquire lock \r\n");
 	        }
-                // The reply is dispatched with the start-monitor handler, not the change handler.
-                int invokeId = device.getServiceProvider.getXmlProcessor.internalInjectXml(device.getServiceProvider.cxg.getMediaChangeMonitor(monitorRefId, this.device.getDeviceIdAsString, events), this.device.getDeviceIdAsString, userState,this.OnStartMonitorResponse);
+                // The reply is dispatched with the change handler.
+                int invokeId = device.getServiceProvider.getXmlProcessor.internalInjectXml(device.getServiceProvider.cxg.getMediaChangeMonitor(monitorRefId, this.device.getDeviceIdAsString, events), this.device.getDeviceIdAsString, userState,this.OnChangeMonitorResponse);
                 // The pending entry makes the ChangeMonitorFilterResponse acceptable. A negative
                 // id is still recorded, with the value false.
                 if (invokeId >= 0)
                 {
-                    PendingMonitorIds[invokeId] = true;
+                    lock (PendingMonitorIds) { PendingMonitorIds[invokeId] = true; }
                     device.getServiceProvider.InvokeIdToDevice[invokeId] = device;
                 }
                 else
                 {
-                    PendingMonitorIds[invokeId] = false;
+                    lock (PendingMonitorIds) { PendingMonitorIds[invokeId] = false; }
                 }
                 return invokeId;
             }
@@ -235,7 +242,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             // unless its id is in PendingMonitorIds.
             if (invokeId >= 0)
             {
-                PendingMonitorIds[invokeId] = true;
+                lock (PendingMonitorIds) { PendingMonitorIds[invokeId] = true; }
                 // InvokeIdToDevice lets the service provider route the reply for this invoke id
                 // back to this device.
                 device.getServiceProvider.InvokeIdToDevice[invokeId] = device;
@@ -295,9 +302,9 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		}
 
 		// The monitor is looked up through the device that owns it, so a monitor registered on
-		// another device's Media object is removed from that object's set. The id must be present
-		// in MonitorIdToDevice, or the lookup throws before the stop is sent.
-		if (!(device.getServiceProvider.MonitorIdToDevice[monitorIdLong].getPhone.getMedia.ValidMonitors.Remove(monitorIdLong)))
+		// another device's Media object is removed from that object's set. An id missing from
+		// MonitorIdToDevice is rejected like an inactive one before the stop is sent.
+		if (!device.getServiceProvider.MonitorIdToDevice.ContainsKey(monitorIdLong) || !(device.getServiceProvider.MonitorIdToDevice[monitorIdLong].getPhone.getMedia.ValidMonitors.Remove(monitorIdLong)))
 		{
 			// A monitor that was already stopped, or never confirmed, is rejected before any
 			// request is sent.
@@ -840,7 +847,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     // A start reply is accepted only for an invoke id that StartMonitor or
                     // ChangeMonitor recorded. Remove also consumes the entry, so a second reply
                     // with the same id returns 0.
-                    if (!PendingMonitorIds.Remove(invokeId))
+                    if (!RemovePendingMonitorId(invokeId))
                     {
                         return 0;
                     }
@@ -889,7 +896,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 {
                     // Change replies share the pending-id set with start replies. A change reply
                     // whose id was never recorded is left unhandled.
-                    if (!PendingMonitorIds.Remove(invokeId))
+                    if (!RemovePendingMonitorId(invokeId))
                     {
                         return 0;
                     }
@@ -1285,6 +1292,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 }
                 else if (responseHandler == (Object)OnChangeMonitorResponse)
                 {
+                    RemovePendingMonitorId(invokeId);
                     if (this.OnChangeMonitorResponse != null)
                     {
                         this.OnChangeMonitorResponse(this, new ChangeMonitorResponseArgs(this, invokeId, userState, xmlDocument.OuterXml, xmlDocument));
