@@ -265,8 +265,8 @@ namespace Galdevia.ApplicationEnablement.DMCC
         // Internal to the Class
         private Device Device;
         /// <summary>
-        /// Set by a RegisterTerminalResponse with code "1" or a REGISTERED state reply. Cleared by
-        /// unregister responses and by both unregistered and reregistered events.
+        /// Set by a RegisterTerminalResponse with code "1", a REGISTERED state reply or a
+        /// reregistered event. Cleared by unregister responses and by unregistered events.
         /// </summary>
         internal bool registered = false;
         private Media mediaInstance;
@@ -1810,6 +1810,9 @@ namespace Galdevia.ApplicationEnablement.DMCC
                                     case 4:
                                         lampModeItem.LampMode = LampState.Wink;
                                         break;
+                                    case 6:
+                                        lampModeItem.LampMode = LampState.InvertedWink;
+                                        break;
                                     case 7:
                                         lampModeItem.LampMode = LampState.Flash;
                                         break;
@@ -2046,7 +2049,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 if (xmlDocument.DocumentElement.Name == "TerminalReregisteredEvent")
                 {
                     // Reregister Terminal Event
-                    registered = false;
+                    registered = true;
                     if (OnTerminalReregisteredEvent != null)
                     {
                         string monId = "";
@@ -3255,6 +3258,9 @@ namespace Galdevia.ApplicationEnablement.DMCC
                         break;
                     case 4:
                         LampMode = LampState.Wink;
+                        break;
+                    case 6:
+                        LampMode = LampState.InvertedWink;
                         break;
                     case 7:
                         LampMode = LampState.Flash;
