@@ -199,11 +199,11 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 string cmd = cxg.getResetApplicationSessionManagerXmlString(this.SessionId, duration);
                 XmlProc.internalInjectXml(cmd, "", null, this.OnResetApplicationSessionResponse);
 
-                // The session duration is set to 0 when it no longer matches the duration
+                // The session duration is set to the requested value when it no longer matches the duration
                 // requested on this tick, for example after the timer interval changes.
                 if (this.SessionDuration != Convert.ToInt32(duration))
                 {
-                    this.SessionDuration = 0;
+                    this.SessionDuration = Convert.ToInt32(duration);
                 }
 
                 // Incremented only after the request has been injected without an exception. A
