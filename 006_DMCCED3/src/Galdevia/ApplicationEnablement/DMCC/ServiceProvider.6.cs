@@ -138,10 +138,9 @@ namespace Galdevia.ApplicationEnablement.DMCC
                                 
                                 if (phonefeatures != null)
                                 {
-                                    // When messageWaiting is false, the four physical-device flags
-                                    // go into phoneEvents. When it is true, those four flags are
-                                    // not recorded.
-                                    if (!phonefeatures.messageWaiting)
+                                    // The four physical-device flags always go into phoneEvents.
+                                    // When messageWaiting is true, it is also recorded from
+                                    // version 10 on.
                                     {
                                         mle.phoneEvents = new Phone.PhoneEvents(false);
                                         mle.phoneEvents.DisplayUpdatedEvent = phonefeatures.displayUpdated;
@@ -149,7 +148,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                                         mle.phoneEvents.LampModeEvent = phonefeatures.lampMode;
                                         mle.phoneEvents.RingerStatusEvent = phonefeatures.ringerStatus;
                                     }
-                                    else if (DmccProtocolVersion.convertProtocolVersionString(ServProvider.ProtocolVersion) >= 10 && phonefeatures.messageWaiting)
+                                    if (DmccProtocolVersion.convertProtocolVersionString(ServProvider.ProtocolVersion) >= 10 && phonefeatures.messageWaiting)
                                     {
                                         // A null check is needed because later steps can also
                                         // create this object. Whichever step runs first creates
@@ -466,16 +465,17 @@ namespace Galdevia.ApplicationEnablement.DMCC
                             {
                                 mle.thirdPartyCallControlEvents = new ThirdPartyCallController.ThirdPartyCallControlEvents(false);
                                 // Do-not-disturb and forwarding are read from logicalDeviceFeature
-                                // within this block. That filter must therefore be present
-                                // whenever callcontrol is, or these reads throw.
+                                // within this block, and only when that filter is present.
                                 mle.thirdPartyCallControlEvents.ConferenceEvent =getMonListEvent.monitorObjectDataList[outlp].MonitorStartResponse[inrlp].actualMonitorFilter.callcontrol.conferenced;
                                 mle.thirdPartyCallControlEvents.ConnectionClearedEvent = getMonListEvent.monitorObjectDataList[outlp].MonitorStartResponse[inrlp].actualMonitorFilter.callcontrol.connectionCleared;
                                 mle.thirdPartyCallControlEvents.DeliveredEvent = getMonListEvent.monitorObjectDataList[outlp].MonitorStartResponse[inrlp].actualMonitorFilter.callcontrol.delivered;
                                 mle.thirdPartyCallControlEvents.DivertedEvent = getMonListEvent.monitorObjectDataList[outlp].MonitorStartResponse[inrlp].actualMonitorFilter.callcontrol.diverted;
-                                mle.thirdPartyCallControlEvents.DoNotDisturbEvent = getMonListEvent.monitorObjectDataList[outlp].MonitorStartResponse[inrlp].actualMonitorFilter.logicalDeviceFeature.doNotDisturb;
+                                if (getMonListEvent.monitorObjectDataList[outlp].MonitorStartResponse[inrlp].actualMonitorFilter.logicalDeviceFeature != null)
+                                    mle.thirdPartyCallControlEvents.DoNotDisturbEvent = getMonListEvent.monitorObjectDataList[outlp].MonitorStartResponse[inrlp].actualMonitorFilter.logicalDeviceFeature.doNotDisturb;
                                 mle.thirdPartyCallControlEvents.EstablishedEvent = getMonListEvent.monitorObjectDataList[outlp].MonitorStartResponse[inrlp].actualMonitorFilter.callcontrol.established;
                                 mle.thirdPartyCallControlEvents.FailedEvent = getMonListEvent.monitorObjectDataList[outlp].MonitorStartResponse[inrlp].actualMonitorFilter.callcontrol.failed;
-                                mle.thirdPartyCallControlEvents.ForwardingEvent = getMonListEvent.monitorObjectDataList[outlp].MonitorStartResponse[inrlp].actualMonitorFilter.logicalDeviceFeature.forwarding;
+                                if (getMonListEvent.monitorObjectDataList[outlp].MonitorStartResponse[inrlp].actualMonitorFilter.logicalDeviceFeature != null)
+                                    mle.thirdPartyCallControlEvents.ForwardingEvent = getMonListEvent.monitorObjectDataList[outlp].MonitorStartResponse[inrlp].actualMonitorFilter.logicalDeviceFeature.forwarding;
                                 mle.thirdPartyCallControlEvents.HeldEvent = getMonListEvent.monitorObjectDataList[outlp].MonitorStartResponse[inrlp].actualMonitorFilter.callcontrol.held;
                                 mle.thirdPartyCallControlEvents.OriginatedEvent = getMonListEvent.monitorObjectDataList[outlp].MonitorStartResponse[inrlp].actualMonitorFilter.callcontrol.originated;
                                 mle.thirdPartyCallControlEvents.RetrievedEvent = getMonListEvent.monitorObjectDataList[outlp].MonitorStartResponse[inrlp].actualMonitorFilter.callcontrol.retrieved;
