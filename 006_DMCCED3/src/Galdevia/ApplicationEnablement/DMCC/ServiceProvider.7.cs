@@ -354,11 +354,16 @@ namespace Galdevia.ApplicationEnablement.DMCC
             /// <summary>
             /// This builds the response arguments for a TransferMonitorObjects request. Both
             /// session identifiers are read from the XML reply using the schema edition selected by
-            /// the protocol version. Unlike the session id list response, this constructor does not
-            /// look at the error text before deserializing.
+            /// the protocol version. Like the session id list response, this constructor skips
+            /// deserializing when the error text is not empty.
             /// </summary>
             internal TransferMonitorObjectsResponseArgs(ServiceProvider ServProvider, XmlDocument xDoc, Object userState, String error, Int32 invokeId): base(ServProvider, userState, invokeId, error, xDoc)
             {
+                if (error.Length > 0)
+                {
+                    return;
+                }
+
                 /* Convert the xmldocument to object format */
                 if (ServProvider.ProtocolVersion == "http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv4" || DmccProtocolVersion.convertProtocolVersionString(ServProvider.ProtocolVersion) >= 5)
                 {
