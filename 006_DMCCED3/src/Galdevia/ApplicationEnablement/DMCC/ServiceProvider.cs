@@ -339,8 +339,9 @@ namespace Galdevia.ApplicationEnablement.DMCC
 
                     // One pair of matching surrounding quotes is removed. For example, "name = 'x
                     // y'" gives the value "x y". Mixed quotes such as "'x\"" are kept as written.
-                    if ((value.StartsWith("\"") && value.EndsWith("\"")) ||
-                        (value.StartsWith("'") && value.EndsWith("'")))
+                    if (value.Length >= 2 &&
+                        ((value.StartsWith("\"") && value.EndsWith("\"")) ||
+                        (value.StartsWith("'") && value.EndsWith("'"))))
                     {
                         value = value.Substring(1, value.Length - 2);
                     }
@@ -592,7 +593,10 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 // PendingMonitorIds unchanged.
                 if (invokeId >= 0)
                 {
-                    PendingMonitorIds[invokeId] = true;
+                    lock (ClientRequestMutex)
+                    {
+                        PendingMonitorIds[invokeId] = true;
+                    }
                 }
                 return invokeId;
             }
@@ -742,7 +746,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             catch (Exception e)
             {
 
-                throw e;
+                Log.Debug("Exception in ServiceProvider destructor: " + e.Message);
             }
         }
 
