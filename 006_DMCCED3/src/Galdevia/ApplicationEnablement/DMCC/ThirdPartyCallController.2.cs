@@ -50,7 +50,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					// someone else won the race and x3 is thrown away. Writing hb directly instead
 					// could silently drop a handler another thread added at the same moment.
 					x1 = Interlocked.CompareExchange(ref hb, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 			// Unsubscribes using the same compare-and-swap pattern as add. Removing a handler that
 			// was never added leaves hb unchanged and still ends after one pass.
