@@ -794,7 +794,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     throw new ArgumentException("MonitorId (" + MonitorId + ") is not active for Call Control.");
                 } // End if
                 // By this point the id has already been removed from ValidMonitors. If sending the
-                // stop request throws, the id stays removed.
+                // stop request throws, the id is added back.
                 try
                 {
                     // The original string is sent rather than numberedMonitorId, so the message
@@ -809,6 +809,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     // from the parse and the lookup reach the outer catch, which rethrows them
                     // without logging.
                     ServiceProvider.Log.Debug("Exception in StopMonitor (ThirdPartyCallController.cs): " + e.ToString() + "\r\n");
+                    ValidMonitors[numberedMonitorId] = true;
                     throw e;
                 }
             }
