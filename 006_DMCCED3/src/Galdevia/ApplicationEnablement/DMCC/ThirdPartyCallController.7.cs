@@ -536,7 +536,7 @@ namespace Galdevia.ApplicationEnablement.DMCC {
                 get {
                     string it = this.ThirdPtyCallControl.ServiceProvider
                         .getXmlProcessor.getXmlInfo(
-                        "interflowType", this.XmlDocument);
+                        "priority", this.XmlDocument);
                     // Priorities are looked up by their lower-case wire names. A string that does
                     // not match any of them returns Undefined.
                     Hashtable ipHashTable = new Hashtable();
