@@ -357,8 +357,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
         /// Core send path. A request with a response handler gets its user state and handler
         /// recorded under the new invoke id. The injectList entry is set to false, so the reply is
         /// matched but raises no inject-response event. Without a handler, any stale handler under
-        /// a reused id is removed. It returns the invoke id, or -1 if sending failed before an id
-        /// was assigned.
+        /// a reused id is removed. It returns the invoke id, or -1 if sending failed.
         /// </summary>
         internal int internalInjectXml(string request, string deviceId, object userState, object responseHandler)
         {
@@ -373,11 +372,12 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 try
                 {
                     if (XmlLog.IsInfoEnabled) XmlLog.Info("internalInjectXml - before sendRequest lock acquire : \r\nThread Name: " + Thread.CurrentThread.Name + "\r\nXML Request: " + request);
-                    // Waits at most 5000 ms for the socket's send lock. A timeout is only logged,
-                    // and the code continues.
+                    // Waits 5000 ms for the socket's send lock. A timeout is logged, and the code
+                    // then waits until the lock is free.
                     if (!Monitor.TryEnter(socketUtil.SendSynchronization, 5000))
                     {
                         ServiceProvider.Log.Debug("XmlProcessor.internalInjectXml waited too long to aquire lock SessionID:" + SvcProvider.getSessionId + " MThread: " + Thread.CurrentThread.ManagedThreadId + " Mutex:" + socketUtil.SendSynchronization.GetHashCode() + "\r\nXML Request: " + request + "\r\n");
+                        Monitor.Enter(socketUtil.SendSynchronization);
                     }
                     InvokeID = generateInvokeId();
                     if (XmlLog.IsInfoEnabled) XmlLog.Info("internalInjectXml - before sendRequest, using invokeID : " + InvokeID + " \r\nThread Name: " + Thread.CurrentThread.Name + " MThread: " + Thread.CurrentThread.ManagedThreadId + " Mutex:" + socketUtil.SendSynchronization.GetHashCode() + "\r\nXML Request: " + request);
@@ -398,16 +398,20 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 }
                 catch (System.Exception e)
                 {
-                    // Exceptions from sending are logged and swallowed here, so callers see the id
+                    // Exceptions from sending are logged and swallowed here, so callers see -1
                     // and not the error. Only failures outside this block are rethrown.
                     ServiceProvider.Log.Debug("internalInjectXml exception: " + e.ToString() + " \r\n");
+                    injectList.Remove(InvokeID);
+                    userStateList.Remove(InvokeID);
+                    responseHandlerList.Remove(InvokeID);
+                    InvokeID = -1;
                 }
                 finally
                 {
                     try
                     {
-                        // The lock may not be held, either after a TryEnter timeout or when the
-                        // exception came before the lock was taken. The catch below covers that.
+                        // The lock may not be held when the exception came before the lock was
+                        // taken. The catch below covers that.
                         Monitor.Exit(socketUtil.SendSynchronization);
                     }
                     catch (SynchronizationLockException)
@@ -598,6 +602,10 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 catch (System.Exception e)
                 {
                     ServiceProvider.Log.Debug("InjectXml exception: " + e.ToString() + " \r\n");
+                    injectList.Remove(invokeId);
+                    userStateList.Remove(invokeId);
+                    responseHandlerList.Remove(invokeId);
+                    return -1;
                 }
                 finally
                 {
@@ -614,8 +622,8 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 }
 
                 // The sent event is raised after the lock is released, so subscribers run without
-                // holding SendSynchronization. If the send threw, the event still fires, and
-                // invokeId may still be -1.
+                // holding SendSynchronization. If the send threw, -1 is returned and the event
+                // does not fire.
                 if (OnXmlMessageSentEventEvent != null)
                 {
                     OnXmlMessageSentEventEvent(this, new XmlMessageSentEventArgs(request, invokeId));
