@@ -783,6 +783,7 @@ namespace ServiceProvider.Core.Requests
 			}
 		}
 		
+		[System.Xml.Serialization.XmlElementAttribute("lampMode")]
 		public short LampMode {
 			get {
 				return this.lampModeField;
