@@ -221,7 +221,7 @@ namespace UCClient
 			{
 				checked
 				{
-					return Strings.Left(m_Socket.RemoteEndPoint.ToString(), Strings.InStr(m_Socket.RemoteEndPoint.ToString() + ":", ":") - 1);
+					return ((System.Net.IPEndPoint)m_Socket.RemoteEndPoint).Address.ToString();
 				}
 			}
 		}
