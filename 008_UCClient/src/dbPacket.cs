@@ -62,7 +62,9 @@ namespace UCClient
 		protected dbPacket (SerializationInfo info, StreamingContext context) 
 		{
             m_ToStringName = "";
-			m_xNode = XmlHelper.StringToElement(info.GetString("XML"));
+			foreach (SerializationEntry entry in info)
+				if (entry.Name == "XML")
+					m_xNode = XmlHelper.StringToElement((string)entry.Value);
 		}
 
 		[SecurityPermission(SecurityAction.Demand, SerializationFormatter = true)]
@@ -189,6 +191,9 @@ namespace UCClient
         [System.Runtime.CompilerServices.SpecialName]
         public void set_Attribute(string sField, [Optional, DefaultParameterValue(null)] object oDefault, string value)
         {
+            if (m_xNode == null)
+                m_xNode = XmlHelper.CreateElement("xml");
+
             m_xNode.SetAttribute(sField, value == null ? "" : value);
         }
 
