@@ -509,7 +509,7 @@ namespace AesAgentPolling
                 DataStore datastore = new DataStore(Utils.DBConnString);
                 List<XmlDocument> lLoginInfo = datastore.GetTsapiLogins();
                 // Only the first login row is used. An empty list throws here, and the exception
-                // is logged with the fields left unset.
+                // is logged and passed on to the caller.
                 XmlElement xmlLoginInfo = lLoginInfo[0].DocumentElement;
 
                 XmlNode ip = xmlLoginInfo.SelectSingleNode("TsapiServer");
@@ -542,6 +542,7 @@ namespace AesAgentPolling
             {
                 LocalLogInfo lli = new LocalLogInfo("exception-tracking.log", "AesPollingExe", e, null);
                 LocalLog.WriteToLog(lli, false);
+                throw;
             }
         }
 
