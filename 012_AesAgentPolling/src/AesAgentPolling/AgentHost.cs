@@ -239,6 +239,7 @@ namespace AesAgentPolling
             if (firstRunCalled)
                 return;
             firstRunCalled = true;
+            getLastPhysicalDevInfoResDTS = DateTime.Now;
             // The monitor starts before any request goes out, so its timeout covers the whole
             // scan, including replies that never arrive.
             firstAgentScanMonitorThreadObject.Start();
@@ -258,6 +259,7 @@ namespace AesAgentPolling
                 proxies.Clear();
 
             this.scanComplete = false;
+            this.scannedDevsCount = 0;
 
             if (this.allAgentIDs == null)
                 return;
@@ -331,7 +333,7 @@ namespace AesAgentPolling
             }
             // -----------------------------------
             scannedDevsCount++;
-            // Counts replies against the full ID list. The counter is never reset.
+            // Counts replies against the full ID list. The counter is reset when a scan starts.
             if (this.allAgentIDs.Count == this.scannedDevsCount)
             {
                 Console.WriteLine("\n\t* * * LastCall: OnGetDeviceID -> Scan Complete * * * ");
@@ -349,7 +351,6 @@ namespace AesAgentPolling
             {
                 if (this.pollingThreads != null)
                     return;
-            }
             Console.WriteLine("\n\n\t- - - OnLastAgentPolled - - -");
             Console.WriteLine(string.Format("\n\t\t- - - AGENTS found: {0} - - -", AesPollingExe.AgentDevs.AllAgentIDsCount));
             Console.WriteLine("\n\t\t- - - Reporting Bad IDs - - -");
@@ -360,6 +361,7 @@ namespace AesAgentPolling
             pollingThreads = new PollingThreads();
             mainPollingThread = new Thread(new ThreadStart(pollingThreads.AgentStatusThread));
             mainPollingThread.Start();
+            }
         }
 
         /// <summary>
@@ -442,8 +444,8 @@ namespace AesAgentPolling
         /// <summary>
         /// Checks every third of the timeout. It starts polling once no physical-info reply has
         /// arrived for more than 1.1 times the timeout. With 60 s it checks every 20 s and fires
-        /// after a 66 s gap. With no reply at all, the timestamp is still DateTime's default, so
-        /// the first check fires.
+        /// after a 66 s gap. With no reply at all, the gap is counted from the start of the first
+        /// scan.
         /// </summary>
         private void FirstAgentScanMonitorThread()
         {
@@ -558,6 +560,8 @@ namespace AesAgentPolling
                 string qry = "select t.ShortName from UcServer.dbo.Device t where t.ClassType = @devType" +
                 " and upper(EquipmentId) = upper(@equId);";
                 var cmd = SqlTextCommand(qry);
+                try
+                {
                 cmd.Parameters.AddWithValue("@devType", devType ?? string.Empty);
                 cmd.Parameters.AddWithValue("@equId", equId.ToString());
                 // --
@@ -568,6 +572,11 @@ namespace AesAgentPolling
                         while (dataReader.Read())
                             devs.Add(dataReader.GetString(0));
                     }
+                }
+                }
+                finally
+                {
+                    Utils.TryDispose(cmd.Connection);
                 }
                 Utils.TryDispose(cmd);
             }
