@@ -15,11 +15,13 @@ namespace AesAgentPolling
         }
         /// <summary>
         /// Always returns null. The ID list only reaches the two handlers, which print it. Each
-        /// call adds the handlers again, so later replies print once per call.
+        /// call keeps a single subscription of the handlers, so each reply prints once.
         /// </summary>
         public List<string> GetActiveIDs()
         {
+            AesPollingExe.This.DMCC.OnGetDeviceIdListResponse -= DMCC_OnGetDeviceIdListResponse;
             AesPollingExe.This.DMCC.OnGetDeviceIdListResponse += DMCC_OnGetDeviceIdListResponse;
+            AesPollingExe.This.DMCC.OnGetDeviceIdListEvent -= DMCC_OnGetDeviceIdListEvent;
             AesPollingExe.This.DMCC.OnGetDeviceIdListEvent += DMCC_OnGetDeviceIdListEvent;
 
             AesPollingExe.This.DMCC.GetDeviceIdList(null);
