@@ -115,8 +115,8 @@ namespace AesAgentPolling
                 if (lastRecvPoll < recvd)
                     lastRecvPoll = recvd;
                 // Strictly greater: with 100 agents at 1%, minPollsOK is 99, so the burst
-                // completes on the 100th reply.
-                if (burstRecvPolls > minPollsOK)
+                // completes on the 100th reply; with a tolerance of 0, on the last reply.
+                if (burstRecvPolls > minPollsOK || burstRecvPolls >= agentProxiesCount)
                 {
                     burstIsComplete = true;
                     TimeSpan took = DateTime.UtcNow - this.BurstStart;
