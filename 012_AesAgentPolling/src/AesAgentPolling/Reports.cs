@@ -43,6 +43,7 @@ namespace AesAgentPolling
 				$"\n\t* Peak physical memory usage  : {Math.Round(((double)peakWorkingSet)/Mb, 2)} Mb" +
 				$"\n\t* Peak paged memory usage     : {Math.Round(((double)peakPagedMem)/Mb, 2)} Mb" +
 				$"\n\t* Peak virtual memory usage   : {Math.Round(((double)peakVirtualMem)/Mb, 2)} Mb\n";
+			proc.Dispose();
 			return report;
 		}
 		
