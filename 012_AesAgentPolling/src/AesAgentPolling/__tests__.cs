@@ -50,7 +50,8 @@ namespace AesAgentPolling
 			//
 			var filepath = @"C:\Ralvirex\git\test-files\raw-events.txt";
 
-			TextReader reader = File.OpenText(filepath);
+			using (TextReader reader = File.OpenText(filepath))
+			{
 			string strLine = null;
 			while (true)
 			{
@@ -68,6 +69,7 @@ namespace AesAgentPolling
 					filterMatches(strLine);
 				}
 			} // while (true)
+			}
 			
 			Console.WriteLine("the end");
 		}  
