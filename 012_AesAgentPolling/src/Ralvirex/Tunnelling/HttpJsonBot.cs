@@ -71,16 +71,33 @@ namespace Ralvirex.Tunnelling
 
 
         /// <summary>
-        /// rawMsg goes between the quotes without escaping. The literal \t pairs that
-        /// RawEventBuilder.AGEN emits are valid JSON escapes and decode to tabs.
+        /// rawMsg goes between the quotes with quotes, backslashes and control characters escaped.
+        /// The literal \t pairs that RawEventBuilder.AGEN emits are kept as valid JSON escapes and
+        /// decode to tabs.
         /// </summary>
         private string WrapRawMsg(string rawMsg)
         {
             string nowUtcString = DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ss.fffZ");
             string message = "{\"organizationId\":\"" + HttpsTunnel.OrgID + "\",\"event\":\""
-                                + rawMsg + "\",\"adaptor\":\"cloud-connect\",\"producerTimestamp\": \""
+                                + EscapeJsonText(rawMsg) + "\",\"adaptor\":\"cloud-connect\",\"producerTimestamp\": \""
                                 + nowUtcString + "\"}";
             return message;
+        }
+
+        private static string EscapeJsonText(string s)
+        {
+            if (s == null) return s;
+            StringBuilder sb = new StringBuilder(s.Length);
+            for (int i = 0; i < s.Length; i++)
+            {
+                char c = s[i];
+                if (c == '\\' && i + 1 < s.Length && s[i + 1] == 't') { sb.Append("\\t"); i++; }
+                else if (c == '\\') sb.Append("\\\\");
+                else if (c == '"') sb.Append("\\\"");
+                else if (c < ' ') sb.Append("\\u").Append(((int)c).ToString("x4"));
+                else sb.Append(c);
+            }
+            return sb.ToString();
         }
     }
 }
