@@ -43,7 +43,7 @@ namespace Ralvirex.Tunnelling
                         // Keeps the text before the first ':', so "123:abc" gives "123"; text with
                         // no colon is kept whole.
                         strGroupID = xnAgentId.InnerText.Split(':')[0];
-                        newAgentState = "AVAILABLE";
+                        newAgentState = "agentReady";
 
                         break;
 
@@ -53,7 +53,7 @@ namespace Ralvirex.Tunnelling
                         if (xnLOffAgentId == null)
                             throw new NullReferenceException();
 
-                        newAgentState = "LOGGEDOUT";
+                        newAgentState = "agentNull";
 
                         break;
 
