@@ -97,7 +97,7 @@ namespace UCConfig
                 // Tenant logins only get items whose id prefix before the first colon is in this
                 // list, ignoring case. The appended colon makes an id without one use its whole
                 // text, so "Calls" and "Calls:2" both test "Calls".
-                if (Strings.InStr(",Calls,CallHistory,Availability,Sessions,User,Policy,DevicesDE,DevicesDA,DevicesDT,DevicesDG,DevicesDS,DevicesDV,Computers,Mobiles,", Strings.Left(sId, Strings.InStr(sId + ":", ":") - 1), Microsoft.VisualBasic.CompareMethod.Text) == 0) return;
+                if (Strings.InStr(",Calls,CallHistory,Availability,Sessions,User,Policy,DevicesDE,DevicesDA,DevicesDT,DevicesDG,DevicesDS,DevicesDV,Computers,Mobiles,", "," + Strings.Left(sId, Strings.InStr(sId + ":", ":") - 1) + ",", Microsoft.VisualBasic.CompareMethod.Text) == 0) return;
             }
             c.Dock = DockStyle.Top;
             c.Text = basUCConfig.QT(sText);
