@@ -201,16 +201,16 @@ namespace UCClient
         {
             try
             {
-                // The sort produces a new element, so earlier references to the old one, e.g. from
-                // get_XmlElement, keep the old order. Values compare as strings, so "10" sorts
-                // before "9". Any failure, such as a child without sNodeName, is swallowed and
+                // The children are put back in the packet's own element, so earlier references to
+                // it, e.g. from get_XmlElement, see the new order. Values compare as strings, so "10"
+                // sorts before "9". Any failure, such as a child without sNodeName, is swallowed and
                 // leaves the packet unchanged.
                 XDocument xDoc = XDocument.Parse(m_xNode.OuterXml);
                 XElement root = xDoc.Root;
 
                 var orderedElements = xDoc.Root.Elements().OrderBy(x => x.Element(sNodeName).Value);
                 root.ReplaceAll(orderedElements.Select(x => x));
-                m_xNode = XmlHelper.StringToElement(xDoc.ToString());
+                m_xNode.InnerXml = string.Concat(root.Nodes().Select(n => n.ToString(SaveOptions.DisableFormatting)));
             }
             catch (Exception exx)
             {
