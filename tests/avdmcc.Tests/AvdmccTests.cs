@@ -161,6 +161,28 @@ namespace avdmcc.Tests
         }
 
         [Fact]
+        public void StereoSecondaryThatFailsLeavesThePrimaryCallAlone()
+        {
+            using (var rig = new Rig(extra: "<DMCCRecordStereo>1</DMCCRecordStereo>"))
+            {
+                rig.app.WaitFor("Registered recorder phone: 3002");
+                rig.dmcc.Send("call 5551009 2001");
+                rig.dmcc.proc.StandardInput.WriteLine("answer 2001");
+                // 2001 holds before the secondary recorder 3002 is conferenced in, so that fails.
+                rig.dmcc.WaitFor("SingleStepConferenceCall 3001");
+                rig.dmcc.proc.StandardInput.WriteLine("hold 2001");
+                string callId = Regex.Match(rig.rec.WaitFor("call-begin"), "CallId=(\\S+)").Groups[1].Value;
+                rig.app.WaitFor("Clear phone connection for recorder 3002");
+                Assert.Equal(0, rig.app.Count("Sending ork msg: call-end"));
+                // 3002, released, records the next call as primary.
+                rig.dmcc.Send("call 5551010 2002", "answer 2002");
+                rig.rec.WaitFor("call-begin", 2);
+                rig.dmcc.Send("retrieve 2001", "hangup 2001");
+                Assert.EndsWith(": call-end CallId=" + callId, rig.rec.WaitFor("call-end"));
+            }
+        }
+
+        [Fact]
         public void RecordTriggerNeedsMatchingUserData()
         {
             using (var rig = new Rig(extra: "<DMCCRecordTrigger>VIP</DMCCRecordTrigger>"))
