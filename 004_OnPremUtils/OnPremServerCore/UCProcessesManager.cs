@@ -35,6 +35,10 @@ namespace OnPremServerCore
                 {
                     ServerLog.Error("KillUCTelephonies " + p.Id + ": " + ex.Message);
                 }
+                finally
+                {
+                    p.Dispose();
+                }
             }
             return killed;
         }
