@@ -57,6 +57,14 @@ namespace OnPremUtils.Tests
         }
 
         [Fact]
+        public void LocalLogWritesAnEntryWithoutData()
+        {
+            string log = "test-" + Guid.NewGuid().ToString("N") + ".log";
+            Assert.True(new LocalLogInfo(log, "N", null).WriteToLog());
+            Assert.Contains("* N *\nDataObject Type: \n", ReadLog(log));
+        }
+
+        [Fact]
         public void OnPremExceptionKeepsItsTextAndWritesItToFile()
         {
             string text = "written " + Guid.NewGuid();
@@ -96,6 +104,14 @@ namespace OnPremUtils.Tests
             ex.RemoveConnection("c1");
             Assert.Equal("", ex.TryToGetClientNumber("c1"));
             Assert.Throws<ArgumentOutOfRangeException>(() => ex.AddConnectionWithClientNumber("c3", "short"));
+        }
+
+        [Fact]
+        public void AesConferenceClientExtractorReadsANumberAtTheBufferEnd()
+        {
+            var ex = new AesConferenceClientExtractor();
+            ex.AddConnectionWithClientNumber("c1", new string(' ', 596) + "4711");
+            Assert.Equal("4711", ex.TryToGetClientNumber("c1"));
         }
 
         [Fact]
