@@ -854,7 +854,7 @@ namespace CmapiXMLGenerator
 
                             // One fileList element is written per file, in list order, which is
                             // also the order of playback entries in the request.
-                            msg += "<fileList>" + filename + "</fileList>";
+                            msg += "<fileList>" + System.Security.SecurityElement.Escape(filename) + "</fileList>";
                         }
                     }
 
