@@ -1446,10 +1446,12 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     for (int counter = 0; (counter < 6) && (connectionList.Count > counter); counter++)
                     {
                         ThirdPartyCallController.ConnectionListItem item = connectionList[counter];
-                        // getNewConnection is dereferenced without a null check here. The
-                        // conferenced and transferred events check it.
-                        callIds[counter] = item.getNewConnection.getCallId;
-                        deviceIds[counter] = item.getNewConnection.getDeviceIdAsString;
+                        // Connection entries without a new connection leave their slot as "".
+                        if (item.getNewConnection != null)
+                        {
+                            callIds[counter] = item.getNewConnection.getCallId;
+                            deviceIds[counter] = item.getNewConnection.getDeviceIdAsString;
+                        }
                     }
                 }
 
@@ -1874,8 +1876,11 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     for (int counter = 0; (counter < 6) && (connectionList.Count > counter); counter++)
                     {
                         ThirdPartyCallController.ConnectionListItem item = connectionList[counter];
-                        callIds[counter] = item.getNewConnection.getCallId;
-                        deviceIds[counter] = item.getNewConnection.getDeviceIdAsString;
+                        if (item.getNewConnection != null)
+                        {
+                            callIds[counter] = item.getNewConnection.getCallId;
+                            deviceIds[counter] = item.getNewConnection.getDeviceIdAsString;
+                        }
                     }
                 }
 
