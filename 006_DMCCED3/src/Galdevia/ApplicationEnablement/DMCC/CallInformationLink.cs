@@ -587,6 +587,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					return invokeId;
 				}catch(Exception ex){
 					ServiceProvider.Log.Debug("Exception in StopMonitor (CallInformationLink.cs): " + ex.ToString() + "\r\n");
+					ValidMonitors[monId] = true;
 					throw ex;
 				}
 			} catch(Exception ex){
