@@ -641,8 +641,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     throw new System.ArgumentException("MonitorId (" + monitorId + ") is not valid integer.");
                 }
                 // The monitor is removed from ValidMonitors before the stop request is sent. If
-                // sending fails, the monitor still counts as inactive, and a second stop call for
-                // it throws.
+                // sending throws, it is added back, so the stop can be tried again.
                 if (!ValidMonitors.Remove(monitorInt))
                 {
                     throw new System.ArgumentException("MonitorId (" + monitorId + ") is not active for Session Management.");
@@ -656,6 +655,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 catch (Exception e)
                 {
                     Log.Debug("Exception in StopMonitor (CallInformationLink.cs): " + e.ToString() + "\r\n");
+                    ValidMonitors[monitorInt] = true;
                     throw e;
                 }
             }
