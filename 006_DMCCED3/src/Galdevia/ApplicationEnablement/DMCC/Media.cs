@@ -310,6 +310,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 			// request is sent.
 			throw new ArgumentException("monitorId (" + monitorId + ") is not active for Media.");
 		}
+            Device monitorOwner = device.getServiceProvider.MonitorIdToDevice[monitorIdLong];
             try
             {
                 // The id-to-device mapping is dropped before the stop request goes out. Events
@@ -321,7 +322,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 device.getServiceProvider.InvokeIdToDevice[invokeId] = device;
                 return invokeId;
             }
-            catch (Exception error) { ServiceProvider.Log.Debug("Exception in StopMonitor (Media.cs): " + error.ToString() + Environment.NewLine); throw error; }
+            catch (Exception error) { ServiceProvider.Log.Debug("Exception in StopMonitor (Media.cs): " + error.ToString() + Environment.NewLine); monitorOwner.getPhone.getMedia.ValidMonitors[monitorIdLong] = true; device.getServiceProvider.MonitorIdToDevice[monitorIdLong] = monitorOwner; throw error; }
 		}
 		finally
 		{
