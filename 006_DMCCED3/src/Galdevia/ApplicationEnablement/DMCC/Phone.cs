@@ -856,10 +856,11 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 {
                     throw new ArgumentException("monitorId (" + monitorId + ") is not active for Phone.");
                 }
+                Device monitorOwner = getDevice.getServiceProvider.MonitorIdToDevice[monitorNumber];
                 try
                 {
-                    // The mapping is removed before the stop request is sent. If sending fails,
-                    // the monitor is already forgotten locally.
+                    // The mapping is removed before the stop request is sent. If sending throws,
+                    // the monitor is put back.
                     getDevice.getServiceProvider.MonitorIdToDevice.Remove(monitorNumber);
                     string msgStr = getDevice.getServiceProvider.cxg.getMonitorStopMessageXmlString(monitorId);
                     // The stop request carries no device id. Its response is tied back through the
@@ -871,6 +872,8 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 catch (Exception exp)
                 {
                     ServiceProvider.Log.Debug("Exception in StopMonitor (Phone.cs)");
+                    monitorOwner.getPhone.ValidMonitors[monitorNumber] = true;
+                    getDevice.getServiceProvider.MonitorIdToDevice[monitorNumber] = monitorOwner;
                     throw exp;
                 }
             }
