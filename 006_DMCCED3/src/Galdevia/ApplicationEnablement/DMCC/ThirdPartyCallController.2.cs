@@ -72,7 +72,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					// list or the whole new one, never a half-updated list. A handler removed here
 					// may still run once if that copy was taken just before.
 					x1 = Interlocked.CompareExchange(ref hb, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 		}
 		/// <summary>
@@ -96,7 +96,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					// Publishes x3 only if hc still equals the snapshot. A mismatch returns the
 					// newer value into x1 and forces another pass.
 					x1 = Interlocked.CompareExchange(ref hc, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 			// Removal for hc follows the same rules: last occurrence only, null once empty, no
 			// change if value is absent.
@@ -110,7 +110,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					GetForwardingResponseHandler x3 = (GetForwardingResponseHandler)
 						System.Delegate.Remove(x2, value);
 					x1 = Interlocked.CompareExchange(ref hc, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 		}
 		/// <summary>
@@ -135,7 +135,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					// subscribing at the same time overwrite each other, leaving one handler never
 					// called.
 					x1 = Interlocked.CompareExchange(ref hd, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
@@ -147,7 +147,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					SetDoNotDisturbResponseHandler x3 = (SetDoNotDisturbResponseHandler)
 						System.Delegate.Remove(x2, value);
 					x1 = Interlocked.CompareExchange(ref hd, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 		}
 		/// <summary>
@@ -168,7 +168,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					SetForwardingResponseHandler x3 = (SetForwardingResponseHandler)
 						System.Delegate.Combine(x2, value);
 					x1 = Interlocked.CompareExchange(ref he, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
@@ -182,7 +182,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					SetForwardingResponseHandler x3 = (SetForwardingResponseHandler)
 						System.Delegate.Remove(x2, value);
 					x1 = Interlocked.CompareExchange(ref he, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 		}
 
@@ -205,7 +205,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					SnapshotCallResponseHandler x3 = (SnapshotCallResponseHandler)
 						System.Delegate.Combine(x2, value);
 					x1 = Interlocked.CompareExchange(ref hf, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
@@ -220,7 +220,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					// different list instances holding the same handlers still count as a conflict
 					// and cause a retry.
 					x1 = Interlocked.CompareExchange(ref hf, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 		}
 		/// <summary>
@@ -242,7 +242,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					SingleStepConferenceCallResponseHandler x3 = (SingleStepConferenceCallResponseHandler)
 						System.Delegate.Combine(x2, value);
 					x1 = Interlocked.CompareExchange(ref hg, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
@@ -254,7 +254,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					SingleStepConferenceCallResponseHandler x3 = (SingleStepConferenceCallResponseHandler)
 						System.Delegate.Remove(x2, value);
 					x1 = Interlocked.CompareExchange(ref hg, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 		}
 		/// <summary>
@@ -275,7 +275,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					ThirdPartyCallControlChangeMonitorResponseHandler x3 = (ThirdPartyCallControlChangeMonitorResponseHandler)
 						System.Delegate.Combine(x2, value);
 					x1 = Interlocked.CompareExchange(ref hh, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
@@ -287,7 +287,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					ThirdPartyCallControlChangeMonitorResponseHandler x3 = (ThirdPartyCallControlChangeMonitorResponseHandler)
 						System.Delegate.Remove(x2, value);
 					x1 = Interlocked.CompareExchange(ref hh, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 		}
 		/// <summary>
@@ -308,7 +308,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					GetAcdSplitResponseHandler x3 = (GetAcdSplitResponseHandler)
 						System.Delegate.Combine(x2, value);
 					x1 = Interlocked.CompareExchange(ref hi, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 			// Unsubscribing from inside a handler while the event is being raised is allowed. The
 			// running invocation uses its own copy of the list, and the removal affects only later
@@ -323,7 +323,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					GetAcdSplitResponseHandler x3 = (GetAcdSplitResponseHandler)
 						System.Delegate.Remove(x2, value);
 					x1 = Interlocked.CompareExchange(ref hi, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 		}
 
@@ -346,7 +346,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					GetAgentLoginResponseHandler x3 = (GetAgentLoginResponseHandler)
 						System.Delegate.Combine(x2, value);
 					x1 = Interlocked.CompareExchange(ref hj, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
@@ -361,7 +361,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					// holding only B. If a second thread adds C in between, this swap fails, x1
 					// becomes A, B, C, and the retry produces B, C.
 					x1 = Interlocked.CompareExchange(ref hj, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 		}
 		/// <summary>
@@ -381,7 +381,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					GetCallLinkageDataResponseHandler x3 = (GetCallLinkageDataResponseHandler)
 						System.Delegate.Combine(x2, value);
 					x1 = Interlocked.CompareExchange(ref hk, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
@@ -393,7 +393,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					GetCallLinkageDataResponseHandler x3 = (GetCallLinkageDataResponseHandler)
 						System.Delegate.Remove(x2, value);
 					x1 = Interlocked.CompareExchange(ref hk, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 		}
 		/// <summary>
@@ -414,7 +414,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					SelectiveListeningHoldResponseHandler x3 = (SelectiveListeningHoldResponseHandler)
 						System.Delegate.Combine(x2, value);
 					x1 = Interlocked.CompareExchange(ref hl, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
@@ -426,7 +426,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					SelectiveListeningHoldResponseHandler x3 = (SelectiveListeningHoldResponseHandler)
 						System.Delegate.Remove(x2, value);
 					x1 = Interlocked.CompareExchange(ref hl, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 		}
 		/// <summary>
@@ -446,7 +446,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					SelectiveListeningRetrieveResponseHandler x3 = (SelectiveListeningRetrieveResponseHandler)
 						System.Delegate.Combine(x2, value);
 					x1 = Interlocked.CompareExchange(ref hm, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
@@ -458,7 +458,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					SelectiveListeningRetrieveResponseHandler x3 = (SelectiveListeningRetrieveResponseHandler)
 						System.Delegate.Remove(x2, value);
 					x1 = Interlocked.CompareExchange(ref hm, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 		}
 		/// <summary>
@@ -478,7 +478,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					MakePredictiveCallResponseHandler x3 = (MakePredictiveCallResponseHandler)
 						System.Delegate.Combine(x2, value);
 					x1 = Interlocked.CompareExchange(ref hn, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
@@ -490,7 +490,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					MakePredictiveCallResponseHandler x3 = (MakePredictiveCallResponseHandler)
 						System.Delegate.Remove(x2, value);
 					x1 = Interlocked.CompareExchange(ref hn, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 		}
 		/// <summary>
@@ -510,7 +510,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					DirectedPickupResponseHandler x3 = (DirectedPickupResponseHandler)
 						System.Delegate.Combine(x2, value);
 					x1 = Interlocked.CompareExchange(ref ho, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
@@ -522,7 +522,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					DirectedPickupResponseHandler x3 = (DirectedPickupResponseHandler)
 						System.Delegate.Remove(x2, value);
 					x1 = Interlocked.CompareExchange(ref ho, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 		}
 		/// <summary>
@@ -542,7 +542,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					GetAgentStateResponseHandler x3 = (GetAgentStateResponseHandler)
 						System.Delegate.Combine(x2, value);
 					x1 = Interlocked.CompareExchange(ref hp, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
@@ -554,7 +554,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					GetAgentStateResponseHandler x3 = (GetAgentStateResponseHandler)
 						System.Delegate.Remove(x2, value);
 					x1 = Interlocked.CompareExchange(ref hp, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 		}
 		/// <summary>
@@ -574,7 +574,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					SetAgentStateResponseHandler x3 = (SetAgentStateResponseHandler)
 						System.Delegate.Combine(x2, value);
 					x1 = Interlocked.CompareExchange(ref hq, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
@@ -586,7 +586,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					SetAgentStateResponseHandler x3 = (SetAgentStateResponseHandler)
 						System.Delegate.Remove(x2, value);
 					x1 = Interlocked.CompareExchange(ref hq, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 		}
 		/// <summary>
@@ -607,7 +607,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					RouteRegisterResponseHandler x3 = (RouteRegisterResponseHandler)
 						System.Delegate.Combine(x2, value);
 					x1 = Interlocked.CompareExchange(ref hr, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
@@ -619,7 +619,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					RouteRegisterResponseHandler x3 = (RouteRegisterResponseHandler)
 						System.Delegate.Remove(x2, value);
 					x1 = Interlocked.CompareExchange(ref hr, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 		}
 		/// <summary>
@@ -639,7 +639,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					RouteRegisterCancelResponseHandler x3 = (RouteRegisterCancelResponseHandler)
 						System.Delegate.Combine(x2, value);
 					x1 = Interlocked.CompareExchange(ref hs, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
@@ -651,7 +651,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					RouteRegisterCancelResponseHandler x3 = (RouteRegisterCancelResponseHandler)
 						System.Delegate.Remove(x2, value);
 					x1 = Interlocked.CompareExchange(ref hs, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 		}
 		/// <summary>
@@ -671,7 +671,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					RouteSelectResponseHandler x3 = (RouteSelectResponseHandler)
 						System.Delegate.Combine(x2, value);
 					x1 = Interlocked.CompareExchange(ref ht, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
@@ -683,7 +683,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					RouteSelectResponseHandler x3 = (RouteSelectResponseHandler)
 						System.Delegate.Remove(x2, value);
 					x1 = Interlocked.CompareExchange(ref ht, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 		}
 		/// <summary>
@@ -703,7 +703,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					RouteEndResponseHandler x3 = (RouteEndResponseHandler)
 						System.Delegate.Combine(x2, value);
 					x1 = Interlocked.CompareExchange(ref hu, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
@@ -715,7 +715,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					RouteEndResponseHandler x3 = (RouteEndResponseHandler)
 						System.Delegate.Remove(x2, value);
 					x1 = Interlocked.CompareExchange(ref hu, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 		}
 
@@ -741,7 +741,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					CallClearedEventHandeler x3 = (CallClearedEventHandeler)
 						System.Delegate.Combine(x2, value);
 					x1 = Interlocked.CompareExchange(ref hv, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
@@ -755,7 +755,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					// If value was subscribed more than once, only one copy goes per call. Callers
 					// must unsubscribe as many times as they subscribed to stop all deliveries.
 					x1 = Interlocked.CompareExchange(ref hv, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 		}
 
@@ -779,7 +779,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					MonitorStopEventHandeler x3 = (MonitorStopEventHandeler)
 						System.Delegate.Combine(x2, value);
 					x1 = Interlocked.CompareExchange(ref hw, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
@@ -791,7 +791,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					MonitorStopEventHandeler x3 = (MonitorStopEventHandeler)
 						System.Delegate.Remove(x2, value);
 					x1 = Interlocked.CompareExchange(ref hw, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 		}
 		/// <summary>
@@ -815,7 +815,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					QueuedEventHandler x3 = (QueuedEventHandler)System.Delegate.Combine(x2, value);
 					// The swap fails and the loop retries whenever hx moved since the snapshot.
 					x1 = Interlocked.CompareExchange(ref hx, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
@@ -826,7 +826,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					x2 = x1;
 					QueuedEventHandler x3 = (QueuedEventHandler)System.Delegate.Remove(x2, value);
 					x1 = Interlocked.CompareExchange(ref hx, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 		}
 		/// <summary>
@@ -848,7 +848,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					NetworkReachedEventHandler x3 = (NetworkReachedEventHandler)
 						System.Delegate.Combine(x2, value);
 					x1 = Interlocked.CompareExchange(ref hy, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
@@ -860,7 +860,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					NetworkReachedEventHandler x3 = (NetworkReachedEventHandler)
 						System.Delegate.Remove(x2, value);
 					x1 = Interlocked.CompareExchange(ref hy, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 		}
 		/// <summary>
@@ -883,7 +883,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					ServiceInitiatedEventHandler x3 = (ServiceInitiatedEventHandler)
 						System.Delegate.Combine(x2, value);
 					x1 = Interlocked.CompareExchange(ref hz, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
@@ -895,7 +895,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					ServiceInitiatedEventHandler x3 = (ServiceInitiatedEventHandler)
 						System.Delegate.Remove(x2, value);
 					x1 = Interlocked.CompareExchange(ref hz, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 		}
 		/// <summary>
@@ -918,7 +918,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					EnteredDigitsEventHandler x3 = (EnteredDigitsEventHandler)
 						System.Delegate.Combine(x2, value);
 					x1 = Interlocked.CompareExchange(ref ia, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
@@ -930,7 +930,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					EnteredDigitsEventHandler x3 = (EnteredDigitsEventHandler)
 						System.Delegate.Remove(x2, value);
 					x1 = Interlocked.CompareExchange(ref ia, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 		}
 
@@ -955,7 +955,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					AgentLoggedOffEventHandler x3 = (AgentLoggedOffEventHandler)
 						System.Delegate.Combine(x2, value);
 					x1 = Interlocked.CompareExchange(ref ib, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
@@ -967,7 +967,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					AgentLoggedOffEventHandler x3 = (AgentLoggedOffEventHandler)
 						System.Delegate.Remove(x2, value);
 					x1 = Interlocked.CompareExchange(ref ib, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 		}
 		/// <summary>
@@ -990,7 +990,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					AgentLoggedOnEventHandler x3 = (AgentLoggedOnEventHandler)
 						System.Delegate.Combine(x2, value);
 					x1 = Interlocked.CompareExchange(ref ic, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
@@ -1002,7 +1002,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					AgentLoggedOnEventHandler x3 = (AgentLoggedOnEventHandler)
 						System.Delegate.Remove(x2, value);
 					x1 = Interlocked.CompareExchange(ref ic, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 		}
 		/// <summary>
@@ -1025,7 +1025,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					AgentNotReadyEventHandler x3 = (AgentNotReadyEventHandler)
 						System.Delegate.Combine(x2, value);
 					x1 = Interlocked.CompareExchange(ref id, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
@@ -1037,7 +1037,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					AgentNotReadyEventHandler x3 = (AgentNotReadyEventHandler)
 						System.Delegate.Remove(x2, value);
 					x1 = Interlocked.CompareExchange(ref id, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 		}
 		/// <summary>
@@ -1060,7 +1060,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					AgentReadyEventHandler x3 = (AgentReadyEventHandler)
 						System.Delegate.Combine(x2, value);
 					x1 = Interlocked.CompareExchange(ref ie, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
@@ -1072,7 +1072,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					AgentReadyEventHandler x3 = (AgentReadyEventHandler)
 						System.Delegate.Remove(x2, value);
 					x1 = Interlocked.CompareExchange(ref ie, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 		}
 		/// <summary>
@@ -1096,7 +1096,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					AgentWorkingAfterCallEventHandler x3 = (AgentWorkingAfterCallEventHandler)
 						System.Delegate.Combine(x2, value);
 					x1 = Interlocked.CompareExchange(ref ig, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
@@ -1108,7 +1108,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					AgentWorkingAfterCallEventHandler x3 = (AgentWorkingAfterCallEventHandler)
 						System.Delegate.Remove(x2, value);
 					x1 = Interlocked.CompareExchange(ref ig, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 		}
 
@@ -1133,7 +1133,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					RouteRequestEventHandler x3 = (RouteRequestEventHandler)
 						System.Delegate.Combine(x2, value);
 					x1 = Interlocked.CompareExchange(ref ih, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
@@ -1147,7 +1147,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					// After the last handler is removed, ih is null until someone subscribes
 					// again, and Combine starts a fresh list from null.
 					x1 = Interlocked.CompareExchange(ref ih, x3, x2);
-				} while (x1 != x2);
+				} while ((object)x1 != (object)x2);
 			}
 		}
 		#endregion
