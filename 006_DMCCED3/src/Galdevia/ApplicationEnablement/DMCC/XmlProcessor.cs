@@ -656,7 +656,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     prevHandler = handler;
                     InjectXmlResponseHandler newHandler = (InjectXmlResponseHandler)Delegate.Combine(handler, value);
                     handler = System.Threading.Interlocked.CompareExchange(ref OnXmlDataInjectXmlResponseEvent, newHandler, prevHandler);
-                } while (handler != prevHandler);
+                } while ((object)handler != (object)prevHandler);
             }
             remove
             {
@@ -667,7 +667,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     prevHandler = handler;
                     InjectXmlResponseHandler newHandler = (InjectXmlResponseHandler)Delegate.Remove(handler, value);
                     handler = System.Threading.Interlocked.CompareExchange(ref OnXmlDataInjectXmlResponseEvent, newHandler, prevHandler);
-                } while (handler != prevHandler);
+                } while ((object)handler != (object)prevHandler);
             }
         }
 
@@ -683,7 +683,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     prevHandler = handler;
                     XmlMessageSentEventHandler newHandler = (XmlMessageSentEventHandler)Delegate.Combine(handler, value);
                     handler = System.Threading.Interlocked.CompareExchange(ref OnXmlMessageSentEventEvent, newHandler, prevHandler);
-                } while (handler != prevHandler);
+                } while ((object)handler != (object)prevHandler);
             }
             remove
             {
@@ -694,7 +694,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     prevHandler = handler;
                     XmlMessageSentEventHandler newHandler = (XmlMessageSentEventHandler)Delegate.Remove(handler, value);
                     handler = System.Threading.Interlocked.CompareExchange(ref OnXmlMessageSentEventEvent, newHandler, prevHandler);
-                } while (handler != prevHandler);
+                } while ((object)handler != (object)prevHandler);
             }
         }
 
@@ -710,7 +710,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     prevHandler = handler;
                     XmlMessageReceivedEventHandler newHandler = (XmlMessageReceivedEventHandler)Delegate.Combine(handler, value);
                     handler = System.Threading.Interlocked.CompareExchange(ref OnXmlMessageReceivedEventEvent, newHandler, prevHandler);
-                } while (handler != prevHandler);
+                } while ((object)handler != (object)prevHandler);
             }
             remove
             {
@@ -721,7 +721,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     prevHandler = handler;
                     XmlMessageReceivedEventHandler newHandler = (XmlMessageReceivedEventHandler)Delegate.Remove(handler, value);
                     handler = System.Threading.Interlocked.CompareExchange(ref OnXmlMessageReceivedEventEvent, newHandler, prevHandler);
-                } while (handler != prevHandler);
+                } while ((object)handler != (object)prevHandler);
             }
         }
 
@@ -737,7 +737,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     prevHandler = handler;
                     UnhandledXmlMessageEventHandler newHandler = (UnhandledXmlMessageEventHandler)Delegate.Combine(handler, value);
                     handler = System.Threading.Interlocked.CompareExchange(ref OnUnhandledXmlMessageEventEvent, newHandler, prevHandler);
-                } while (handler != prevHandler);
+                } while ((object)handler != (object)prevHandler);
             }
             remove
             {
@@ -748,7 +748,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     prevHandler = handler;
                     UnhandledXmlMessageEventHandler newHandler = (UnhandledXmlMessageEventHandler)Delegate.Remove(handler, value);
                     handler = System.Threading.Interlocked.CompareExchange(ref OnUnhandledXmlMessageEventEvent, newHandler, prevHandler);
-                } while (handler != prevHandler);
+                } while ((object)handler != (object)prevHandler);
             }
         }
 
@@ -764,7 +764,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     prevHandler = handler;
                     XmlProcessorObjectDeactivated newHandler = (XmlProcessorObjectDeactivated)Delegate.Combine(handler, value);
                     handler = System.Threading.Interlocked.CompareExchange(ref shutDownEventHandler, newHandler, prevHandler);
-                } while (handler != prevHandler);
+                } while ((object)handler != (object)prevHandler);
             }
             remove
             {
@@ -775,7 +775,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     prevHandler = handler;
                     XmlProcessorObjectDeactivated newHandler = (XmlProcessorObjectDeactivated)Delegate.Remove(handler, value);
                     handler = System.Threading.Interlocked.CompareExchange(ref shutDownEventHandler, newHandler, prevHandler);
-                } while (handler != prevHandler);
+                } while ((object)handler != (object)prevHandler);
             }
         }
 
