@@ -584,6 +584,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     if (!Monitor.TryEnter(socketUtil.SendSynchronization, 5000))
                     {
                         ServiceProvider.Log.Debug("XmlProcessor.InjectXml waited too long to aquire lock SessionID:" + SvcProvider.getSessionId + " MThread: " + Thread.CurrentThread.ManagedThreadId + " Mutex:" + socketUtil.SendSynchronization.GetHashCode() + "\r\nXML Request: " + request + "\r\n");
+                        Monitor.Enter(socketUtil.SendSynchronization);
                     }
                     invokeId = generateInvokeId();
                     if (XmlLog.IsInfoEnabled) XmlLog.Info("XmlProcessor.InjectXml - before sendRequest, using invokeID : " + invokeId + " \r\nThread Name: " + Thread.CurrentThread.Name + " MThread: " + Thread.CurrentThread.ManagedThreadId + " Mutex:" + socketUtil.SendSynchronization.GetHashCode() + "\r\nXML Request: " + request);
@@ -612,8 +613,8 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     try
                     {
                         // Monitor.Exit throws SynchronizationLockException when this thread does
-                        // not hold the lock, which is the case after TryEnter timed out. The empty
-                        // catch absorbs exactly that case.
+                        // not hold the lock, which is the case when the exception came before the
+                        // lock was taken. The empty catch absorbs exactly that case.
                         Monitor.Exit(socketUtil.SendSynchronization);
                     }
                     catch (SynchronizationLockException)
