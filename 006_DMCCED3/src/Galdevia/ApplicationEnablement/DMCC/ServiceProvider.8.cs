@@ -183,16 +183,12 @@ namespace Galdevia.ApplicationEnablement.DMCC
 
                                 //Physical Device Feature
                                 DMCCED5.PhysicalDeviceFeatureEvents physicalDeviceFeature = TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].MonitorStartResponse[j].actualMonitorFilter.physicalDeviceFeature;
-                                // Phone events come from the physical device feature filter only
-                                // when messageWaiting is false.
+                                // Phone events come from the physical device feature filter.
                                 if (physicalDeviceFeature != null)
                                 {
-                                    // With messageWaiting false, the four phone flags are copied.
-                                    // With it true at version 10 or later, only
-                                    // MessageWaitingEvent is recorded, on the third-party events.
-                                    // With it true below version 10, nothing from this filter is
-                                    // kept.
-                                    if (physicalDeviceFeature.messageWaiting == false)
+                                    // The four phone flags are always copied. With messageWaiting
+                                    // true at version 10 or later, MessageWaitingEvent is also
+                                    // recorded, on the third-party events.
                                     {
                                         transferObjectsResponse2.phoneEvents = new Phone.PhoneEvents(false);
                                         transferObjectsResponse2.phoneEvents.DisplayUpdatedEvent = physicalDeviceFeature.displayUpdated;
@@ -200,7 +196,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                                         transferObjectsResponse2.phoneEvents.LampModeEvent = physicalDeviceFeature.lampMode;
                                         transferObjectsResponse2.phoneEvents.RingerStatusEvent = physicalDeviceFeature.ringerStatus;
                                     }
-                                    else if (DmccProtocolVersion.convertProtocolVersionString(ServProvider.ProtocolVersion) >= 10 && physicalDeviceFeature.messageWaiting == true)
+                                    if (DmccProtocolVersion.convertProtocolVersionString(ServProvider.ProtocolVersion) >= 10 && physicalDeviceFeature.messageWaiting == true)
                                     {
                                         // The null checks on thirdPartyCallControlEvents allow
                                         // several filters to add to one object. The object created
@@ -444,7 +440,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 
                                 //Physical Device Feature
                                 DMCCED5.PhysicalDeviceFeatureEvents physicalDeviceFeature = TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].MonitorStartResponse[j].actualMonitorFilter.physicalDeviceFeature;
-                                // Unlike edition 5, the phone flags here are copied without any
+                                // As in edition 5, the phone flags here are copied without any
                                 // messageWaiting condition.
                                 if (physicalDeviceFeature != null)
                                 {
@@ -470,8 +466,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                                 //CallControl
                                 DMCCED5.CallControlEvents callControl = TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].MonitorStartResponse[j].actualMonitorFilter.callcontrol;
                                 // In edition 3 the logical device flags are read only inside this
-                                // block. Their filter is dereferenced here without its own null
-                                // check.
+                                // block, and only when their filter is present.
                                 if (callControl != null)
                                 {
                                     transferObjectsResponse.thirdPartyCallControlEvents = new ThirdPartyCallController.ThirdPartyCallControlEvents(false);
@@ -481,13 +476,15 @@ namespace Galdevia.ApplicationEnablement.DMCC
                                     transferObjectsResponse.thirdPartyCallControlEvents.DivertedEvent = TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].MonitorStartResponse[j].actualMonitorFilter.callcontrol.diverted;
 
                                     //LogDevFeature
-                                    transferObjectsResponse.thirdPartyCallControlEvents.DoNotDisturbEvent = TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].MonitorStartResponse[j].actualMonitorFilter.logicalDeviceFeature.doNotDisturb;
+                                    if (TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].MonitorStartResponse[j].actualMonitorFilter.logicalDeviceFeature != null)
+                                        transferObjectsResponse.thirdPartyCallControlEvents.DoNotDisturbEvent = TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].MonitorStartResponse[j].actualMonitorFilter.logicalDeviceFeature.doNotDisturb;
 
                                     transferObjectsResponse.thirdPartyCallControlEvents.EstablishedEvent = TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].MonitorStartResponse[j].actualMonitorFilter.callcontrol.established;
                                     transferObjectsResponse.thirdPartyCallControlEvents.FailedEvent = TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].MonitorStartResponse[j].actualMonitorFilter.callcontrol.failed;
 
                                     //LogDevFeature
-                                    transferObjectsResponse.thirdPartyCallControlEvents.ForwardingEvent = TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].MonitorStartResponse[j].actualMonitorFilter.logicalDeviceFeature.forwarding;
+                                    if (TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].MonitorStartResponse[j].actualMonitorFilter.logicalDeviceFeature != null)
+                                        transferObjectsResponse.thirdPartyCallControlEvents.ForwardingEvent = TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].MonitorStartResponse[j].actualMonitorFilter.logicalDeviceFeature.forwarding;
 
                                     transferObjectsResponse.thirdPartyCallControlEvents.HeldEvent = TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].MonitorStartResponse[j].actualMonitorFilter.callcontrol.held;
                                     transferObjectsResponse.thirdPartyCallControlEvents.OriginatedEvent = TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].MonitorStartResponse[j].actualMonitorFilter.callcontrol.originated;
