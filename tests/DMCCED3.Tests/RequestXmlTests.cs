@@ -61,6 +61,12 @@ namespace DMCCED3.Tests
                     return cxg.getMonitorStopMessageXmlString("55");
                 case "StopApplicationSession":
                     return cxg.getStopApplicationSessionXmlString("SESSION-7", "normal");
+                case "RedirectMedia":
+                    return cxg.getRedirectMediaString(new Phone.MediaInfo(), false, "3001:cm1::0");
+                case "DeleteMessage":
+                    return cxg.getDeleteMessageXmlString("Q&A");
+                case "PlayMessage":
+                    return cxg.getPlayMessageXmlString(new List<string> { "Q&A" }, "3001:cm1::0");
             }
             throw new ArgumentException(request);
         }
@@ -79,6 +85,9 @@ namespace DMCCED3.Tests
         [InlineData("ClearConnection", "ClearConnection", Csta, new[] { "3001:cm1::0", "417" })]
         [InlineData("MonitorStop", "MonitorStop", Csta, new[] { "55" })]
         [InlineData("StopApplicationSession", "StopApplicationSession", Session, new[] { "SESSION-7", "normal" })]
+        [InlineData("RedirectMedia", "RedirectMediaRequest", Galdevia, new[] { "3001:cm1::0" })]
+        [InlineData("DeleteMessage", "DeleteMessage", Csta, new[] { "Q&amp;A.wav" })]
+        [InlineData("PlayMessage", "PlayMessage", Csta, new[] { "3001:cm1::0", "Q&amp;A.wav" })]
         public void Request_is_well_formed_xml_with_its_values(string request, string root, string ns, string[] values)
         {
             string xml = Build(request);
