@@ -37,6 +37,25 @@ namespace DMCCED3.Tests
         }
 
         [Fact]
+        public void Delivered_event_reports_the_look_ahead_priority()
+        {
+            ServiceProvider sp = new ServiceProvider();
+            ThirdPartyCallController.DeliveredEventEventArgs seen = null;
+            sp.getThirdPartyCallController.OnDeliveredEvent += (sender, e) => seen = e;
+
+            Deliver(sp, "<csta:DeliveredEvent xmlns:csta=\"http://www.ecma-international.org/standards/ecma-323/csta/ed3\">"
+                + "<csta:monitorCrossRefID>12</csta:monitorCrossRefID>"
+                + "<csta:connection><csta:callID>417</csta:callID><csta:deviceID>2001:cm1::0</csta:deviceID></csta:connection>"
+                + "<csta:cause>normal</csta:cause><csta:extensions><csta:privateData><csta:private>"
+                + "<lookAheadInfo xmlns=\"http://www.galdevia.com/csta\"><type>vectoringInterflow</type><priority>high</priority>"
+                + "<hours>0</hours><minutes>1</minutes><seconds>30</seconds></lookAheadInfo>"
+                + "</csta:private></csta:privateData></csta:extensions></csta:DeliveredEvent>", 9999);
+
+            Assert.NotNull(seen);
+            Assert.Equal(ThirdPartyCallController.LookAheadInfo.InterflowPriority.High, seen.getLookAheadInfo.getInterflowPriority);
+        }
+
+        [Fact]
         public void GetPhysicalDeviceInformation_reply_reaches_its_response_event()
         {
             ServiceProvider sp = new ServiceProvider();
