@@ -624,6 +624,8 @@ namespace AesAgentPolling
             List<object[]> res = null;
             string query = "select * from UcServer.dbo.Equipment;";
             var cmd = SqlTextCommand(query);
+            try
+            {
             using (var dataReader = cmd.ExecuteReader(System.Data.CommandBehavior.CloseConnection))
             {
                 if (dataReader.HasRows)
@@ -636,6 +638,11 @@ namespace AesAgentPolling
                         res.Add(row);
                     }
                 }
+            }
+            }
+            finally
+            {
+                Utils.TryDispose(cmd.Connection);
             }
             Utils.TryDispose(cmd);
             return res;
