@@ -64,6 +64,14 @@ namespace AesAgentPolling.Tests
         }
 
         [Fact]
+        public void LogOnAndLogOffEventsCarryTheirStates()
+        {
+            Assert.EndsWith(@"\tAGEN\t5001\tAVAILABLE\t300\t",
+                RawEventBuilder.AGEN("<AgentLoggedOnEvent><agentID>5001</agentID><acdGroup>300:S8800</acdGroup></AgentLoggedOnEvent>"));
+            Assert.EndsWith(@"\tAGEN\t\tLOGGEDOUT\t\t", RawEventBuilder.AGEN("<AgentLoggedOffEvent><acdGroup>300</acdGroup></AgentLoggedOffEvent>"));
+        }
+
+        [Fact]
         public void BurstSizingFollowsTheAgentCount()
         {
             SetAgents(3);
