@@ -98,6 +98,18 @@ namespace AesAgentPolling.Tests
         }
 
         [Fact]
+        public void BurstWithoutToleranceCompletesOnTheLastReply()
+        {
+            SetAgents(2);
+            PollBurst.dropedPollsTolerance = 0;
+            PollBurst burst = PollBurst.GetNewPollBurst();
+            burst.IncBurstRecvPolls();
+            Assert.False(burst.BurstIsComplete);
+            burst.IncBurstRecvPolls();
+            Assert.True(burst.BurstIsComplete);
+        }
+
+        [Fact]
         public void StatsReportsGoToTheirLogs()
         {
             SetAgents(2);
