@@ -64,6 +64,14 @@ namespace AesAgentPolling.Tests
         }
 
         [Fact]
+        public void LogOnAndLogOffEventsCarryTheirStates()
+        {
+            Assert.EndsWith(@"\tAGEN\t5001\tAVAILABLE\t300\t",
+                RawEventBuilder.AGEN("<AgentLoggedOnEvent><agentID>5001</agentID><acdGroup>300:S8800</acdGroup></AgentLoggedOnEvent>"));
+            Assert.EndsWith(@"\tAGEN\t\tLOGGEDOUT\t\t", RawEventBuilder.AGEN("<AgentLoggedOffEvent><acdGroup>300</acdGroup></AgentLoggedOffEvent>"));
+        }
+
+        [Fact]
         public void BurstSizingFollowsTheAgentCount()
         {
             SetAgents(3);
@@ -84,6 +92,18 @@ namespace AesAgentPolling.Tests
             SetAgents(250);
             burst = PollBurst.GetNewPollBurst();
             for (int i = 0; i < 248; i++) burst.IncBurstRecvPolls();
+            Assert.False(burst.BurstIsComplete);
+            burst.IncBurstRecvPolls();
+            Assert.True(burst.BurstIsComplete);
+        }
+
+        [Fact]
+        public void BurstWithoutToleranceCompletesOnTheLastReply()
+        {
+            SetAgents(2);
+            PollBurst.dropedPollsTolerance = 0;
+            PollBurst burst = PollBurst.GetNewPollBurst();
+            burst.IncBurstRecvPolls();
             Assert.False(burst.BurstIsComplete);
             burst.IncBurstRecvPolls();
             Assert.True(burst.BurstIsComplete);

@@ -1446,10 +1446,12 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     for (int counter = 0; (counter < 6) && (connectionList.Count > counter); counter++)
                     {
                         ThirdPartyCallController.ConnectionListItem item = connectionList[counter];
-                        // getNewConnection is dereferenced without a null check here. The
-                        // conferenced and transferred events check it.
-                        callIds[counter] = item.getNewConnection.getCallId;
-                        deviceIds[counter] = item.getNewConnection.getDeviceIdAsString;
+                        // Connection entries without a new connection leave their slot as "".
+                        if (item.getNewConnection != null)
+                        {
+                            callIds[counter] = item.getNewConnection.getCallId;
+                            deviceIds[counter] = item.getNewConnection.getDeviceIdAsString;
+                        }
                     }
                 }
 
@@ -1730,8 +1732,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 }
                 ThirdPartyCallController.ChangeMonitorResponseArgs e = (ThirdPartyCallController.ChangeMonitorResponseArgs)message;
                 // One reply carries exactly one filter kind. Device filters are tried first, then
-                // per-call filters. Otherwise the calls-via-device filter is assumed and read
-                // without a null check.
+                // per-call filters. Otherwise the calls-via-device filter is read when present.
                 if (e.getEvents != null)
                 {
 
@@ -1762,8 +1763,13 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 else if (e.getPerCallEvents != null)
                 {
 
-                    // The per-call and calls-via-device forms raise their own events. They are not
-                    // checked for subscribers, unlike TpccChangeMonitorResponseEvent.
+                    // The per-call and calls-via-device forms raise their own events, each checked
+                    // for subscribers.
+                    if (null == TpccPerCallChangeMonitorResponseEvent)
+                    {
+                        DebugShow("TpccPerCallChangeMonitorResponseEvent is null");
+                        return;
+                    }
                     TpccPerCallChangeMonitorResponseEvent
                     (e.getInvokeId,
                         e.getPerCallEvents.CallClearedEvent,
@@ -1786,6 +1792,11 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 else
                 {
 
+                    if (null == TpccCallsViaDeviceChangeMonitorResponseEvent || null == e.getCallsViaDeviceEvents)
+                    {
+                        DebugShow("TpccCallsViaDeviceChangeMonitorResponseEvent is null or no filter");
+                        return;
+                    }
                     TpccCallsViaDeviceChangeMonitorResponseEvent
                     (e.getInvokeId,
                         e.getCallsViaDeviceEvents.CallClearedEvent,
@@ -1865,8 +1876,11 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     for (int counter = 0; (counter < 6) && (connectionList.Count > counter); counter++)
                     {
                         ThirdPartyCallController.ConnectionListItem item = connectionList[counter];
-                        callIds[counter] = item.getNewConnection.getCallId;
-                        deviceIds[counter] = item.getNewConnection.getDeviceIdAsString;
+                        if (item.getNewConnection != null)
+                        {
+                            callIds[counter] = item.getNewConnection.getCallId;
+                            deviceIds[counter] = item.getNewConnection.getDeviceIdAsString;
+                        }
                     }
                 }
 

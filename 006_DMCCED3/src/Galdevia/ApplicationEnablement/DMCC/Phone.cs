@@ -265,8 +265,8 @@ namespace Galdevia.ApplicationEnablement.DMCC
         // Internal to the Class
         private Device Device;
         /// <summary>
-        /// Set by a RegisterTerminalResponse with code "1" or a REGISTERED state reply. Cleared by
-        /// unregister responses and by both unregistered and reregistered events.
+        /// Set by a RegisterTerminalResponse with code "1", a REGISTERED state reply or a
+        /// reregistered event. Cleared by unregister responses and by unregistered events.
         /// </summary>
         internal bool registered = false;
         private Media mediaInstance;
@@ -856,10 +856,11 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 {
                     throw new ArgumentException("monitorId (" + monitorId + ") is not active for Phone.");
                 }
+                Device monitorOwner = getDevice.getServiceProvider.MonitorIdToDevice[monitorNumber];
                 try
                 {
-                    // The mapping is removed before the stop request is sent. If sending fails,
-                    // the monitor is already forgotten locally.
+                    // The mapping is removed before the stop request is sent. If sending throws,
+                    // the monitor is put back.
                     getDevice.getServiceProvider.MonitorIdToDevice.Remove(monitorNumber);
                     string msgStr = getDevice.getServiceProvider.cxg.getMonitorStopMessageXmlString(monitorId);
                     // The stop request carries no device id. Its response is tied back through the
@@ -871,6 +872,8 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 catch (Exception exp)
                 {
                     ServiceProvider.Log.Debug("Exception in StopMonitor (Phone.cs)");
+                    monitorOwner.getPhone.ValidMonitors[monitorNumber] = true;
+                    getDevice.getServiceProvider.MonitorIdToDevice[monitorNumber] = monitorOwner;
                     throw exp;
                 }
             }
@@ -1810,6 +1813,9 @@ namespace Galdevia.ApplicationEnablement.DMCC
                                     case 4:
                                         lampModeItem.LampMode = LampState.Wink;
                                         break;
+                                    case 6:
+                                        lampModeItem.LampMode = LampState.InvertedWink;
+                                        break;
                                     case 7:
                                         lampModeItem.LampMode = LampState.Flash;
                                         break;
@@ -2046,7 +2052,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 if (xmlDocument.DocumentElement.Name == "TerminalReregisteredEvent")
                 {
                     // Reregister Terminal Event
-                    registered = false;
+                    registered = true;
                     if (OnTerminalReregisteredEvent != null)
                     {
                         string monId = "";
@@ -3255,6 +3261,9 @@ namespace Galdevia.ApplicationEnablement.DMCC
                         break;
                     case 4:
                         LampMode = LampState.Wink;
+                        break;
+                    case 6:
+                        LampMode = LampState.InvertedWink;
                         break;
                     case 7:
                         LampMode = LampState.Flash;

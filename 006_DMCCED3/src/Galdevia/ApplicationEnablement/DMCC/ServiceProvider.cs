@@ -339,8 +339,9 @@ namespace Galdevia.ApplicationEnablement.DMCC
 
                     // One pair of matching surrounding quotes is removed. For example, "name = 'x
                     // y'" gives the value "x y". Mixed quotes such as "'x\"" are kept as written.
-                    if ((value.StartsWith("\"") && value.EndsWith("\"")) ||
-                        (value.StartsWith("'") && value.EndsWith("'")))
+                    if (value.Length >= 2 &&
+                        ((value.StartsWith("\"") && value.EndsWith("\"")) ||
+                        (value.StartsWith("'") && value.EndsWith("'"))))
                     {
                         value = value.Substring(1, value.Length - 2);
                     }
@@ -592,7 +593,10 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 // PendingMonitorIds unchanged.
                 if (invokeId >= 0)
                 {
-                    PendingMonitorIds[invokeId] = true;
+                    lock (ClientRequestMutex)
+                    {
+                        PendingMonitorIds[invokeId] = true;
+                    }
                 }
                 return invokeId;
             }
@@ -637,8 +641,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     throw new System.ArgumentException("MonitorId (" + monitorId + ") is not valid integer.");
                 }
                 // The monitor is removed from ValidMonitors before the stop request is sent. If
-                // sending fails, the monitor still counts as inactive, and a second stop call for
-                // it throws.
+                // sending throws, it is added back, so the stop can be tried again.
                 if (!ValidMonitors.Remove(monitorInt))
                 {
                     throw new System.ArgumentException("MonitorId (" + monitorId + ") is not active for Session Management.");
@@ -652,6 +655,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 catch (Exception e)
                 {
                     Log.Debug("Exception in StopMonitor (CallInformationLink.cs): " + e.ToString() + "\r\n");
+                    ValidMonitors[monitorInt] = true;
                     throw e;
                 }
             }
@@ -742,7 +746,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             catch (Exception e)
             {
 
-                throw e;
+                Log.Debug("Exception in ServiceProvider destructor: " + e.Message);
             }
         }
 

@@ -357,8 +357,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
         /// Core send path. A request with a response handler gets its user state and handler
         /// recorded under the new invoke id. The injectList entry is set to false, so the reply is
         /// matched but raises no inject-response event. Without a handler, any stale handler under
-        /// a reused id is removed. It returns the invoke id, or -1 if sending failed before an id
-        /// was assigned.
+        /// a reused id is removed. It returns the invoke id, or -1 if sending failed.
         /// </summary>
         internal int internalInjectXml(string request, string deviceId, object userState, object responseHandler)
         {
@@ -373,11 +372,12 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 try
                 {
                     if (XmlLog.IsInfoEnabled) XmlLog.Info("internalInjectXml - before sendRequest lock acquire : \r\nThread Name: " + Thread.CurrentThread.Name + "\r\nXML Request: " + request);
-                    // Waits at most 5000 ms for the socket's send lock. A timeout is only logged,
-                    // and the code continues.
+                    // Waits 5000 ms for the socket's send lock. A timeout is logged, and the code
+                    // then waits until the lock is free.
                     if (!Monitor.TryEnter(socketUtil.SendSynchronization, 5000))
                     {
                         ServiceProvider.Log.Debug("XmlProcessor.internalInjectXml waited too long to aquire lock SessionID:" + SvcProvider.getSessionId + " MThread: " + Thread.CurrentThread.ManagedThreadId + " Mutex:" + socketUtil.SendSynchronization.GetHashCode() + "\r\nXML Request: " + request + "\r\n");
+                        Monitor.Enter(socketUtil.SendSynchronization);
                     }
                     InvokeID = generateInvokeId();
                     if (XmlLog.IsInfoEnabled) XmlLog.Info("internalInjectXml - before sendRequest, using invokeID : " + InvokeID + " \r\nThread Name: " + Thread.CurrentThread.Name + " MThread: " + Thread.CurrentThread.ManagedThreadId + " Mutex:" + socketUtil.SendSynchronization.GetHashCode() + "\r\nXML Request: " + request);
@@ -398,16 +398,20 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 }
                 catch (System.Exception e)
                 {
-                    // Exceptions from sending are logged and swallowed here, so callers see the id
+                    // Exceptions from sending are logged and swallowed here, so callers see -1
                     // and not the error. Only failures outside this block are rethrown.
                     ServiceProvider.Log.Debug("internalInjectXml exception: " + e.ToString() + " \r\n");
+                    injectList.Remove(InvokeID);
+                    userStateList.Remove(InvokeID);
+                    responseHandlerList.Remove(InvokeID);
+                    InvokeID = -1;
                 }
                 finally
                 {
                     try
                     {
-                        // The lock may not be held, either after a TryEnter timeout or when the
-                        // exception came before the lock was taken. The catch below covers that.
+                        // The lock may not be held when the exception came before the lock was
+                        // taken. The catch below covers that.
                         Monitor.Exit(socketUtil.SendSynchronization);
                     }
                     catch (SynchronizationLockException)
@@ -580,6 +584,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     if (!Monitor.TryEnter(socketUtil.SendSynchronization, 5000))
                     {
                         ServiceProvider.Log.Debug("XmlProcessor.InjectXml waited too long to aquire lock SessionID:" + SvcProvider.getSessionId + " MThread: " + Thread.CurrentThread.ManagedThreadId + " Mutex:" + socketUtil.SendSynchronization.GetHashCode() + "\r\nXML Request: " + request + "\r\n");
+                        Monitor.Enter(socketUtil.SendSynchronization);
                     }
                     invokeId = generateInvokeId();
                     if (XmlLog.IsInfoEnabled) XmlLog.Info("XmlProcessor.InjectXml - before sendRequest, using invokeID : " + invokeId + " \r\nThread Name: " + Thread.CurrentThread.Name + " MThread: " + Thread.CurrentThread.ManagedThreadId + " Mutex:" + socketUtil.SendSynchronization.GetHashCode() + "\r\nXML Request: " + request);
@@ -598,14 +603,18 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 catch (System.Exception e)
                 {
                     ServiceProvider.Log.Debug("InjectXml exception: " + e.ToString() + " \r\n");
+                    injectList.Remove(invokeId);
+                    userStateList.Remove(invokeId);
+                    responseHandlerList.Remove(invokeId);
+                    return -1;
                 }
                 finally
                 {
                     try
                     {
                         // Monitor.Exit throws SynchronizationLockException when this thread does
-                        // not hold the lock, which is the case after TryEnter timed out. The empty
-                        // catch absorbs exactly that case.
+                        // not hold the lock, which is the case when the exception came before the
+                        // lock was taken. The empty catch absorbs exactly that case.
                         Monitor.Exit(socketUtil.SendSynchronization);
                     }
                     catch (SynchronizationLockException)
@@ -614,8 +623,8 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 }
 
                 // The sent event is raised after the lock is released, so subscribers run without
-                // holding SendSynchronization. If the send threw, the event still fires, and
-                // invokeId may still be -1.
+                // holding SendSynchronization. If the send threw, -1 is returned and the event
+                // does not fire.
                 if (OnXmlMessageSentEventEvent != null)
                 {
                     OnXmlMessageSentEventEvent(this, new XmlMessageSentEventArgs(request, invokeId));
@@ -648,7 +657,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     prevHandler = handler;
                     InjectXmlResponseHandler newHandler = (InjectXmlResponseHandler)Delegate.Combine(handler, value);
                     handler = System.Threading.Interlocked.CompareExchange(ref OnXmlDataInjectXmlResponseEvent, newHandler, prevHandler);
-                } while (handler != prevHandler);
+                } while ((object)handler != (object)prevHandler);
             }
             remove
             {
@@ -659,7 +668,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     prevHandler = handler;
                     InjectXmlResponseHandler newHandler = (InjectXmlResponseHandler)Delegate.Remove(handler, value);
                     handler = System.Threading.Interlocked.CompareExchange(ref OnXmlDataInjectXmlResponseEvent, newHandler, prevHandler);
-                } while (handler != prevHandler);
+                } while ((object)handler != (object)prevHandler);
             }
         }
 
@@ -675,7 +684,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     prevHandler = handler;
                     XmlMessageSentEventHandler newHandler = (XmlMessageSentEventHandler)Delegate.Combine(handler, value);
                     handler = System.Threading.Interlocked.CompareExchange(ref OnXmlMessageSentEventEvent, newHandler, prevHandler);
-                } while (handler != prevHandler);
+                } while ((object)handler != (object)prevHandler);
             }
             remove
             {
@@ -686,7 +695,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     prevHandler = handler;
                     XmlMessageSentEventHandler newHandler = (XmlMessageSentEventHandler)Delegate.Remove(handler, value);
                     handler = System.Threading.Interlocked.CompareExchange(ref OnXmlMessageSentEventEvent, newHandler, prevHandler);
-                } while (handler != prevHandler);
+                } while ((object)handler != (object)prevHandler);
             }
         }
 
@@ -702,7 +711,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     prevHandler = handler;
                     XmlMessageReceivedEventHandler newHandler = (XmlMessageReceivedEventHandler)Delegate.Combine(handler, value);
                     handler = System.Threading.Interlocked.CompareExchange(ref OnXmlMessageReceivedEventEvent, newHandler, prevHandler);
-                } while (handler != prevHandler);
+                } while ((object)handler != (object)prevHandler);
             }
             remove
             {
@@ -713,7 +722,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     prevHandler = handler;
                     XmlMessageReceivedEventHandler newHandler = (XmlMessageReceivedEventHandler)Delegate.Remove(handler, value);
                     handler = System.Threading.Interlocked.CompareExchange(ref OnXmlMessageReceivedEventEvent, newHandler, prevHandler);
-                } while (handler != prevHandler);
+                } while ((object)handler != (object)prevHandler);
             }
         }
 
@@ -729,7 +738,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     prevHandler = handler;
                     UnhandledXmlMessageEventHandler newHandler = (UnhandledXmlMessageEventHandler)Delegate.Combine(handler, value);
                     handler = System.Threading.Interlocked.CompareExchange(ref OnUnhandledXmlMessageEventEvent, newHandler, prevHandler);
-                } while (handler != prevHandler);
+                } while ((object)handler != (object)prevHandler);
             }
             remove
             {
@@ -740,7 +749,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     prevHandler = handler;
                     UnhandledXmlMessageEventHandler newHandler = (UnhandledXmlMessageEventHandler)Delegate.Remove(handler, value);
                     handler = System.Threading.Interlocked.CompareExchange(ref OnUnhandledXmlMessageEventEvent, newHandler, prevHandler);
-                } while (handler != prevHandler);
+                } while ((object)handler != (object)prevHandler);
             }
         }
 
@@ -756,7 +765,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     prevHandler = handler;
                     XmlProcessorObjectDeactivated newHandler = (XmlProcessorObjectDeactivated)Delegate.Combine(handler, value);
                     handler = System.Threading.Interlocked.CompareExchange(ref shutDownEventHandler, newHandler, prevHandler);
-                } while (handler != prevHandler);
+                } while ((object)handler != (object)prevHandler);
             }
             remove
             {
@@ -767,7 +776,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     prevHandler = handler;
                     XmlProcessorObjectDeactivated newHandler = (XmlProcessorObjectDeactivated)Delegate.Remove(handler, value);
                     handler = System.Threading.Interlocked.CompareExchange(ref shutDownEventHandler, newHandler, prevHandler);
-                } while (handler != prevHandler);
+                } while ((object)handler != (object)prevHandler);
             }
         }
 
