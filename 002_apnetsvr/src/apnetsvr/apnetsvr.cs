@@ -568,8 +568,7 @@ namespace apnetsvr
 
         protected void TaskReady(HandleClientTask task)
         {
-            List<HandleClientTask> l = tasks;
-            lock (l)
+            lock (tasks)
             {
                 tasks.Remove(task);
                 log.InfoFormat("Task ended, remaining {0} tasks", tasks.Count);
@@ -632,8 +631,7 @@ namespace apnetsvr
                         }
                         sw.NewLine = "\n";
 
-                        List<HandleClientTask> l = tasks;
-                        lock (l)
+                        lock (tasks)
                         {
                             foreach (HandleClientTask task in tasks)
                             {
@@ -676,8 +674,7 @@ namespace apnetsvr
                         task.packetFileStream = packetFileStream;
                     }
 
-                    List<HandleClientTask> l = tasks;
-                    lock (l)
+                    lock (tasks)
                     {
                         tasks.Add(task);
                     }
@@ -692,8 +689,7 @@ namespace apnetsvr
             log.InfoFormat("Closing server");
             
             List<HandleClientTask> tasks2 = new List<HandleClientTask>();
-            List<HandleClientTask> l2 = tasks;
-            lock (l2)
+            lock (tasks)
             {
                 foreach (HandleClientTask task in tasks)
                 {
