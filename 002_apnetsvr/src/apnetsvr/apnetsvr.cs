@@ -275,13 +275,13 @@ namespace apnetsvr
                     if (packetFileStream.Read(header, 0, 8) != 8)
                         return;
                     filePos += 8;
-                    long junk = BitConverter.ToInt64(header, 0);
-                    if (junk <= minTicks || junk >= maxTicks)
+                    long ticks = BitConverter.ToInt64(header, 0);
+                    if (ticks <= minTicks || ticks >= maxTicks)
                     {
-                        junk = minTicks;
+                        ticks = minTicks;
                     }
 
-                    packetTimeStamp = new DateTime(junk);
+                    packetTimeStamp = new DateTime(ticks);
                     packetTimeStamp = packetTimeStamp.ToUniversalTime();
 
                     // Read the packet size...
@@ -512,12 +512,12 @@ namespace apnetsvr
                     // Read timestamp 
                     if (packetFileStream.Read(bytes, 0, 8) != 8)
                         return;
-                    long junk = BitConverter.ToInt64(bytes, 0);
-                    if(junk <= minTicks || junk >= maxTicks)
+                    long ticks = BitConverter.ToInt64(bytes, 0);
+                    if(ticks <= minTicks || ticks >= maxTicks)
                     {
-                        junk = minTicks;
+                        ticks = minTicks;
                     }
-                    DateTime currentPacket = new DateTime(junk);
+                    DateTime currentPacket = new DateTime(ticks);
 
                     if (realTime)
                     {
