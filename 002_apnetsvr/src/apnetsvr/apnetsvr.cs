@@ -288,7 +288,7 @@ namespace apnetsvr
                     if (packetFileStream.Read(header, 0, 4) != 4)
                         return;
                     filePos += 4;
-                    int packetSize = (int)BitConverter.ToInt32(header, 0);
+                    int packetSize = BitConverter.ToInt32(header, 0);
                     packetSize -= 4;
 
                     // Read the packet
@@ -378,7 +378,7 @@ namespace apnetsvr
                                 byte[] netSize = BitConverter.GetBytes(IPAddress.HostToNetworkOrder((Int32)(UInt16)(8 + sipMsgLength)));
                                 WriteToStream(udpHeader, netSize, 2);
                                 Int16 checksum = 0;
-                                WriteToStream(udpHeader, BitConverter.GetBytes((UInt16)IPAddress.HostToNetworkOrder((Int16)checksum)));
+                                WriteToStream(udpHeader, BitConverter.GetBytes((UInt16)IPAddress.HostToNetworkOrder(checksum)));
                             }
 
                             byte[] sipMsgArray = sipMsg.ToArray();
@@ -544,7 +544,7 @@ namespace apnetsvr
                     // Read the packet size...
                     if (packetFileStream.Read(bytes, 0, 4) != 4)
                         return;
-                    int packetSize = (int)BitConverter.ToInt32(bytes, 0);
+                    int packetSize = BitConverter.ToInt32(bytes, 0);
                     packetSize -= 4;
 
 
