@@ -309,12 +309,11 @@ namespace apnetsvr
                             SipRequestMsg msg = new SipRequestMsg();
                             msg.InitFromBytes(bytes, 2);
 
-                            MemoryStream ms = new MemoryStream();
-                            sipMsg = ms;
+                            sipMsg = new MemoryStream();
                             string startLine = msg.method + " " + msg.requestUri + " SIP/2.0" + "\r\n";
-                            WriteToStream(ms, Encoding.UTF8.GetBytes(startLine));
-                            WriteToStream(ms, Encoding.UTF8.GetBytes(msg.headerText + "\r\n"));
-                            WriteToStream(ms, msg.rawContent);
+                            WriteToStream(sipMsg, Encoding.UTF8.GetBytes(startLine));
+                            WriteToStream(sipMsg, Encoding.UTF8.GetBytes(msg.headerText + "\r\n"));
+                            WriteToStream(sipMsg, msg.rawContent);
                         }
                         if (packetType == 11)
                         {
@@ -355,12 +354,11 @@ namespace apnetsvr
                                     break;
                             }
 
-                            MemoryStream ms = new MemoryStream();
-                            sipMsg = ms;
+                            sipMsg = new MemoryStream();
                             string startLine = "SIP/2.0 " + msg.statusCode.ToString() + " " + replyString + "\r\n";
-                            WriteToStream(ms, Encoding.UTF8.GetBytes(startLine));
-                            WriteToStream(ms, Encoding.UTF8.GetBytes(msg.headerText + "\r\n"));
-                            WriteToStream(ms, msg.rawContent);
+                            WriteToStream(sipMsg, Encoding.UTF8.GetBytes(startLine));
+                            WriteToStream(sipMsg, Encoding.UTF8.GetBytes(msg.headerText + "\r\n"));
+                            WriteToStream(sipMsg, msg.rawContent);
 
                             isReply = true;
                         }
@@ -417,8 +415,7 @@ namespace apnetsvr
 
                                 MemoryStream ipHeader = new MemoryStream();
                                 WriteToStream(ipHeader, new byte[] { 0x45, 0x00 });
-                                int localLength = ipPacketLength;
-                                byte[] ipSize = BitConverter.GetBytes(IPAddress.HostToNetworkOrder((Int32)(UInt16)(20 + localLength)));
+                                byte[] ipSize = BitConverter.GetBytes(IPAddress.HostToNetworkOrder((Int32)(UInt16)(20 + ipPacketLength)));
                                 WriteToStream(ipHeader, ipSize, 2);
                                 WriteToStream(ipHeader, BitConverter.GetBytes((UInt16)IPAddress.HostToNetworkOrder(srcPort)));
                                 Int16 fragmentOffset = (Int16)(sentLength / 8);
@@ -443,7 +440,7 @@ namespace apnetsvr
                                 }
 
                                 // Calculate new packet length
-                                int pcapPacketLength = (int)(ip.Length + ipHeader.Length + localLength);
+                                int pcapPacketLength = (int)(ip.Length + ipHeader.Length + ipPacketLength);
 
                                 WriteToStream(f, BitConverter.GetBytes((UInt32)(pcapPacketLength)));
 
@@ -452,7 +449,7 @@ namespace apnetsvr
                                 WriteToStream(f, ip.ToArray());
                                 WriteToStream(f, ipHeader.ToArray());
 
-                                int pLength = localLength;
+                                int pLength = ipPacketLength;
                                 if (sentLength == 0)
                                 {
                                     WriteToStream(f, udpHeader.ToArray());
