@@ -258,7 +258,7 @@ namespace apnetsvr
                 byte[] dstMac = { 0x01, 0x02, 0x03, 0x04, 0x05, 0x06 };
                 byte[] protocol = { 0x08, 0x00 };
 
-                Int16 srcPort = unchecked((Int16)0x2100);
+                Int16 ipIdentification = unchecked((Int16)0x2100);
                 byte[] srcIp = { 0xc0, 0xa8, 0x00, 0x0a };
 
                 byte[] dstIp = { 0xc0, 0xa8, 0x00, 0x14 };
@@ -417,7 +417,7 @@ namespace apnetsvr
                                 WriteToStream(ipHeader, new byte[] { 0x45, 0x00 });
                                 byte[] ipSize = BitConverter.GetBytes(IPAddress.HostToNetworkOrder((Int32)(UInt16)(20 + ipPacketLength)));
                                 WriteToStream(ipHeader, ipSize, 2);
-                                WriteToStream(ipHeader, BitConverter.GetBytes((UInt16)IPAddress.HostToNetworkOrder(srcPort)));
+                                WriteToStream(ipHeader, BitConverter.GetBytes((UInt16)IPAddress.HostToNetworkOrder(ipIdentification)));
                                 Int16 fragmentOffset = (Int16)(sentLength / 8);
                                 if (packetLength != ipPacketLength)
                                 {
@@ -463,9 +463,9 @@ namespace apnetsvr
                                 packetCnt++;
                             }
 
-                            // Change source port for each new message so that the packet is wrongly interpreted as a new stream
-                            srcPort++;
-                            srcPort = (Int16)(srcPort % 32767);
+                            // Change the IP identification for each new message so that the packet is wrongly interpreted as a new stream
+                            ipIdentification++;
+                            ipIdentification = (Int16)(ipIdentification % 32767);
                         }
                     }
                 }
