@@ -258,7 +258,7 @@ namespace apnetsvr
                 byte[] dstMac = { 0x01, 0x02, 0x03, 0x04, 0x05, 0x06 };
                 byte[] protocol = { 0x08, 0x00 };
 
-                Int16 ipIdentification = unchecked((Int16)0x2100);
+                Int16 ipIdentification = 0x2100;
                 byte[] srcIp = { 0xc0, 0xa8, 0x00, 0x0a };
 
                 byte[] dstIp = { 0xc0, 0xa8, 0x00, 0x14 };
