@@ -66,39 +66,39 @@ namespace apnetsvr
 
         public void Configurate(string[] args)
         {
-            string thisArg = "";
+            string lastArg = "";
             for (int i = 0; i < args.Length; i++)
             {
-                string thisWarg = args[i];
-                switch (thisArg)
+                string arg = args[i];
+                switch (lastArg)
                 {
                     case "-w":
                     case "--write":
-                        packetsWriteFile = thisWarg;
+                        packetsWriteFile = arg;
                         break;
                     case "-r":
                     case "--read":
                         liveMode = false;
-                        packetsReadFile = thisWarg;
+                        packetsReadFile = arg;
                         log.InfoFormat("Read packets from {0}", packetsReadFile);
                         packetFileStream = File.OpenRead(packetsReadFile);
                         log.InfoFormat("Packet file length: {0}", packetFileStream.Length);
                         break;
                     case "--maxudpsize":
-                        maxUdpSize = Int32.Parse(thisWarg);
+                        maxUdpSize = Int32.Parse(arg);
                         maxUdpSize /= 8;
                         maxUdpSize *= 8;
                         break;
                     case "--pcapout":
-                        pcapOutFile = thisWarg;
+                        pcapOutFile = arg;
                         log.InfoFormat("Output to PCAP file: {0}", pcapOutFile);
                         break;
                 }
-                if (thisWarg == "-lcc" || thisWarg == "linuxcookedcapture")
+                if (arg == "-lcc" || arg == "linuxcookedcapture")
                     linuxCookedCapture = true;
-                if (thisWarg == "-t" || thisWarg == "--realtime")
+                if (arg == "-t" || arg == "--realtime")
                     realTime = true;
-                thisArg = thisWarg;
+                lastArg = arg;
             }
 
             try
