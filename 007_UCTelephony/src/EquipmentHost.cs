@@ -19,7 +19,7 @@ namespace UCTelephony
         public int LinesOpen;
         private dynamic m_Driver;
 
-        public void Initalize(UCClient.dbPacket settingsPacket)
+        public void Initialize(UCClient.dbPacket settingsPacket)
         {
             Equipment = settingsPacket;
             m_Driver = LoadDriver(Conversions.ToString(settingsPacket.get_Value("ClassType", "")));

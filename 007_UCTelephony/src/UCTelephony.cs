@@ -159,11 +159,11 @@ namespace UCTelephony
             Host.Devices.FastSort("ShortName", true);
 
             // Add throws if this EquipmentId is already present, so a second InitEquipment call
-            // fails here. The host is registered before Initalize runs, so other readers of
+            // fails here. The host is registered before Initialize runs, so other readers of
             // Equipments can see it before it is initialized.
             lock (Equipments)
                 Equipments.Add(OnPremUtils.UCTelephonyProcessInfo.EquipmentId, Host);
-            Host.Initalize(settingsPacket);
+            Host.Initialize(settingsPacket);
         }
     }
 }
