@@ -38,7 +38,7 @@ namespace UCTelephony
                 UCClient.Session.AsyncEventEventHandler d = scSession_AsyncEvent;
                 UCClient.Session.AsyncMonitorEventHandler e = scSession_AsyncMonitor;
                 UCClient.Session h = _scSession;
-                if ((object)h != null)
+                if (h != null)
                 {
                     h.AsyncEvent -= d;
                     h.AsyncMonitor -= e;
@@ -46,7 +46,7 @@ namespace UCTelephony
 
                 _scSession = value;
                 h = _scSession;
-                if ((object)h != null)
+                if (h != null)
                 {
                     h.AsyncEvent += d;
                     h.AsyncMonitor += e;
@@ -133,7 +133,7 @@ namespace UCTelephony
 
         public static Dictionary<string, EquipmentHost> Equipments = new Dictionary<string, EquipmentHost>();
         public static Dictionary<string, UCClient.Connection> Connections = new Dictionary<string, UCClient.Connection>();
-        public static object Connections_Lock = RuntimeHelpers.GetObjectValue(new object());
+        public static object Connections_Lock = new object();
         public static UCClient.Entities Tenants;
         public static bool gACD = false;
 
@@ -152,7 +152,7 @@ namespace UCTelephony
 
             localLog.TraceSystemVariable("settingsPacket", settingsPacket, "TelephonyService InitEquipment");
             scSession.dbHost("EQUIPMENT", "", new UCClient.dbHosts(OnPremUtils.UCTelephonyProcessInfo.EquipmentId + "="),
-                 (UCClient.dbOptions)null, "Ignore");
+                 null, "Ignore");
 
             Host.Devices = scSession.dbGetEntities("DEVICE", new UCClient.dbFilter("EquipmentId", OnPremUtils.UCTelephonyProcessInfo.EquipmentId), new UCClient.dbFields("All,State"), true);
             // Devices are kept in ShortName order.
