@@ -33,12 +33,11 @@ namespace equSamsung
         /// </summary>
         public int RequestId()
         {
-            int num;
-            num = checked(this.m_RequestId + 1);
-            if (num >= 1000)
+            int iNext = checked(this.m_RequestId + 1);
+            if (iNext >= 1000)
                 this.m_RequestId = 1;
             else
-                this.m_RequestId = num;
+                this.m_RequestId = iNext;
             return this.m_RequestId;
         }
     }
