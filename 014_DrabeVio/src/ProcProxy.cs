@@ -88,7 +88,7 @@ namespace DrabeVio
             // Killing existing copies first means only the newly started one remains.
             FindKill();
 
-            if (StartIndex == 0)
+            if (StartIndex == DO_NOT_START)
                 return;
 
             bool createNoWindow = true;

@@ -51,7 +51,7 @@ namespace DrabeVio
             {
                 // Index-0 procs are killed but never get a process object, so reading IsRunning on
                 // them would throw. Only started procs are checked.
-                if (pp.StartIndex > 0)
+                if (pp.StartIndex > ProcProxy.DO_NOT_START)
                     ok &= pp.IsRunning;
             }
 
