@@ -133,15 +133,15 @@ namespace DrabeVio
 
         private FileInfo GetExeFileInfo()
         {
-            String fqn =Path;
+            String dirname =Path;
 
             if (Path.ToUpper() == "INSTALLBIN")
-                fqn = GetInstallBin();
+                dirname = GetInstallBin();
 
             // "C:\apps" or "C:\apps\" with "x.exe" both give "C:\apps\x.exe".
-            String dirname = fqn.EndsWith("\\") ? fqn + ExeName : fqn + "\\" + ExeName;
+            String fqn = dirname.EndsWith("\\") ? dirname + ExeName : dirname + "\\" + ExeName;
 
-            return new FileInfo(dirname);
+            return new FileInfo(fqn);
         }
         private String GetInstallBin()
         {
