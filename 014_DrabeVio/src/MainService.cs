@@ -40,8 +40,7 @@ namespace DrabeVio
             // StartProcs throws if the config cannot load. False means a proc with a nonzero start
             // index was not running right after its start. Throwing from OnStart makes the service
             // fail to start.
-            bool ok = processManager.StartProcs();
-            if (!ok)
+            if (!processManager.StartProcs())
                 throw new OnPremException("UnableToStartProcs");
         }
 

@@ -60,9 +60,7 @@ namespace DrabeVio
 
             // Every proc needs an integer startIndex; a missing or non-numeric one throws when
             // ToList runs the query. OrderBy is stable, so equal indexes keep file order.
-            var q = nodes.OrderBy(e => int.Parse(e.Attributes["startIndex"].Value));
-            
-            return q.ToList<XmlNode>();
+            return nodes.OrderBy(e => int.Parse(e.Attributes["startIndex"].Value)).ToList<XmlNode>();
         }
     }
 }
