@@ -581,57 +581,55 @@ public static class Mitai
                     return "X";
                 }
 
-            // 2020 is SX_ATTRIBUTE. The cases below pass SX_EVENT (2013), SX_FEATURE (2014),
-            // SX_SERVICE (2019), SX_DEVICE_TYPE (2072) and SX_TRUNK_TYPE (2071) in the same way.
             case "Attribute":
                 {
-                    return mtGetText(2020, iValue);
+                    return mtGetText((int)SX_ATTRIBUTE, iValue);
                 }
 
             case "Error":
                 {
-                    // 2012 is SX_ERROR_CODE. Underscores are replaced before "SXERR" is removed,
+                    // Underscores are replaced before "SXERR" is removed,
                     // and both replacements are case-sensitive. A text such as SXERR_NO_HELD_CALL
                     // therefore reaches Common.Proper as " NO HELD CALL".
-                    return Common.Proper(Strings.Replace(Strings.Replace(mtGetText(2012, iValue), "_", " ", 1, -1, CompareMethod.Binary), "SXERR", "", 1, -1, CompareMethod.Binary), false);
+                    return Common.Proper(Strings.Replace(Strings.Replace(mtGetText((int)SX_ERROR_CODE, iValue), "_", " ", 1, -1, CompareMethod.Binary), "SXERR", "", 1, -1, CompareMethod.Binary), false);
                 }
 
             case "Cause":
                 {
                     // These three causes get fixed texts here. All other causes go to mtGetText
-                    // with 2017, SX_CALL_CAUSE.
+                    // with SX_CALL_CAUSE.
                     if (iValue == 169)
                         return "CALLISWAITING";
                     if (iValue == 201)
                         return "RECALLHELDPARTY";
                     if (iValue == 185)
                         return "DIVERTEDALWAYSFROM";
-                    return mtGetText(2017, iValue);
+                    return mtGetText((int)SX_CALL_CAUSE, iValue);
                 }
 
             case "Event":
                 {
-                    return mtGetText(2013, iValue);
+                    return mtGetText((int)SX_EVENT, iValue);
                 }
 
             case "Feature":
                 {
-                    return mtGetText(2014, iValue);
+                    return mtGetText((int)SX_FEATURE, iValue);
                 }
 
             case "Service":
                 {
-                    return mtGetText(2019, iValue);
+                    return mtGetText((int)SX_SERVICE, iValue);
                 }
 
             case "DeviceType":
                 {
-                    return mtGetText(2072, iValue);
+                    return mtGetText((int)SX_DEVICE_TYPE, iValue);
                 }
 
             case "TrunkType":
                 {
-                    return mtGetText(2071, iValue);
+                    return mtGetText((int)SX_TRUNK_TYPE, iValue);
                 }
         }
 
@@ -655,7 +653,7 @@ public static class Mitai
     /// </summary>
     public static string GetNumber(ref mtEvent mte, int iOffset)
     {
-        string s = Encoding.UTF8.GetString(mte.Data, iOffset, 30);
+        string s = Encoding.UTF8.GetString(mte.Data, iOffset, SX_SIZEOF_DN);
         return Common.ZTrim(s);
     }
 
@@ -664,7 +662,7 @@ public static class Mitai
     /// </summary>
     public static string GetParty(ref mtEvent mte, int iOffset)
     {
-        string s = Encoding.UTF8.GetString(mte.Data, iOffset, 30);
+        string s = Encoding.UTF8.GetString(mte.Data, iOffset, SX_SIZEOF_DN);
         return Common.ZTrim(s);
     }
 }
