@@ -37,7 +37,6 @@ namespace OnPremUtils
 
         private void WriteToFile(string msg)
         {
-            string logfol = ConfigReader.LogsFolder;
             string logPath = ConfigReader.LogsFolder + "\\" + "OnPremException.log";
             // Entries are wrapped in "+++" markers and appended without locking.
             File.AppendAllText(logPath, "\n +++ " + msg + "\n +++");
