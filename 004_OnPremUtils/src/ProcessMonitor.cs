@@ -61,7 +61,6 @@ namespace OnPremUtils
         public string ProcessJSON(Process p)
         {
             ReadProcessTimeCounter(p);
-            int mb = 1048576;
             string utcNow = DateTime.UtcNow.ToString();
             // Doubled braces are literal braces, and keys are unquoted. Memory is whole MB by
             // integer division, so 5,000,000 bytes gives "4 MB".
@@ -69,8 +68,8 @@ namespace OnPremUtils
             string showable = string.Format(format,
                 p.ProcessName,
                 utcNow,
-                p.PagedMemorySize64/mb,
-                p.PeakPagedMemorySize64/mb,
+                p.PagedMemorySize64/ConfigReader.MBsize,
+                p.PeakPagedMemorySize64/ConfigReader.MBsize,
                 p.HandleCount,
                 p.Responding,
                 p.Threads.Count
