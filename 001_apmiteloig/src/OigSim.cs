@@ -178,24 +178,24 @@ namespace apmiteloig
         loginExResponse IOig.login(loginExRequest req)
         {
             loginExResponse res = new loginExResponse();
-            loginExResponse1 log = new loginExResponse1();
+            loginExResponse1 login = new loginExResponse1();
             if (loginScenario == "ok")
             {
-                log.result = true;
-                log.sessionId = 20020;
+                login.result = true;
+                login.sessionId = 20020;
             }
             else if (loginScenario == "confail")
             {
-                log.result = false;
-                log.errorDesc = "Could not connect";
+                login.result = false;
+                login.errorDesc = "Could not connect";
                 Thread.Sleep(5000);
             }
             else
             {
-                log.result = false;
-                log.errorDesc = "Simulated error";
+                login.result = false;
+                login.errorDesc = "Simulated error";
             }
-            res.@return = log;
+            res.@return = login;
             return res;
         }
 
