@@ -249,10 +249,10 @@ namespace apmiteloig
         getEventResponse IOig.getEvent(long sessionId, int timeout)
         {
             getEventResponse res = new getEventResponse();
-            standardEventMsg log;
-            if( events.TryDequeue(out log ) )
+            standardEventMsg e;
+            if( events.TryDequeue(out e ) )
             {
-                res.@return = log;
+                res.@return = e;
             }
             else
             {
