@@ -12,10 +12,10 @@ namespace apmiteloig
     {
     	public static bool IsUnix()
     	{
-    		// Casting to int lets 128, which has no named PlatformID member, be compared with 4
-    		// and 6.
+    		// Casting to int lets 128, which has no named PlatformID member, be compared with Unix
+    		// and MacOSX.
     		int p = (int) Environment.OSVersion.Platform;
-    		return (p == 4) || (p == 6) || (p == 128);
+    		return (p == (int) PlatformID.Unix) || (p == (int) PlatformID.MacOSX) || (p == 128);
         }
     }
 }
