@@ -161,9 +161,9 @@ namespace UCClient
                 Id = "";
                 EntityType = "";
                 MonitorType = "";
-                Entity = (Entity)null;
-                Entities = (Entities)null;
-                EventHandler = (Delegate_Event)null;
+                Entity = null;
+                Entities = null;
+                EventHandler = null;
             }
         }
 
@@ -389,8 +389,8 @@ namespace UCClient
             m_AutoUser = "";
             m_AutoPassword = "";
             m_AutoResource = "";
-            m_pUser = (dbPacket)null;
-            m_pPolicy = (dbPacket)null;
+            m_pUser = null;
+            m_pPolicy = null;
             // Starts with one null slot, not an empty array.
             m_Monitors = new Monitor[1];
             // First tick after 15 s, then every 15 s, on a thread-pool thread. TimerTick15
