@@ -120,20 +120,18 @@ namespace UCClient
                     }
                 }
             }
-            catch (KeyNotFoundException scoped_ex)
+            catch (KeyNotFoundException ex)
             {
                 // A missing key is treated like an unknown id: ignored without a report.
-                ProjectData.SetProjectError(scoped_ex);
-                KeyNotFoundException ex = scoped_ex;
+                ProjectData.SetProjectError(ex);
                 ProjectData.ClearProjectError();
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex2);
-                Exception ex3 = ex2;
+                ProjectData.SetProjectError(ex);
                 // Any other failure is reported with the method name appended, and the waiter is
                 // not signalled.
-                Common.DealError(ex3.Message + "  @  Database.AddSynchResult");
+                Common.DealError(ex.Message + "  @  Database.AddSynchResult");
                 ProjectData.ClearProjectError();
             }
         }
