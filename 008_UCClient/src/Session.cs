@@ -63,14 +63,9 @@ namespace UCClient
         {
             get
             {
-                checked
-                {
-                    RightToLeft result;
-                    // IIf evaluates both branches and returns Object. ToInteger unboxes the enum
-                    // before the cast, giving Yes (1) or No (0).
-                    result = (RightToLeft)Conversions.ToInteger(Interaction.IIf(m_RightToLeft, RightToLeft.Yes, RightToLeft.No));
-                    return result;
-                }
+                // IIf evaluates both branches and returns Object. ToInteger unboxes the enum
+                // before the cast, giving Yes (1) or No (0).
+                return (RightToLeft)Conversions.ToInteger(Interaction.IIf(m_RightToLeft, RightToLeft.Yes, RightToLeft.No));
             }
         }
 
