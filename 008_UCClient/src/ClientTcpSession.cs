@@ -192,16 +192,16 @@ namespace UCClient
 			set
 			{
 				EventQueue.NextEventEventHandler handler = m_Queue_NextEvent;
-				EventQueue m_Queue = _m_Queue;
-				if (m_Queue != null)
+				EventQueue xQueue = _m_Queue;
+				if (xQueue != null)
 				{
-					m_Queue.NextEvent -= handler;
+					xQueue.NextEvent -= handler;
 				}
 				_m_Queue = value;
-				m_Queue = _m_Queue;
-				if (m_Queue != null)
+				xQueue = _m_Queue;
+				if (xQueue != null)
 				{
-					m_Queue.NextEvent += handler;
+					xQueue.NextEvent += handler;
 				}
 			}
 		}

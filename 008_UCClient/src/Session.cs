@@ -315,20 +315,20 @@ namespace UCClient
             {
                 ClientTcpSession.AsyncEventEventHandler handler = evtAsyncEvent;
                 ClientTcpSession.AsyncResponseEventHandler handler2 = evtAsyncResponse;
-                ClientTcpSession m_ClientSession = _m_ClientSession;
-                if (m_ClientSession != null)
+                ClientTcpSession xClient = _m_ClientSession;
+                if (xClient != null)
                 {
                     // Detach from the outgoing session first. Otherwise a replaced session would
                     // keep raising events into this object.
-                    m_ClientSession.AsyncEvent -= handler;
-                    m_ClientSession.AsyncResponse -= handler2;
+                    xClient.AsyncEvent -= handler;
+                    xClient.AsyncResponse -= handler2;
                 }
                 _m_ClientSession = value;
-                m_ClientSession = _m_ClientSession;
-                if (m_ClientSession != null)
+                xClient = _m_ClientSession;
+                if (xClient != null)
                 {
-                    m_ClientSession.AsyncEvent += handler;
-                    m_ClientSession.AsyncResponse += handler2;
+                    xClient.AsyncEvent += handler;
+                    xClient.AsyncResponse += handler2;
                 }
             }
         }
