@@ -38,19 +38,19 @@ namespace UCClient
             {
                 return InitialsColor[0];
             }
-            object left = 0;
-            int num = checked(displayName.Length - 1);
-            while (num >= 0)
+            object oHash = 0;
+            int iPos = checked(displayName.Length - 1);
+            while (iPos >= 0)
             {
                 checked
                 {
-                    int value = Convert.ToInt32(displayName[num]);
-                    int num3 = num % 8;
-                    left = Operators.XorObject(left, (value << num3) + (value >> 8 - num3));
-                    num -= 1;
+                    int iChar = Convert.ToInt32(displayName[iPos]);
+                    int iShift = iPos % 8;
+                    oHash = Operators.XorObject(oHash, (iChar << iShift) + (iChar >> 8 - iShift));
+                    iPos -= 1;
                 }
             }
-            return InitialsColor[Conversions.ToInteger(Operators.ModObject(left, InitialsColor.Length))];
+            return InitialsColor[Conversions.ToInteger(Operators.ModObject(oHash, InitialsColor.Length))];
         }
     }
 }
