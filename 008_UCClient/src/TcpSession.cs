@@ -76,10 +76,8 @@ namespace UCClient
             __aesUtils = new AesUtils();
             __callbackService = new AesCallbackServiceRules();
 
-            Process p = Process.GetCurrentProcess();
-
             // Case-sensitive match on the host process name.
-            isUcServer = p.ProcessName.Contains("UCServer");
+            isUcServer = Process.GetCurrentProcess().ProcessName.Contains("UCServer");
         }
 
 		
