@@ -1337,7 +1337,7 @@ namespace avdmcc
                     }
                 }
 
-                // Ignore unnecessary messages (not from or to monitored phone) - this was to much because of TH-4932
+                // Ignore unnecessary messages (not from or to monitored phone) - this was to much
                 // Checking the recorderConnection <<The above test removed>> is necessary (see below) - ditto for isvdn (i.e. call to VDN)
                 // This applies to attended ACD phones and external telephones, i.e. if a call is transferred from or to monitored phone
                 // OR, monitored phone are relaying info to monitors about hunt group connections - ignore messages not indicating monitored phones.
@@ -2839,7 +2839,7 @@ namespace avdmcc
             {
                 log.Info("Other phone number.");
 
-                // Not the current monitored phone - TH-4932
+                // Not the current monitored phone
                 foreach (RecorderPhone recphone in recorderPhones)
                 {
                     if ((recphone.monphone == monph && recphone.connection != null && recphone.connection.getCallId == e.getDroppedConnectionId.getCallId))
