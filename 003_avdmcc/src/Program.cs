@@ -830,7 +830,7 @@ namespace avdmcc
 
         private void GetThirdPartyController_OnStopMonitorResponse(object sender, ThirdPartyCallController.ThirdPartyCallControlStopMonitorResponseArgs e)
         {
-            MonitoredPhone phone = (MonitoredPhone)((ThirdPartyCallController.ThirdPartyCallControlCommonResponseArgs)e).getUserState;
+            MonitoredPhone phone = (MonitoredPhone)e.getUserState;
             if (phone == null)
             {
                 log.Info("Monitor stop for unknown phone");
@@ -847,7 +847,7 @@ namespace avdmcc
         /// </summary>
         private void recorderDevice_OnGetDeviceIdResponse(object sender, Galdevia.ApplicationEnablement.DMCC.Device.GetDeviceIdResponseArgs e)
         {
-            RecorderPhone phone = (RecorderPhone)((Device.GetDeviceIdResponseArgs)e).getUserState;
+            RecorderPhone phone = (RecorderPhone)e.getUserState;
             if (e.getError != "")
             {
                 log.Info("We didn't get a device id for recorder phone " + phone.phonenum + ". Error: " + e.getError);
@@ -1016,13 +1016,13 @@ namespace avdmcc
         {
             try
             {
-                if (!string.IsNullOrEmpty(((ThirdPartyCallController.ThirdPartyCallControlCommonResponseArgs)e).getError))
+                if (!string.IsNullOrEmpty(e.getError))
                 {
-                    log.Error("Error in SnapshotCall: " + ((ThirdPartyCallController.ThirdPartyCallControlCommonResponseArgs)e).getError);
+                    log.Error("Error in SnapshotCall: " + e.getError);
                 }
                 else
                 {
-                    RecorderPhone recphone = (RecorderPhone)((ThirdPartyCallController.ThirdPartyCallControlCommonResponseArgs)e).getUserState;
+                    RecorderPhone recphone = (RecorderPhone)e.getUserState;
                     if (recphone == null)
                     {
                         return;
@@ -1119,12 +1119,12 @@ namespace avdmcc
             bool recorderConf = false;
             String newGlobUnqCallLinkageId = e.getNewGloballyUniqueCallLinkageId;
             String oldGlobUnqCallLinkageId = e.getOldGloballyUniqueCallLinkageId;
-            string monitorID = ((ThirdPartyCallController.ThirdPartyCallControlCommonEventArgs)e).getMonitorId;
+            string monitorID = e.getMonitorId;
             String conferencingdeviceId = e.getConferencingDeviceId;
             String oldCall1 = e.getPrimaryOldCallConnectionId.getCallId;
             String oldCall2 = e.getSecondaryOldCallConnectionId.getCallId;
             String addedPartyDeviceId = e.getAddedPartyDeviceId;
-            String eventCause = ((ThirdPartyCallController.ThirdPartyCallControlCommonEventArgs)e).getEventCause;
+            String eventCause = e.getEventCause;
             String distributingDev = e.getDistributingDevice;
             String networkCalledDev = e.getOrigCallInfo.getNetworkCalledDevice;
             String networkCallingDev = e.getOrigCallInfo.getNetworkCallingDevice;
@@ -1172,7 +1172,7 @@ namespace avdmcc
                     }
                 }
             }
-            MonitoredPhone phone = GetMonitoredPhoneOnMonitorId(((ThirdPartyCallController.ThirdPartyCallControlCommonEventArgs)e).getMonitorId);
+            MonitoredPhone phone = GetMonitoredPhoneOnMonitorId(e.getMonitorId);
             CheckMuteDevice(phone, e.getAddedPartyDeviceId);
         }
 
@@ -1205,7 +1205,7 @@ namespace avdmcc
 
                 ThirdPartyCallController.CallIdentifier connection = e.getEstablishedConnectionId;
                 string globalUniqueCallLinkageID = e.getGloballyUniqueCallLinkageID;
-                log.Info("Established event. Monitor ID = " + ((ThirdPartyCallController.ThirdPartyCallControlCommonEventArgs)e).getMonitorId + ". Calling Device = " + callingDevice);
+                log.Info("Established event. Monitor ID = " + e.getMonitorId + ". Calling Device = " + callingDevice);
                 log.Info("Established event. Called Device = " + calledDevice + ". Answering Device = " + answeringDevice);
                 log.Info("Established event. Connection = " + AvCallIdToString(connection) + ". Globally Unique CallLinkageID = " + globalUniqueCallLinkageID);
                 log.Info("Established event. User data (UUI) = " + userData);
@@ -1214,11 +1214,11 @@ namespace avdmcc
 
                 // Look for monitor
                 bool isVDN = false;
-                MonitoredPhone phone = GetMonitoredPhoneOnMonitorId(((ThirdPartyCallController.ThirdPartyCallControlCommonEventArgs)e).getMonitorId);
+                MonitoredPhone phone = GetMonitoredPhoneOnMonitorId(e.getMonitorId);
                 if (phone == null)
                 {
                     // Could be a VDN monitor
-                    phone = GetVDNMonitoredPhoneOnMonitorId(((ThirdPartyCallController.ThirdPartyCallControlCommonEventArgs)e).getMonitorId);
+                    phone = GetVDNMonitoredPhoneOnMonitorId(e.getMonitorId);
                     if (phone == null)
                     {
                         // Unknown monitor (can this happen?)
@@ -1789,14 +1789,14 @@ namespace avdmcc
 
         private void GetThirdPartyCallController_OnSelectiveListeningHoldResponse(object sender, ThirdPartyCallController.SelectiveListeningHoldResponseArgs e)
         {
-            SelectiveListenAction action = (SelectiveListenAction)((ThirdPartyCallController.ThirdPartyCallControlCommonResponseArgs)e).getUserState;
+            SelectiveListenAction action = (SelectiveListenAction)e.getUserState;
             // The device leaves pending on success and failure alike. After a failure it can be
             // tried again on the next trigger. Only a success adds it to mutedDevices.
             action.recphone.pendingMutes.Remove(action.deviceToMute);
 
-            if (!string.IsNullOrEmpty(((ThirdPartyCallController.ThirdPartyCallControlCommonResponseArgs)e).getError))
+            if (!string.IsNullOrEmpty(e.getError))
             {
-                log.Error("Selective listening FAILED to mute " + action.deviceToMute + " for recorder " + action.recphone.phonenum + " , msg " + ((ThirdPartyCallController.ThirdPartyCallControlCommonResponseArgs)e).getError);
+                log.Error("Selective listening FAILED to mute " + action.deviceToMute + " for recorder " + action.recphone.phonenum + " , msg " + e.getError);
             }
             else
             {
@@ -1813,15 +1813,15 @@ namespace avdmcc
         /// </summary>
         private void ThirdPartyCallController_OnSingleStepConferenceCallResponse(object sender, ThirdPartyCallController.SingleStepConferenceCallResponseArgs e)
         {
-            RecorderPhone recphone = (RecorderPhone)((ThirdPartyCallController.ThirdPartyCallControlCommonResponseArgs)e).getUserState;
+            RecorderPhone recphone = (RecorderPhone)e.getUserState;
 
-            if (!string.IsNullOrEmpty(((ThirdPartyCallController.ThirdPartyCallControlCommonResponseArgs)e).getError))
+            if (!string.IsNullOrEmpty(e.getError))
             {
                 // An empty callID means no recording was started, as for a secondary whose primary
                 // failed. Only then is the alarm left unraised.
                 if (recphone.callID.Length != 0)
                 {
-                    cstaerror csErr = new cstaerror(((ThirdPartyCallController.ThirdPartyCallControlCommonResponseArgs)e).getError);
+                    cstaerror csErr = new cstaerror(e.getError);
                     // invalidObjectState on a call with the same from and to number is logged
                     // without setting an alarm.
                     if (csErr.category == "stateIncompatibility" && csErr.error == "invalidObjectState" && recphone.sameToAndFromNum == true)
@@ -1836,7 +1836,7 @@ namespace avdmcc
                         alarmResetCounter = 720;    // Time out after about 6 minutes
                     }
                 }
-                log.Error("Error SSC for " + recphone.phonenum + ": " + ((ThirdPartyCallController.ThirdPartyCallControlCommonResponseArgs)e).getError);
+                log.Error("Error SSC for " + recphone.phonenum + ": " + e.getError);
                 if (recphone.isDup)
                 {
                     recphone.callID = "";
@@ -2443,7 +2443,7 @@ namespace avdmcc
             RetrieveAgentInfo(e.getCalledDeviceId);
             RetrieveAgentInfo(e.getAlertingDeviceId);
 
-            MonitoredPhone phone = GetMonitoredPhoneOnMonitorId(((ThirdPartyCallController.ThirdPartyCallControlCommonEventArgs)e).getMonitorId);
+            MonitoredPhone phone = GetMonitoredPhoneOnMonitorId(e.getMonitorId);
             if (phone != null)
             {
                 phone.waittimeStart = (long)(DateTime.Now - DateTime.MinValue).TotalSeconds;
@@ -2452,10 +2452,10 @@ namespace avdmcc
 
         private void GetThirdPartyCallController_OnFailedEvent(object sender, ThirdPartyCallController.FailedEventArgs e)
         {
-            log.Info("Failed event. Monitor ID = " + ((ThirdPartyCallController.ThirdPartyCallControlCommonEventArgs)e).getMonitorId);
+            log.Info("Failed event. Monitor ID = " + e.getMonitorId);
             log.Info("Failed event. Failing Device ID = " + e.getFailingDeviceId);
 
-            log.Info("Failed event. Event cause = " + ((ThirdPartyCallController.ThirdPartyCallControlCommonEventArgs)e).getEventCause);
+            log.Info("Failed event. Event cause = " + e.getEventCause);
         }
 
         private void dumpAgentMap()
@@ -2514,7 +2514,7 @@ namespace avdmcc
         private void ServiceProvider_OnGetPhysicalDeviceInformationResponse(object sender, ServiceProvider.GetPhysicalDeviceInformationResponseArgs e)
         {
             // We get the phono no passed from userstate
-            string phoneNo = (string)((ServiceProvider.ServiceProviderCommonResponseArgs)e).getUserState;
+            string phoneNo = (string)e.getUserState;
 
 			log.Debug("GetPhysicalDeviceInformationEvent");
 
@@ -2830,9 +2830,9 @@ namespace avdmcc
         /// </summary>
         private void GetThirdPartyCallController_OnConnectionClearedEvent(Object sender, ThirdPartyCallController.ConnectionClearedEventArgs e)
         {
-            log.Info("Connection Cleared event. Monitor ID = " + ((ThirdPartyCallController.ThirdPartyCallControlCommonEventArgs)e).getMonitorId + " conn: " + AvCallIdToString(e.getDroppedConnectionId) + " releasing: " + e.getReleasingDeviceId);
+            log.Info("Connection Cleared event. Monitor ID = " + e.getMonitorId + " conn: " + AvCallIdToString(e.getDroppedConnectionId) + " releasing: " + e.getReleasingDeviceId);
 
-            MonitoredPhone monph = GetMonitoredPhoneOnMonitorId(((ThirdPartyCallController.ThirdPartyCallControlCommonEventArgs)e).getMonitorId);
+            MonitoredPhone monph = GetMonitoredPhoneOnMonitorId(e.getMonitorId);
             if (monph == null)
                 return;
             if (monph.phonenum != CleanupAvTelNum(e.getDroppedConnectionId.getDeviceIdAsString))
@@ -2879,8 +2879,8 @@ namespace avdmcc
 
         private void GetThirdPartyCallController_OnCallClearedEvent(Object sender, ThirdPartyCallController.CallClearedEventArgs e)
         {
-            log.Info("Call Cleared event. Monitor ID = " + ((ThirdPartyCallController.ThirdPartyCallControlCommonEventArgs)e).getMonitorId);
-            MonitoredPhone phone = GetMonitoredPhoneOnMonitorId(((ThirdPartyCallController.ThirdPartyCallControlCommonEventArgs)e).getMonitorId);
+            log.Info("Call Cleared event. Monitor ID = " + e.getMonitorId);
+            MonitoredPhone phone = GetMonitoredPhoneOnMonitorId(e.getMonitorId);
             if (phone == null)
                 return;
 
@@ -2912,9 +2912,9 @@ namespace avdmcc
 
         private void GetThirdPartyCallController_OnHeldEvent(object sender, ThirdPartyCallController.HeldEventArgs e)
         {
-            log.Info("Held event. Monitor ID = " + ((ThirdPartyCallController.ThirdPartyCallControlCommonEventArgs)e).getMonitorId + " call: " + AvCallIdToString(e.getHeldConnectionId));
+            log.Info("Held event. Monitor ID = " + e.getMonitorId + " call: " + AvCallIdToString(e.getHeldConnectionId));
 
-            MonitoredPhone monph = GetMonitoredPhoneOnMonitorId(((ThirdPartyCallController.ThirdPartyCallControlCommonEventArgs)e).getMonitorId);
+            MonitoredPhone monph = GetMonitoredPhoneOnMonitorId(e.getMonitorId);
 
             if (monph == null)
                 return;
@@ -2924,9 +2924,9 @@ namespace avdmcc
 
         private void GetThirdPartyCallController_OnRetrievedEvent(object sender, ThirdPartyCallController.RetrievedEventArgs e)
         {
-            log.Info("Retrieved event. Monitor ID = " + ((ThirdPartyCallController.ThirdPartyCallControlCommonEventArgs)e).getMonitorId + " Retrieved Device ID = " + e.getRetrievingDeviceId);
+            log.Info("Retrieved event. Monitor ID = " + e.getMonitorId + " Retrieved Device ID = " + e.getRetrievingDeviceId);
 
-            MonitoredPhone monph = GetMonitoredPhoneOnMonitorId(((ThirdPartyCallController.ThirdPartyCallControlCommonEventArgs)e).getMonitorId);
+            MonitoredPhone monph = GetMonitoredPhoneOnMonitorId(e.getMonitorId);
 
             if (monph == null)
                 return;
