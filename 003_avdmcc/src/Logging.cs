@@ -35,7 +35,7 @@ namespace avdmcc
             // Platform values 4, 6 and 128 cover Unix, MacOSX and the old Mono Unix value; all
             // other values count as Windows.
             int p = (int)Environment.OSVersion.Platform;
-            return (p == 4) || (p == 6) || (p == 128);
+            return (p == (int)PlatformID.Unix) || (p == (int)PlatformID.MacOSX) || (p == 128);
         }
 
 

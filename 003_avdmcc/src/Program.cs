@@ -432,7 +432,7 @@ namespace avdmcc
         private bool IsUnix()
         {
             int p = (int)Environment.OSVersion.Platform;
-            return (p == 4) || (p == 6) || (p == 128);
+            return (p == (int)PlatformID.Unix) || (p == (int)PlatformID.MacOSX) || (p == 128);
         }
         
         private void AttachEvents()

@@ -353,7 +353,7 @@ namespace avdmcc
             int platform = (int)Environment.OSVersion.Platform;
             // PlatformID values: 4 is Unix, 6 is MacOSX, and 128 is what older Mono runtimes
             // reported for Unix.
-            return (platform == 4) || (platform == 6) || (platform == 128);
+            return (platform == (int)PlatformID.Unix) || (platform == (int)PlatformID.MacOSX) || (platform == 128);
         }
     }
 }
