@@ -1344,7 +1344,7 @@ namespace avdmcc
                 // This test doesn't seem to work for manually configured recorders any more, thus the (!recorderConnection) test - otherwise, call isn't recorded
                 // Actually, call will be recoreded, but both A and B parts are recored in separate channels (even with no Stereo setting)
 
-                bool phoneNumIsConnectedAsCallorAnswer = false;
+                bool phoneIsNeitherCallingNorAnswering = false;
                 string connectedPhoneNum;
 
                 // connectedPhoneNum takes the first non-empty of the answering and called numbers.
@@ -1370,11 +1370,11 @@ namespace avdmcc
                 // switch reports other phones' calls through this monitor, for example hunt-group
                 // members or calls passing through. Such events are either dropped below or let
                 // through only to refresh GlobalID bookkeeping. They never start a recording,
-                // because phoneNumIsConnectedAsCallorAnswer is checked further down.
+                // because phoneIsNeitherCallingNorAnswering is checked further down.
                 if (phone.phonenum != connectedPhoneNum && connectedPhoneNum != "" && phone.phonenum != callingPhoneNum && callingPhoneNum != "")
                 {
                     log.Info("Established event. Monitored phone is not the answeringDevice or the callingDevice.");
-                    phoneNumIsConnectedAsCallorAnswer = true;
+                    phoneIsNeitherCallingNorAnswering = true;
 
                     bool internalWithMonitoredHuntGroup = false;
 
@@ -1731,7 +1731,7 @@ namespace avdmcc
                     return;
 
                 // Just to make sure this code doesn't belong to an another internal call
-                if (phoneNumIsConnectedAsCallorAnswer)
+                if (phoneIsNeitherCallingNorAnswering)
                     return;
 
                 if (recorderConnection == true)
