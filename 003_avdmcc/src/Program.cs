@@ -1095,11 +1095,11 @@ namespace avdmcc
             AddParty(secondaryRecphone, fromTelNum, GUC);
             AddParty(secondaryRecphone, toTelNum, GUC);
 
-            String toBeConferenced2 = secondaryRecphone.device.getDeviceIdAsString;
-            log.Info("SSC (secondary) to add " + toBeConferenced2 + " to " + AvCallIdToString(connection));
+            String toBeConferenced = secondaryRecphone.device.getDeviceIdAsString;
+            log.Info("SSC (secondary) to add " + toBeConferenced + " to " + AvCallIdToString(connection));
             try
             {
-                serviceProvider.getThirdPartyCallController.SingleStepConferenceCall(connection, toBeConferenced2, ThirdPartyCallController.SingleStepConferenceCallParticipationType.active, secondaryRecphone);
+                serviceProvider.getThirdPartyCallController.SingleStepConferenceCall(connection, toBeConferenced, ThirdPartyCallController.SingleStepConferenceCallParticipationType.active, secondaryRecphone);
             }
             catch (Exception e)
             {
