@@ -2548,9 +2548,7 @@ namespace avdmcc
 
         private void ServiceProvider_OnSystemStatusEvent(object sender, ServiceProvider.SystemStatusEventArgs e)
         {
-            String SystemStatus;
-            SystemStatus = e.SystemStatus;
-            log.Info("SystemStatus: " + SystemStatus);
+            log.Info("SystemStatus: " + e.SystemStatus);
         }
 
         /// <summary>
