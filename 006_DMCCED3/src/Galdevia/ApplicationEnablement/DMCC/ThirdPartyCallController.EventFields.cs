@@ -2,7 +2,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 {
     public partial class ThirdPartyCallController : IThirdPartyCallController
     {
-        // Backing fields of the events whose add/remove accessors (ThirdPartyCallController.2.cs, .3.cs)
+        // Backing fields of the events whose add/remove accessors (ThirdPartyCallController.ExtensionEvents.cs, .CallEventsAndRequests.cs)
         // store the handlers here; the dispatchers raise these fields and the request methods hand them
         // to XmlProcessor as the response handler.
         private GetDoNotDisturbResponseHandler hb; // OnGetDoNotDisturbResponse
