@@ -355,7 +355,6 @@ namespace Galdevia.ApplicationEnablement.DMCC
 
         public class SessionManagementStartMonitorResponseArgs : ServiceProvider.ServiceProviderCommonResponseArgs
         {
-            //US11934
             //device properties
             private String MonitorId, DeviceId;
 
@@ -545,7 +544,6 @@ namespace Galdevia.ApplicationEnablement.DMCC
         }
 
         //These classes are used for the new getDeviceIdList/Event functionality SP7
-        //US22334
 
         public class GetDeviceIdListResponseArgs : ServiceProvider.ServiceProviderCommonResponseArgs
         {
@@ -556,7 +554,6 @@ namespace Galdevia.ApplicationEnablement.DMCC
             }
         }
 
-        //US23450
         public class GetMonitorListResponseArgs : ServiceProvider.ServiceProviderCommonResponseArgs
         {
             internal GetMonitorListResponseArgs(ServiceProvider ServProvider, XmlDocument xDoc
@@ -674,7 +671,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 
         }
 
-        //US24420 - class for the GetMonitorListEventArgs, all accessors and attributes
+        //class for the GetMonitorListEventArgs, all accessors and attributes
         /// <summary>
         /// Event returned from DMCC server containing the list of monitors
         /// </summary>
