@@ -162,7 +162,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     
                 // The wait is capped at 5000 ms. If the lock is not obtained in that time, the
                 // timeout is only logged and the request still goes out below.
-                if (!System.Threading.Monitor.TryEnter(ServiceProvider.ClientRequestMutex, 5000))
+                if (!System.Threading.Monitor.TryEnter(ServiceProvider.ClientRequestMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
                 {
                     ServiceProvider.Log.Debug("CallAssociated.StartMonitor waited too long to aquire lock - DeviceID:" + deviceId +
                                                   " Thread:" + System.Threading.Thread.GetDomainID() +
@@ -223,7 +223,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
         {
             try
             {
-                if (!System.Threading.Monitor.TryEnter(ServiceProvider.ClientRequestMutex, 5000))
+                if (!System.Threading.Monitor.TryEnter(ServiceProvider.ClientRequestMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
                 {
                     ServiceProvider.Log.Debug("CallAssociated.StopMonitor waited too long to aquire lock \r\n");
                 }

@@ -479,7 +479,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 				// Waits at most 5000 ms, then sends the request whether or not the lock was taken.
 				// The lock therefore only narrows overlap between concurrent StartMonitor calls;
 				// it does not exclude it.
-				lockTaken = Monitor.TryEnter(ClientRequestCallInfoStartMonitorMutex, 5000);
+				lockTaken = Monitor.TryEnter(ClientRequestCallInfoStartMonitorMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT);
 				if (!lockTaken)
 				{
 					ServiceProvider.Log.Debug("CallInfoLink.StartMonitor waited too long to aquire lock  Thread:" + Thread.GetDomainID().ToString() + 
@@ -545,7 +545,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 				bool lockTaken = false;
 				// Same bounded wait as StartMonitor: after 5000 ms the stop proceeds without the
 				// lock.
-				lockTaken = Monitor.TryEnter(ClientRequestCallInfoStopMonitorMutex, 5000);
+				lockTaken = Monitor.TryEnter(ClientRequestCallInfoStopMonitorMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT);
 				if (!lockTaken)
 				{
 					ServiceProvider.Log.Debug("CallInfoLink.StopMonitor waited too long to aquire lock: MonitorID: " + monitorId + " Thread:" + Thread.GetDomainID().ToString() + 

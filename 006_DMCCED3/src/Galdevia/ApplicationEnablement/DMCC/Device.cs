@@ -207,7 +207,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 ServiceProvider.Log.Debug("Device.ReleaseDeviceId - " + DeviceIdAsString + " Thread:" + Thread.GetDomainID() + " MThread:" + Thread.CurrentThread.ManagedThreadId + " SessionID:" + this.ServiceProvider.getSessionId + " Mutex:" + this.ServiceProvider.ReleaseDeviceIDMutex.GetHashCode());
                 // Waiting is limited to 5 seconds. When the wait runs out, the code only logs it
                 // and still sends the request without holding the lock.
-                if(!Monitor.TryEnter(this.ServiceProvider.ReleaseDeviceIDMutex, 5000)) // Blocking Collection
+                if(!Monitor.TryEnter(this.ServiceProvider.ReleaseDeviceIDMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT)) // Blocking Collection
                 {
                     ServiceProvider.Log.Debug("Device.ReleaseDeviceId waited too long to aquire lock: " + DeviceIdAsString + " Thread:" + Thread.GetDomainID() + " MThread:" + Thread.CurrentThread.ManagedThreadId + " SessionID:" + this.ServiceProvider.getSessionId + " Mutex:" + this.ServiceProvider.ReleaseDeviceIDMutex.GetHashCode());
                 }
@@ -254,7 +254,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             try
             {
                 ServiceProvider.Log.Debug("GetDeviceId - " + extension + ":" + switchName + ":" + switchIpInterface + ":" + deviceInstance + " Thread:" + Thread.GetDomainID() + " MThread:" + Thread.CurrentThread.ManagedThreadId + " SessionID:" + this.ServiceProvider.getSessionId + " Mutex:" + lockThisObject.GetHashCode());
-                if(!Monitor.TryEnter(lockThisObject, 5000)) // Blocking Collection
+                if(!Monitor.TryEnter(lockThisObject, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT)) // Blocking Collection
                 {
                     ServiceProvider.Log.Debug("Device.GetDeviceId waited too long to aquire lock for DeviceID - " + extension + ":" + switchName + ":" + switchIpInterface + ":" + deviceInstance + " Thread:" + Thread.GetDomainID() + " MThread:" + Thread.CurrentThread.ManagedThreadId + " SessionID:" + this.ServiceProvider.getSessionId + " Mutex:" + lockThisObject.GetHashCode() + "\r\n");
                 }
@@ -323,7 +323,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 // This uses its own mutex, separate from plain GetDeviceId and from release, so a
                 // transfer only waits for other transfers. After 5 seconds it goes on without the
                 // lock.
-                if(!Monitor.TryEnter(this.ServiceProvider.GetDeviceIDTransferMutex, 5000)) // Blocking Collection
+                if(!Monitor.TryEnter(this.ServiceProvider.GetDeviceIDTransferMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT)) // Blocking Collection
                 {
                     ServiceProvider.Log.Debug("Device.GetDeviceId -Tranfer- waited too long to aquire lock: " + newDeviceIdAsString + " Thread:" + Thread.GetDomainID() + " MThread:" + Thread.CurrentThread.ManagedThreadId + " SessionID:" + this.ServiceProvider.getSessionId + " Mutex:" + this.ServiceProvider.GetDeviceIDTransferMutex.GetHashCode() + "\r\n");
                 }

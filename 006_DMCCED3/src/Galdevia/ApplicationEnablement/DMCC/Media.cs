@@ -171,7 +171,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 	        // Every request except StartMonitor and StopMonitor shares ClientRequestMutex. A
 	        // caller that waits more than 5 seconds proceeds without it, and only a log line
 	        // records the wait.
-	        if ( !Monitor.TryEnter( device.getServiceProvider.ClientRequestMutex, 5000))
+	        if ( !Monitor.TryEnter( device.getServiceProvider.ClientRequestMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
 	        {
 		    ServiceProvider.Log.Debug("Media.ChangeMonitor waited too long to aquire lock \r\n");
 	        }
@@ -226,7 +226,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 	    );
 	    // When the lock is not acquired within 5 seconds, the request is still sent. Only a log
 	    // line records the wait.
-	    if (!Monitor.TryEnter(locker, 5000))
+	    if (!Monitor.TryEnter(locker, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
 	    {
 		ServiceProvider.Log.Debug("Media.StartMonitor waited too long to aquire lock DeviceID: " + device.getDeviceIdAsString +
 		" Thread:" + System.Threading.Thread.GetDomainID()   +
@@ -279,7 +279,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		if (device != null) {
 	    	// StopMonitor uses its own lock, separate from the lock used by the media requests.
 	    	// After 5 seconds it goes on without the lock and only logs the wait.
-	    	if (!Monitor.TryEnter(device.getServiceProvider.MediaStopMonitorMutex, 5000))
+	    	if (!Monitor.TryEnter(device.getServiceProvider.MediaStopMonitorMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
 	    	{
 			ServiceProvider.Log.Debug("Media.StopMonitor waited too long to aquire lock: MonitorId: " + monitorId +
 			" Thread:" + System.Threading.Thread.GetDomainID()   +
@@ -350,7 +350,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 	    if (device == null) throw new NullReferenceException("Media object is not contained in a valid Device object.");
 		try
 		{
-	    if ( !Monitor.TryEnter( device.getServiceProvider.ClientRequestMutex, 5000))
+	    if ( !Monitor.TryEnter( device.getServiceProvider.ClientRequestMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
 	    {
 		ServiceProvider.Log.Debug("Media.StartPlaying waited too long to aquire lock \r\n");
 	    }
@@ -381,7 +381,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 	    if (device == null) throw new NullReferenceException("Media object is not contained in a valid Device object.");
             try
             {
-	    if ( !Monitor.TryEnter( device.getServiceProvider.ClientRequestMutex, 5000))
+	    if ( !Monitor.TryEnter( device.getServiceProvider.ClientRequestMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
 	    {
 		ServiceProvider.Log.Debug("Media.StopPlaying waited too long to aquire lock \r\n");
 	    }
@@ -410,7 +410,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 	    if (device == null) throw new NullReferenceException("Media object is not contained in a valid Device object.");
             try
             {
-	    if ( !Monitor.TryEnter( device.getServiceProvider.ClientRequestMutex, 5000))
+	    if ( !Monitor.TryEnter( device.getServiceProvider.ClientRequestMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
 	    {
 		ServiceProvider.Log.Debug("Media.SuspendPlaying waited too long to aquire lock \r\n");
 	    }
@@ -439,7 +439,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 	    if (device == null) throw new NullReferenceException("Media object is not contained in a valid Device object.");
             try
             {
-	    if ( !Monitor.TryEnter( device.getServiceProvider.ClientRequestMutex, 5000))
+	    if ( !Monitor.TryEnter( device.getServiceProvider.ClientRequestMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
 	    {
 		ServiceProvider.Log.Debug("Media.ResumePlaying waited too long to aquire lock \r\n");
 	    }
@@ -484,7 +484,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 	    if (device == null) throw new NullReferenceException("Media object is not contained in a valid Device object.");
 			try
 			{
-	    if ( !Monitor.TryEnter( device.getServiceProvider.ClientRequestMutex, 5000))
+	    if ( !Monitor.TryEnter( device.getServiceProvider.ClientRequestMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
 	    {
 		ServiceProvider.Log.Debug("Media.StartRecording waited too long to aquire lock \r\n");
 	    }
@@ -516,7 +516,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 	    if (device == null) throw new NullReferenceException("Media object is not contained in a valid Device object.");
             try
             {
-	    if ( !Monitor.TryEnter( device.getServiceProvider.ClientRequestMutex, 5000))
+	    if ( !Monitor.TryEnter( device.getServiceProvider.ClientRequestMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
 	    {
 		ServiceProvider.Log.Debug("Media.StopRecording waited too long to aquire lock \r\n");
 	    }
@@ -545,7 +545,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 	    if (device == null) throw new NullReferenceException("Media object is not contained in a valid Device object.");
             try
             {
-	    if ( !Monitor.TryEnter( device.getServiceProvider.ClientRequestMutex, 5000))
+	    if ( !Monitor.TryEnter( device.getServiceProvider.ClientRequestMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
 	    {
 		ServiceProvider.Log.Debug("Media.SuspendRecording waited too long to aquire lock \r\n");
 	    }
@@ -574,7 +574,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 	    if (device == null) throw new NullReferenceException("Media object is not contained in a valid Device object.");
             try
             {
-	    if ( !Monitor.TryEnter( device.getServiceProvider.ClientRequestMutex, 5000))
+	    if ( !Monitor.TryEnter( device.getServiceProvider.ClientRequestMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
 	    {
 		ServiceProvider.Log.Debug("Media.ResumeRecording waited too long to aquire lock \r\n");
 	    }
@@ -605,7 +605,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 	    if (device == null) throw new NullReferenceException("Media object is not contained in a valid Device object.");
 	    // This lock is taken before the try block, so a timed-out wait still reaches the finally
 	    // block and its guarded Exit.
-	    if ( !Monitor.TryEnter( device.getServiceProvider.ClientRequestMutex, 5000))
+	    if ( !Monitor.TryEnter( device.getServiceProvider.ClientRequestMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
 	    {
 		ServiceProvider.Log.Debug("Media.DeleteMessage waited too long to aquire lock \r\n");
 	    }
@@ -647,7 +647,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
         public int StartDubbing(String fileName, Object userState)
         {
 	    if (device == null) throw new NullReferenceException("Media object is not contained in a valid Device object.");
-	    if ( !Monitor.TryEnter( device.getServiceProvider.ClientRequestMutex, 5000))
+	    if ( !Monitor.TryEnter( device.getServiceProvider.ClientRequestMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
 	    {
 		ServiceProvider.Log.Debug("Media.StartDubbing waited too long to aquire lock \r\n");
 	    }
@@ -681,7 +681,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 	    if (device == null) throw new NullReferenceException("Media object is not contained in a valid Device object.");
             try
             {
-	    if ( !Monitor.TryEnter( device.getServiceProvider.ClientRequestMutex, 5000))
+	    if ( !Monitor.TryEnter( device.getServiceProvider.ClientRequestMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
 	    {
 		ServiceProvider.Log.Debug("Media.StopDubbing waited too long to aquire lock \r\n");
 	    }
@@ -713,7 +713,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 	    if (device == null) throw new NullReferenceException("Media object is not contained in a valid Device object.");
             try
             {
-	    if ( !Monitor.TryEnter( device.getServiceProvider.ClientRequestMutex, 5000))
+	    if ( !Monitor.TryEnter( device.getServiceProvider.ClientRequestMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
 	    {
 		ServiceProvider.Log.Debug("Media.SetToneRetrievalCriteria waited too long to aquire lock \r\n");
 	    }
@@ -748,7 +748,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 	    if (device == null) throw new NullReferenceException("Media object is not contained in a valid Device object.");
             try
             {
-	    if ( !Monitor.TryEnter( device.getServiceProvider.ClientRequestMutex, 5000))
+	    if ( !Monitor.TryEnter( device.getServiceProvider.ClientRequestMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
 	    {
 		ServiceProvider.Log.Debug("Media.StartToneCollection waited too long to aquire lock \r\n");
 	    }
@@ -778,7 +778,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 	    if (device == null) throw new NullReferenceException("Media object is not contained in a valid Device object.");
             try
             {
-	    if ( !Monitor.TryEnter( device.getServiceProvider.ClientRequestMutex, 5000))
+	    if ( !Monitor.TryEnter( device.getServiceProvider.ClientRequestMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
 	    {
 		ServiceProvider.Log.Debug("Media.StopToneCollection waited too long to aquire lock \r\n");
 	    }
@@ -810,7 +810,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 	    if (device == null) throw new NullReferenceException("Media object is not contained in a valid Device object.");
             try
             {
-	    if ( !Monitor.TryEnter( device.getServiceProvider.ClientRequestMutex, 5000))
+	    if ( !Monitor.TryEnter( device.getServiceProvider.ClientRequestMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
 	    {
 		ServiceProvider.Log.Debug("Media.FlushToneCollectionBuffer waited too long to aquire lock \r\n");
 	    }

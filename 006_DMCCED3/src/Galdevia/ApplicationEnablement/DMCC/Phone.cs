@@ -383,7 +383,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 // If the 5-second wait times out, the request is still sent without the lock.
                 // Monitor.Exit in the finally then throws SynchronizationLockException, which is
                 // swallowed.
-                if (!System.Threading.Monitor.TryEnter(getDevice.getServiceProvider.ClientRequestMutex, 5000))
+                if (!System.Threading.Monitor.TryEnter(getDevice.getServiceProvider.ClientRequestMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
                 {
                     ServiceProvider.Log.Debug("Phone.GetRegistrationState waited too long to aquire lock \r\n");
                 }
@@ -449,7 +449,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             try
             {
                 // On timeout this also proceeds unlocked. The finally's Exit failure is swallowed.
-                if (!System.Threading.Monitor.TryEnter(getDevice.getServiceProvider.ClientRequestMutex, 5000))
+                if (!System.Threading.Monitor.TryEnter(getDevice.getServiceProvider.ClientRequestMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
                 {
                     ServiceProvider.Log.Debug("Phone.RedirectMedia waited too long to aquire lock \r\n");
                 }
@@ -513,7 +513,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 
                 // Register requests from every Phone of the service provider share this lock, so
                 // registrations are serialised. After 5 seconds the call proceeds anyway.
-                if (!System.Threading.Monitor.TryEnter(TempMutex, 5000))
+                if (!System.Threading.Monitor.TryEnter(TempMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
                 {
                     ServiceProvider.Log.Debug("Phone.RegisterTerminal waited too long to aquire lock  DeviceID: " + Device.getDeviceIdAsString + " Thread:" + Thread.GetDomainID().ToString() + " MThread:" + Thread.CurrentThread.ManagedThreadId + " SessionID:" + getDevice.getServiceProvider.getSessionId + " Mutex:" + TempMutex.GetHashCode() + " \r\n");
                 }
@@ -583,7 +583,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 
                     // Unregister requests share a provider-wide lock. A timeout is logged and the
                     // request is still sent.
-                    if (!System.Threading.Monitor.TryEnter(getDevice.getServiceProvider.PhoneUnregisterTerminalMutex, 5000))
+                    if (!System.Threading.Monitor.TryEnter(getDevice.getServiceProvider.PhoneUnregisterTerminalMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
                     {
                         ServiceProvider.Log.Debug("Phone.UnregisterTerminal waited too long to aquire lock: " + Device.getDeviceIdAsString + " Thread:" + Thread.GetDomainID().ToString() + " MThread:" + Thread.CurrentThread.ManagedThreadId + " SessionID:" + getDevice.getServiceProvider.getSessionId + " Mutex:" + getDevice.getServiceProvider.PhoneUnregisterTerminalMutex.GetHashCode());
                     }
@@ -643,7 +643,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 {
                     // ChangeMonitor uses the general client request lock rather than a
                     // monitor-specific one.
-                    if (!System.Threading.Monitor.TryEnter(getDevice.getServiceProvider.ClientRequestMutex, 5000))
+                    if (!System.Threading.Monitor.TryEnter(getDevice.getServiceProvider.ClientRequestMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
                     {
                         ServiceProvider.Log.Debug("Phone.ChangeMonitor waited too long to aquire lock \r\n");
                     }
@@ -712,7 +712,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 try
                 {
                     ServiceProvider.Log.Debug("Phone.StartMonitor - " + Device.getDeviceIdAsString + " Thread:" + Thread.GetDomainID().ToString() + " MThread:" + Thread.CurrentThread.ManagedThreadId + " SessionID:" + getDevice.getServiceProvider.getSessionId + " Mutex:" + TempMutex.GetHashCode());
-                    if (!System.Threading.Monitor.TryEnter(TempMutex, 5000))
+                    if (!System.Threading.Monitor.TryEnter(TempMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
                     {
                         ServiceProvider.Log.Debug("Phone.StartMonitor waited too long to aquire lock - DeviceID:" + Device.getDeviceIdAsString + " Thread:" + Thread.GetDomainID().ToString() + " MThread:" + Thread.CurrentThread.ManagedThreadId + " SessionID:" + getDevice.getServiceProvider.getSessionId + " Mutex:" + TempMutex.GetHashCode() + "\r\n");
                     }
@@ -830,7 +830,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 // comes after a Device has been used.
                 ServiceProvider.Log.Debug("Phone.StopMonitor - MonitorId: " + monitorId + " Thread:" + Thread.GetDomainID().ToString() + " MThread:" + Thread.CurrentThread.ManagedThreadId + " SessionID:" + getDevice.getServiceProvider.getSessionId + " Mutex:" + getDevice.getServiceProvider.PhoneStopMonitorMutex.GetHashCode());
 
-                if (!System.Threading.Monitor.TryEnter(getDevice.getServiceProvider.PhoneStopMonitorMutex, 5000))
+                if (!System.Threading.Monitor.TryEnter(getDevice.getServiceProvider.PhoneStopMonitorMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
                 {
                     ServiceProvider.Log.Debug("Phone.StopMonitor waited too long to aquire lock: MonitorId: " + monitorId + " Thread:" + Thread.GetDomainID().ToString() + " MThread:" + Thread.CurrentThread.ManagedThreadId + " SessionID:" + getDevice.getServiceProvider.getSessionId + " Mutex:" + getDevice.getServiceProvider.PhoneStopMonitorMutex.GetHashCode());
                 }
@@ -923,7 +923,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 
                 try
                 {
-                    if (!System.Threading.Monitor.TryEnter(getDevice.getServiceProvider.ClientRequestMutex, 5000))
+                    if (!System.Threading.Monitor.TryEnter(getDevice.getServiceProvider.ClientRequestMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
                     {
                         ServiceProvider.Log.Debug("Phone.GetButtonInfo waited too long to aquire lock \r\n");
                     }
@@ -988,7 +988,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 
                 try
                 {
-                    if (!System.Threading.Monitor.TryEnter(getDevice.getServiceProvider.ClientRequestMutex, 5000))
+                    if (!System.Threading.Monitor.TryEnter(getDevice.getServiceProvider.ClientRequestMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
                     {
                         ServiceProvider.Log.Debug("Phone.GetDisplay waited too long to aquire lock \r\n");
                     }
@@ -1041,7 +1041,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 
                 try
                 {
-                    if (!System.Threading.Monitor.TryEnter(getDevice.getServiceProvider.ClientRequestMutex, 5000))
+                    if (!System.Threading.Monitor.TryEnter(getDevice.getServiceProvider.ClientRequestMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
                     {
                         ServiceProvider.Log.Debug("Phone.GetHookswitchStatus waited too long to aquire lock \r\n");
                     }
@@ -1095,7 +1095,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 
                 try
                 {
-                    if (!System.Threading.Monitor.TryEnter(getDevice.getServiceProvider.ClientRequestMutex, 5000))
+                    if (!System.Threading.Monitor.TryEnter(getDevice.getServiceProvider.ClientRequestMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
                     {
                         ServiceProvider.Log.Debug("Phone.GetLampMode waited too long to aquire lock \r\n");
                     }
@@ -1160,7 +1160,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 
                 try
                 {
-                    if (!System.Threading.Monitor.TryEnter(getDevice.getServiceProvider.ClientRequestMutex, 5000))
+                    if (!System.Threading.Monitor.TryEnter(getDevice.getServiceProvider.ClientRequestMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
                     {
                         ServiceProvider.Log.Debug("Phone.GetMessageWaitingIndicator waited too long to aquire lock \r\n");
                     }
@@ -1211,7 +1211,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 }
                 try
                 {
-                    if (!System.Threading.Monitor.TryEnter(getDevice.getServiceProvider.ClientRequestMutex, 5000))
+                    if (!System.Threading.Monitor.TryEnter(getDevice.getServiceProvider.ClientRequestMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
                     {
                         ServiceProvider.Log.Debug("Phone.GetRingerStatus waited too long to aquire lock \r\n");
                     }
@@ -1280,7 +1280,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 
                 try
                 {
-                    if (!System.Threading.Monitor.TryEnter(getDevice.getServiceProvider.ClientRequestMutex, 5000))
+                    if (!System.Threading.Monitor.TryEnter(getDevice.getServiceProvider.ClientRequestMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
                     {
                         ServiceProvider.Log.Debug("Phone.PressButton waited too long to aquire lock \r\n");
                     }
@@ -1342,7 +1342,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 try
                 {
                     ServiceProvider.Log.Debug("Phone.SetHookswitchStatus - " + Device.getDeviceIdAsString + " Thread:" + Thread.GetDomainID().ToString() + " MThread:" + Thread.CurrentThread.ManagedThreadId + " SessionID:" + getDevice.getServiceProvider.getSessionId + " Mutex:" + getDevice.getServiceProvider.PhoneSetHookswitchStatusMutex.GetHashCode());
-                    if (!System.Threading.Monitor.TryEnter(getDevice.getServiceProvider.PhoneSetHookswitchStatusMutex, 5000))
+                    if (!System.Threading.Monitor.TryEnter(getDevice.getServiceProvider.PhoneSetHookswitchStatusMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
                     {
                         ServiceProvider.Log.Debug("Phone.SetHookswitchStatus waited too long to aquire lock \r\n DeviceID: " + Device.getDeviceIdAsString + " Thread:" + Thread.GetDomainID().ToString() + " MThread:" + Thread.CurrentThread.ManagedThreadId + " SessionID:" + getDevice.getServiceProvider.getSessionId + " Mutex:" + getDevice.getServiceProvider.PhoneSetHookswitchStatusMutex.GetHashCode() + " \r\n");
                     }

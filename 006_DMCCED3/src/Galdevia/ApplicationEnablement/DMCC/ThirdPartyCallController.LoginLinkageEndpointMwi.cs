@@ -98,7 +98,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 {
                     // If the lock is not acquired within 5000 ms, the timeout is only logged and
                     // the request is still built and sent without holding ClientRequestMutex.
-                    if (!System.Threading.Monitor.TryEnter(ServiceProvider.ClientRequestMutex, 5000))
+                    if (!System.Threading.Monitor.TryEnter(ServiceProvider.ClientRequestMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
                         ServiceProvider.Log.Debug("EndpointRegistration.EndpointRegistrationInfo waited too long to aquire lock \r\n");
 
                     string request = ServiceProvider.cxg.getEndpointRegistrationInfoXmlString(deviceId);
@@ -163,7 +163,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 {
                     // As in EndpointRegistrationInfo, a lock timeout after 5000 ms is logged and
                     // the request proceeds without exclusive access.
-                    if (!System.Threading.Monitor.TryEnter(ServiceProvider.ClientRequestMutex, 5000))
+                    if (!System.Threading.Monitor.TryEnter(ServiceProvider.ClientRequestMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
                         ServiceProvider.Log.Debug("ThirdPartyCallController.SetMessageWaitingIndicator waited too long to aquire lock \r\n");
                     string request = ServiceProvider.cxg.getSetMessageWaitingIndicator(deviceId, messageWaitingOn);
                     // The returned invoke ID matches the later asynchronous response, which
@@ -222,7 +222,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 {              
                     // Waits up to 5000 ms for ClientRequestMutex; on timeout the wait is only
                     // logged and the request is sent anyway.
-                    if (!System.Threading.Monitor.TryEnter(ServiceProvider.ClientRequestMutex, 5000))
+                    if (!System.Threading.Monitor.TryEnter(ServiceProvider.ClientRequestMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
                         ServiceProvider.Log.Debug("ThirdPartyCallController.GetMessageWaitingIndicator waited too long to aquire lock \r\n");
 
                     string request = ServiceProvider.cxg.getGetMessageWaitingIndicator(deviceId);

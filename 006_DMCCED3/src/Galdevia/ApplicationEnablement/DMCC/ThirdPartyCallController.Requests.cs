@@ -392,7 +392,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             {
                 // TryEnter waits at most 5000 ms. If the lock is not acquired, the method only
                 // logs and then continues, sending the request without holding the lock.
-                if (!System.Threading.Monitor.TryEnter(ServiceProvider.ClientRequestMutex, 5000))
+                if (!System.Threading.Monitor.TryEnter(ServiceProvider.ClientRequestMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
                 {
                     ServiceProvider.Log.Debug("ThirdPartyCallController.ChangeMonitor waited too long to aquire lock \r\n");
                 } // End if
@@ -450,7 +450,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             {
                 // Same 5000 ms bounded wait on the shared client request mutex as the device
                 // overload. On a timeout the method continues without the lock.
-                if (!System.Threading.Monitor.TryEnter(ServiceProvider.ClientRequestMutex, 5000))
+                if (!System.Threading.Monitor.TryEnter(ServiceProvider.ClientRequestMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
                 {
                     ServiceProvider.Log.Debug("ThirdPartyPerCallController.ChangeMonitor waited too long to aquire lock \r\n");
                 } // End if
@@ -504,7 +504,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             {
                 // Same bounded wait on the shared client request mutex. A timeout is logged and
                 // the request proceeds without the lock.
-                if (!System.Threading.Monitor.TryEnter(ServiceProvider.ClientRequestMutex, 5000))
+                if (!System.Threading.Monitor.TryEnter(ServiceProvider.ClientRequestMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
                 {
                     ServiceProvider.Log.Debug("ThirdPartyCallsViaDeviceCallController.ChangeMonitor waited too long to aquire lock \r\n");
                 } // End if
@@ -572,7 +572,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 // ClientRequestTCCStartMonitorMutex. They do not contend with ChangeMonitor or
                 // with the other StartMonitor overloads. After 5000 ms the method logs and
                 // continues without the lock.
-                if (!System.Threading.Monitor.TryEnter(ClientRequestTCCStartMonitorMutex, 5000))
+                if (!System.Threading.Monitor.TryEnter(ClientRequestTCCStartMonitorMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
                 {
                     ServiceProvider.Log.Debug("ThirdPartyCallController.StartMonitor waited too long to aquire lock DeviceID: "+ deviceId + " Thread:" +
                         System.Threading.Thread.GetDomainID().ToString() +
@@ -642,7 +642,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 // Per-call starts use their own mutex, ClientRequestTCCStartMonitorPerCallMutex,
                 // so they do not wait on device or calls-via-device starts. The wait is bounded at
                 // 5000 ms.
-                if (!System.Threading.Monitor.TryEnter(ClientRequestTCCStartMonitorPerCallMutex, 5000))
+                if (!System.Threading.Monitor.TryEnter(ClientRequestTCCStartMonitorPerCallMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
                 {
                     ServiceProvider.Log.Debug("ThirdPartyCallController.StartMonitor -PerCall- waited too long to aquire lock: DeviceID: "+ callIdentifier.getDeviceIdAsString
                     + " Thread:" + System.Threading.Thread.GetDomainID().ToString() +
@@ -708,7 +708,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 // Calls-via-device starts serialize on
                 // ClientRequestTCCStartMonitorCallsViaDeviceMutex, separately from the other start
                 // kinds. The wait is bounded at 5000 ms.
-                if (!System.Threading.Monitor.TryEnter(ClientRequestTCCStartMonitorCallsViaDeviceMutex, 5000))
+                if (!System.Threading.Monitor.TryEnter(ClientRequestTCCStartMonitorCallsViaDeviceMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
                 {
                     ServiceProvider.Log.Debug("ThirdPartyCallController.StartMonitor CallsViaDevice waited too long to aquire lock: DeviceID: " + deviceId
                     + " Thread:" + System.Threading.Thread.GetDomainID().ToString() +
@@ -770,7 +770,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 
                 // Stop requests serialize on their own mutex, ClientRequestTCCStopMonitorMutex.
                 // After 5000 ms the method proceeds without it.
-                if (!System.Threading.Monitor.TryEnter(ClientRequestTCCStopMonitorMutex, 5000))
+                if (!System.Threading.Monitor.TryEnter(ClientRequestTCCStopMonitorMutex, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
                 {
                     ServiceProvider.Log.Debug("ThirdPartyCallController.StopMonitor waited too long to aquire lock: MonitorId: " + MonitorId +
                     " Thread:" + System.Threading.Thread.GetDomainID().ToString() +

@@ -374,7 +374,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     if (XmlLog.IsInfoEnabled) XmlLog.Info("internalInjectXml - before sendRequest lock acquire : \r\nThread Name: " + Thread.CurrentThread.Name + "\r\nXML Request: " + request);
                     // Waits 5000 ms for the socket's send lock. A timeout is logged, and the code
                     // then waits until the lock is free.
-                    if (!Monitor.TryEnter(socketUtil.SendSynchronization, 5000))
+                    if (!Monitor.TryEnter(socketUtil.SendSynchronization, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
                     {
                         ServiceProvider.Log.Debug("XmlProcessor.internalInjectXml waited too long to aquire lock SessionID:" + SvcProvider.getSessionId + " MThread: " + Thread.CurrentThread.ManagedThreadId + " Mutex:" + socketUtil.SendSynchronization.GetHashCode() + "\r\nXML Request: " + request + "\r\n");
                         Monitor.Enter(socketUtil.SendSynchronization);
@@ -581,7 +581,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 
                 try
                 {
-                    if (!Monitor.TryEnter(socketUtil.SendSynchronization, 5000))
+                    if (!Monitor.TryEnter(socketUtil.SendSynchronization, ServiceProvider.DEFAULT_DEADLOCK_TIMEOUT))
                     {
                         ServiceProvider.Log.Debug("XmlProcessor.InjectXml waited too long to aquire lock SessionID:" + SvcProvider.getSessionId + " MThread: " + Thread.CurrentThread.ManagedThreadId + " Mutex:" + socketUtil.SendSynchronization.GetHashCode() + "\r\nXML Request: " + request + "\r\n");
                         Monitor.Enter(socketUtil.SendSynchronization);
