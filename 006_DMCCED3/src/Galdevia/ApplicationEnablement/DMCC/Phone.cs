@@ -2314,7 +2314,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 XmlNodeReader reader = new XmlNodeReader(xDoc.DocumentElement);
                 // Protocol value 0 selects the first schema's RegisterTerminalResponse type. Any
                 // other value selects the DMCCED3 type.
-                if ((int)phoneObj.getDevice.getServiceProvider.cxg.CstaProtocol == 0)
+                if (phoneObj.getDevice.getServiceProvider.cxg.CstaProtocol == CmapiXMLGenerator.CmapiXmlGenerator.AesVersion.VERSION3X)
                 {
                     XmlSerializer serializer = new XmlSerializer(typeof(RegisterTerminalResponse));
                     RegisterTerminalResponse response = (RegisterTerminalResponse)serializer.Deserialize(reader);
@@ -2665,7 +2665,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     // deserialisation fails, the exception is logged and rethrown, so no event is
                     // raised.
                     XmlNodeReader reader = new XmlNodeReader(xDoc.DocumentElement);
-                    if ((int)phoneObj.getDevice.getServiceProvider.cxg.CstaProtocol == 0)
+                    if (phoneObj.getDevice.getServiceProvider.cxg.CstaProtocol == CmapiXMLGenerator.CmapiXmlGenerator.AesVersion.VERSION3X)
                     {
                         XmlSerializer serializer = new XmlSerializer(typeof(GetRegistrationStateResponse));
                         GetRegistrationStateResponse response = (GetRegistrationStateResponse)serializer.Deserialize(reader);
