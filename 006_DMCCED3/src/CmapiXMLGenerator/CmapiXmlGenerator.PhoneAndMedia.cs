@@ -803,8 +803,7 @@ namespace CmapiXMLGenerator
                         fileName += ".wav";
                     }
                     //insert file name into the xml
-                    string XmlDoc = xmlMsg.Replace("<private />", "<private><DeleteMessagePrivateData><filename>" + System.Security.SecurityElement.Escape(fileName) + "</filename></DeleteMessagePrivateData></private>");
-                    return XmlDoc;
+                    return xmlMsg.Replace("<private />", "<private><DeleteMessagePrivateData><filename>" + System.Security.SecurityElement.Escape(fileName) + "</filename></DeleteMessagePrivateData></private>");
                 }
 
                 return xmlMsg;

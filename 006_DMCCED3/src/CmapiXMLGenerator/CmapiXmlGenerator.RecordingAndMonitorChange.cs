@@ -178,8 +178,7 @@ namespace CmapiXMLGenerator
                     // ".wav" suffix is added. This branch covers the 3.x and 4.x messages and the
                     // 5.x message below 6.2.
                     string save = "<private><RecordMessagePrivateData><filename>" + System.Security.SecurityElement.Escape(fileName) + "</filename></RecordMessagePrivateData></private>";
-                    string fmagg = fmsg.Replace("<private />", save);
-                    return fmagg;
+                    return fmsg.Replace("<private />", save);
 
                 }
                 else

@@ -862,8 +862,7 @@ namespace CmapiXMLGenerator
                     // as "<private />". If every name in the list is empty, msg stays empty and an
                     // empty PlayMessagePrivateData is still inserted. With an empty list, the
                     // request is returned with the bare private element.
-                    String req2 = req.Replace("<private />", "<private><PlayMessagePrivateData>" + msg + "</PlayMessagePrivateData></private>");
-                    return req2;
+                    return req.Replace("<private />", "<private><PlayMessagePrivateData>" + msg + "</PlayMessagePrivateData></private>");
                 }
                 else
                 {

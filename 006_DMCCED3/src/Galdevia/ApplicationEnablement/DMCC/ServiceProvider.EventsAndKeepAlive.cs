@@ -347,8 +347,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 
                 // Returns the invoke id of the request. The list itself arrives later through
                 // OnGetDeviceIdListResponse, and userState is carried along with it.
-                int invokeId = XmlProc.internalInjectXml(cxg.getDeviceIdList(sessionId), "", userState, OnGetDeviceIdListResponse);
-                return invokeId;
+                return XmlProc.internalInjectXml(cxg.getDeviceIdList(sessionId), "", userState, OnGetDeviceIdListResponse);
             }
             catch (Exception e)
             {

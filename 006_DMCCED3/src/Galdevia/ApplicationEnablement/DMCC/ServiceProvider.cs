@@ -697,8 +697,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             {
                 // The new Device is not added to StringToDevice, InvokeIdToDevice or DeviceList
                 // here.
-                Device newDevice = new Device(this);
-                return newDevice;
+                return new Device(this);
             }
             catch (Exception e)
             {

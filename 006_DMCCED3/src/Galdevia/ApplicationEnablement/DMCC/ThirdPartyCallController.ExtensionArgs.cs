@@ -763,8 +763,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 {
                     // A new LookAheadInfo is built from the stored document on every access, so
                     // two reads return distinct objects.
-                    LookAheadInfo la = new LookAheadInfo(XmlDocument, ThirdPtyCallControl);
-                    return la;
+                    return new LookAheadInfo(XmlDocument, ThirdPtyCallControl);
                 }
             }
 
@@ -774,8 +773,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 {
                     // A new UserEnteredCode is built from the stored document on every access, so
                     // two reads return distinct objects.
-                    UserEnteredCode ue = new UserEnteredCode(XmlDocument, ThirdPtyCallControl);
-                    return ue;
+                    return new UserEnteredCode(XmlDocument, ThirdPtyCallControl);
                 }
             }
 

@@ -168,8 +168,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     string request = ServiceProvider.cxg.getSetMessageWaitingIndicator(deviceId, messageWaitingOn);
                     // The returned invoke ID matches the later asynchronous response, which
                     // carries userState back to the caller.
-                    int invokeID = ServiceProvider.getXmlProcessor.internalInjectXml(request, deviceId, userState, jf);
-                    return invokeID;
+                    return ServiceProvider.getXmlProcessor.internalInjectXml(request, deviceId, userState, jf);
                 }
                 catch (Exception ex)
                 {
@@ -226,8 +225,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                         ServiceProvider.Log.Debug("ThirdPartyCallController.GetMessageWaitingIndicator waited too long to aquire lock \r\n");
 
                     string request = ServiceProvider.cxg.getGetMessageWaitingIndicator(deviceId);
-                    int invokeID = ServiceProvider.getXmlProcessor.internalInjectXml(request, deviceId, userState, jg);
-                    return invokeID;
+                    return ServiceProvider.getXmlProcessor.internalInjectXml(request, deviceId, userState, jg);
                 }
                 catch (Exception ex)
                 {
