@@ -25,8 +25,8 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		///</summary>
 		public event AgentLoginExtensionEventHandler OnAgentLoginExtensionEvent
 		{
-			add { ii += value; }
-			remove { ii -= value; }
+			add { onAgentLoginExtensionEvent += value; }
+			remove { onAgentLoginExtensionEvent -= value; }
 		}
 		
 		/// <summary>
@@ -47,8 +47,8 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		///</summary>
 		public event RouteUsedEventHandler OnRouteUsedEvent
 		{
-			add { ij += value; }
-			remove { ij -= value; }
+			add { onRouteUsedEvent += value; }
+			remove { onRouteUsedEvent -= value; }
 		}
 
 		/// <summary>
@@ -69,8 +69,8 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		///</summary>
 		public event RouteEndEventHandler OnRouteEndEvent
 		{
-			add { ik += value; }
-			remove { ik -= value; }
+			add { onRouteEndEvent += value; }
+			remove { onRouteEndEvent -= value; }
 		}
 
 		/// <summary>
@@ -91,8 +91,8 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		///</summary>
 		public event RouteRegisterAbortEventHandler OnRouteRegisterAbortEvent
 		{
-			add { il += value; }
-			remove { il -= value; }
+			add { onRouteRegisterAbortEvent += value; }
+			remove { onRouteRegisterAbortEvent -= value; }
 		}
 
 		/// <summary>
@@ -113,8 +113,8 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		///</summary>
 		public event ConferencedEventHandler OnConferencedEvent
 		{
-			add { io += value; }
-			remove { io -= value; }
+			add { onConferencedEvent += value; }
+			remove { onConferencedEvent -= value; }
 		}
 
 		/// <summary>
@@ -135,8 +135,8 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		///</summary>
 		public event ConnectionClearedEventHandler OnConnectionClearedEvent
 		{
-			add { ip += value; }
-			remove { ip -= value; }
+			add { onConnectionClearedEvent += value; }
+			remove { onConnectionClearedEvent -= value; }
 		}
 
 		/// <summary>
@@ -157,8 +157,8 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		///</summary>
 		public event DeliveredEventHandler OnDeliveredEvent
 		{
-			add { iq += value; }
-			remove { iq -= value; }
+			add { onDeliveredEvent += value; }
+			remove { onDeliveredEvent -= value; }
 		}
 
 		/// <summary>
@@ -179,8 +179,8 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		///</summary>
 		public event DivertedEventHandler OnDivertedEvent
 		{
-			add { ir += value; }
-			remove { ir -= value; }
+			add { onDivertedEvent += value; }
+			remove { onDivertedEvent -= value; }
 		}
 
 		/// <summary>
@@ -201,8 +201,8 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		///</summary>
 		public event DoNotDisturbEventHandler OnDoNotDisturbEvent
 		{
-			add { it += value; }
-			remove { it -= value; }
+			add { onDoNotDisturbEvent += value; }
+			remove { onDoNotDisturbEvent -= value; }
 		}
 
 		/// <summary>
@@ -223,8 +223,8 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		///</summary>
 		public event EstablishedEventHandler OnEstablishedEvent
 		{
-			add { iu += value; }
-			remove { iu -= value; }
+			add { onEstablishedEvent += value; }
+			remove { onEstablishedEvent -= value; }
 		}
 
 		/// <summary>
@@ -245,8 +245,8 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		///</summary>
 		public event FailedEventHandler OnFailedEvent
 		{
-			add { iv += value; }
-			remove { iv -= value; }
+			add { onFailedEvent += value; }
+			remove { onFailedEvent -= value; }
 		}
 
 		/// <summary>
@@ -267,8 +267,8 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		///</summary>
 		public event ForwardingEventHandler OnForwardingEvent
 		{
-			add { iw += value; }
-			remove { iw -= value; }
+			add { onForwardingEvent += value; }
+			remove { onForwardingEvent -= value; }
 		}
 
 		/// <summary>
@@ -289,8 +289,8 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		///</summary>
 		public event HeldEventHandler OnHeldEvent
 		{
-			add { ix += value; }
-			remove { ix -= value; }
+			add { onHeldEvent += value; }
+			remove { onHeldEvent -= value; }
 		}
 
 		/// <summary>
@@ -311,8 +311,8 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		///</summary>
 		public event OriginatedEventHandler OnOriginatedEvent
 		{
-			add { iy += value; }
-			remove { iy -= value; }
+			add { onOriginatedEvent += value; }
+			remove { onOriginatedEvent -= value; }
 		}
 
 		/// <summary>
@@ -333,8 +333,8 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		///</summary>
 		public event RetrievedEventHandler OnRetrievedEvent
 		{
-			add { iz += value; }
-			remove { iz -= value; }
+			add { onRetrievedEvent += value; }
+			remove { onRetrievedEvent -= value; }
 		}
 
 		/// <summary>
@@ -355,8 +355,8 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		///</summary>
 		public event TransferredEventHandler OnTransferredEvent
 		{
-			add { ja += value; }
-			remove { ja -= value; }
+			add { onTransferredEvent += value; }
+			remove { onTransferredEvent -= value; }
 		}
 
 		/// <summary>
@@ -377,8 +377,8 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		///</summary>
 		public event EndpointRegisteredEventHandler OnEndpointRegisteredEvent
 		{
-			add { jb += value; }
-			remove { jb -= value; }
+			add { onEndpointRegisteredEvent += value; }
+			remove { onEndpointRegisteredEvent -= value; }
 		}
 
 		/// <summary>
@@ -399,14 +399,14 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		///</summary>
 		public event EndpointUnregisteredEventHandler OnEndpointUnregisteredEvent
 		{
-			add { jc += value; }
-			remove { jc -= value; }
+			add { onEndpointUnregisteredEvent += value; }
+			remove { onEndpointUnregisteredEvent -= value; }
 		}
 
 		public event EndpointRegistrationInfoResponseHandler OnEndpointRegistrationInfoResponse
 		{
-			add { jd += value; }
-			remove { jd -= value; }
+			add { onEndpointRegistrationInfoResponse += value; }
+			remove { onEndpointRegistrationInfoResponse -= value; }
 		}
 
 		/// <summary>
@@ -427,8 +427,8 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		///</summary>
 		public event MessageWaitingEventHandler OnMessageWaitingEvent
 		{
-			add { je += value; }
-			remove { je -= value; }
+			add { onMessageWaitingEvent += value; }
+			remove { onMessageWaitingEvent -= value; }
 		}
 
 		/// <summary>
@@ -449,8 +449,8 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		///</summary>
 		public event SetMessageWaitingIndicatorResponseHandler OnSetMessageWaitingIndicatorResponse
 		{
-			add { jf += value; }
-			remove { jf -= value; }
+			add { onSetMessageWaitingIndicatorResponse += value; }
+			remove { onSetMessageWaitingIndicatorResponse -= value; }
 		}
 
 		/// <summary>
@@ -471,8 +471,8 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		///</summary>
 		public event GetMessageWaitingIndicatorTpccResponseHandler OnGetMessageWaitingIndicatorResponse
 		{
-			add { jg += value; }
-			remove { jg -= value; }
+			add { onGetMessageWaitingIndicatorResponse += value; }
+			remove { onGetMessageWaitingIndicatorResponse -= value; }
 		}
 
 		/// <summary>
@@ -493,8 +493,8 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		///</summary>		
 		internal event ThirdPartyCallControlObjectDeactivated OnObjectDeactivatedEvent
 		{
-			add { jh += value; }
-			remove { jh -= value; }
+			add { onObjectDeactivatedEvent += value; }
+			remove { onObjectDeactivatedEvent -= value; }
 		}
 
 

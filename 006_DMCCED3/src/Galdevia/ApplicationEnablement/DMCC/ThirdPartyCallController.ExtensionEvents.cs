@@ -23,20 +23,20 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		public event GetDoNotDisturbResponseHandler OnGetDoNotDisturbResponse
 		{
 			// Subscribes without taking a lock. The new handler list is built from a snapshot of
-			// hb and published only if hb still holds that same snapshot. Otherwise the loop
+			// onGetDoNotDisturbResponse and published only if onGetDoNotDisturbResponse still holds that same snapshot. Otherwise the loop
 			// retries against the newer value.
 			add
 			{
 				// A plain read is enough here. If it is stale, the CompareExchange below fails and
 				// hands back the current value, so the next pass works on fresh data.
-				GetDoNotDisturbResponseHandler x1 = hb;
+				GetDoNotDisturbResponseHandler x1 = onGetDoNotDisturbResponse;
 				GetDoNotDisturbResponseHandler x2;
-				// Each pass that fails means another thread changed hb in between, so the loop
+				// Each pass that fails means another thread changed onGetDoNotDisturbResponse in between, so the loop
 				// always makes progress overall. A single thread may still repeat a few times
 				// under heavy subscribe or unsubscribe traffic.
 				do
 				{
-					// x2 is the snapshot this pass expects hb to still hold. It is also what the
+					// x2 is the snapshot this pass expects onGetDoNotDisturbResponse to still hold. It is also what the
 					// result of CompareExchange is compared against to decide whether to retry.
 					x2 = x1;
 					// Delegates are immutable, so Combine returns a new invocation list and leaves
@@ -45,19 +45,19 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					// the swap stores the same reference and the loop ends at once.
 					GetDoNotDisturbResponseHandler x3 = (GetDoNotDisturbResponseHandler)
 						System.Delegate.Combine(x2, value);
-					// The swap happens only if hb still equals x2, and the value hb held
+					// The swap happens only if onGetDoNotDisturbResponse still equals x2, and the value onGetDoNotDisturbResponse held
 					// beforehand is always returned. If that returned value differs from x2,
-					// someone else won the race and x3 is thrown away. Writing hb directly instead
+					// someone else won the race and x3 is thrown away. Writing onGetDoNotDisturbResponse directly instead
 					// could silently drop a handler another thread added at the same moment.
-					x1 = Interlocked.CompareExchange(ref hb, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onGetDoNotDisturbResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 			// Unsubscribes using the same compare-and-swap pattern as add. Removing a handler that
-			// was never added leaves hb unchanged and still ends after one pass.
+			// was never added leaves onGetDoNotDisturbResponse unchanged and still ends after one pass.
 			remove
 			{
 				// Same snapshot read as in add. Staleness only costs an extra pass.
-				GetDoNotDisturbResponseHandler x1 = hb;
+				GetDoNotDisturbResponseHandler x1 = onGetDoNotDisturbResponse;
 				GetDoNotDisturbResponseHandler x2;
 				do
 				{
@@ -68,10 +68,10 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					// field.
 					GetDoNotDisturbResponseHandler x3 = (GetDoNotDisturbResponseHandler)
 						System.Delegate.Remove(x2, value);
-					// Any code raising the event that first copies hb sees either the whole old
+					// Any code raising the event that first copies onGetDoNotDisturbResponse sees either the whole old
 					// list or the whole new one, never a half-updated list. A handler removed here
 					// may still run once if that copy was taken just before.
-					x1 = Interlocked.CompareExchange(ref hb, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onGetDoNotDisturbResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 		}
@@ -81,35 +81,35 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		/// </summary>
 		public event GetForwardingResponseHandler OnGetForwardingResponse
 		{
-			// Same lock-free subscribe as OnGetDoNotDisturbResponse, applied to hc. Keep the read,
+			// Same lock-free subscribe as OnGetDoNotDisturbResponse, applied to onGetForwardingResponse. Keep the read,
 			// combine and compare-and-swap in this order, because the loop's exit test depends on
 			// x2 being the value that was combined.
 			add
 			{
-				GetForwardingResponseHandler x1 = hc;
+				GetForwardingResponseHandler x1 = onGetForwardingResponse;
 				GetForwardingResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					GetForwardingResponseHandler x3 = (GetForwardingResponseHandler)
 						System.Delegate.Combine(x2, value);
-					// Publishes x3 only if hc still equals the snapshot. A mismatch returns the
+					// Publishes x3 only if onGetForwardingResponse still equals the snapshot. A mismatch returns the
 					// newer value into x1 and forces another pass.
-					x1 = Interlocked.CompareExchange(ref hc, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onGetForwardingResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
-			// Removal for hc follows the same rules: last occurrence only, null once empty, no
+			// Removal for onGetForwardingResponse follows the same rules: last occurrence only, null once empty, no
 			// change if value is absent.
 			remove
 			{
-				GetForwardingResponseHandler x1 = hc;
+				GetForwardingResponseHandler x1 = onGetForwardingResponse;
 				GetForwardingResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					GetForwardingResponseHandler x3 = (GetForwardingResponseHandler)
 						System.Delegate.Remove(x2, value);
-					x1 = Interlocked.CompareExchange(ref hc, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onGetForwardingResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 		}
@@ -124,29 +124,29 @@ namespace Galdevia.ApplicationEnablement.DMCC
 			// or the events will differ in how they behave under concurrency.
 			add
 			{
-				SetDoNotDisturbResponseHandler x1 = hd;
+				SetDoNotDisturbResponseHandler x1 = onSetDoNotDisturbResponse;
 				SetDoNotDisturbResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					SetDoNotDisturbResponseHandler x3 = (SetDoNotDisturbResponseHandler)
 						System.Delegate.Combine(x2, value);
-					// Assigning hd directly instead of using CompareExchange would let two threads
+					// Assigning onSetDoNotDisturbResponse directly instead of using CompareExchange would let two threads
 					// subscribing at the same time overwrite each other, leaving one handler never
 					// called.
-					x1 = Interlocked.CompareExchange(ref hd, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onSetDoNotDisturbResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
-				SetDoNotDisturbResponseHandler x1 = hd;
+				SetDoNotDisturbResponseHandler x1 = onSetDoNotDisturbResponse;
 				SetDoNotDisturbResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					SetDoNotDisturbResponseHandler x3 = (SetDoNotDisturbResponseHandler)
 						System.Delegate.Remove(x2, value);
-					x1 = Interlocked.CompareExchange(ref hd, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onSetDoNotDisturbResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 		}
@@ -156,23 +156,24 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		/// </summary>
 		public event SetForwardingResponseHandler OnSetForwardingResponse
 		{
-			// he is updated only through CompareExchange. Any other code that writes he directly
-			// would bypass this retry and could lose a concurrent subscription.
+			// onSetForwardingResponse is updated only through CompareExchange. Any other code that
+			// writes onSetForwardingResponse directly would bypass this retry and could lose a
+			// concurrent subscription.
 			add
 			{
-				SetForwardingResponseHandler x1 = he;
+				SetForwardingResponseHandler x1 = onSetForwardingResponse;
 				SetForwardingResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					SetForwardingResponseHandler x3 = (SetForwardingResponseHandler)
 						System.Delegate.Combine(x2, value);
-					x1 = Interlocked.CompareExchange(ref he, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onSetForwardingResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
-				SetForwardingResponseHandler x1 = he;
+				SetForwardingResponseHandler x1 = onSetForwardingResponse;
 				SetForwardingResponseHandler x2;
 				do
 				{
@@ -181,7 +182,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					// immediately with no effect.
 					SetForwardingResponseHandler x3 = (SetForwardingResponseHandler)
 						System.Delegate.Remove(x2, value);
-					x1 = Interlocked.CompareExchange(ref he, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onSetForwardingResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 		}
@@ -197,19 +198,19 @@ namespace Galdevia.ApplicationEnablement.DMCC
 			// invoked when the event is raised, and each copy needs its own removal.
 			add
 			{
-				SnapshotCallResponseHandler x1 = hf;
+				SnapshotCallResponseHandler x1 = onSnapshotCallResponse;
 				SnapshotCallResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					SnapshotCallResponseHandler x3 = (SnapshotCallResponseHandler)
 						System.Delegate.Combine(x2, value);
-					x1 = Interlocked.CompareExchange(ref hf, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onSnapshotCallResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
-				SnapshotCallResponseHandler x1 = hf;
+				SnapshotCallResponseHandler x1 = onSnapshotCallResponse;
 				SnapshotCallResponseHandler x2;
 				do
 				{
@@ -219,7 +220,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 					// The exit test compares references, not the contents of the lists. Two
 					// different list instances holding the same handlers still count as a conflict
 					// and cause a retry.
-					x1 = Interlocked.CompareExchange(ref hf, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onSnapshotCallResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 		}
@@ -229,31 +230,31 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		/// </summary>
 		public event SingleStepConferenceCallResponseHandler OnSingleStepConferenceCallResponse
 		{
-			// Same pattern for hg. The cast back from Delegate is always valid, because Combine of
+			// Same pattern for onSingleStepConferenceCallResponse. The cast back from Delegate is always valid, because Combine of
 			// two SingleStepConferenceCallResponseHandler values, or of one with null, yields that
 			// same delegate type.
 			add
 			{
-				SingleStepConferenceCallResponseHandler x1 = hg;
+				SingleStepConferenceCallResponseHandler x1 = onSingleStepConferenceCallResponse;
 				SingleStepConferenceCallResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					SingleStepConferenceCallResponseHandler x3 = (SingleStepConferenceCallResponseHandler)
 						System.Delegate.Combine(x2, value);
-					x1 = Interlocked.CompareExchange(ref hg, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onSingleStepConferenceCallResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
-				SingleStepConferenceCallResponseHandler x1 = hg;
+				SingleStepConferenceCallResponseHandler x1 = onSingleStepConferenceCallResponse;
 				SingleStepConferenceCallResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					SingleStepConferenceCallResponseHandler x3 = (SingleStepConferenceCallResponseHandler)
 						System.Delegate.Remove(x2, value);
-					x1 = Interlocked.CompareExchange(ref hg, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onSingleStepConferenceCallResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 		}
@@ -263,30 +264,30 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		/// </summary>
 		public event ThirdPartyCallControlChangeMonitorResponseHandler OnChangeMonitorResponse
 		{
-			// The cast after Combine assumes hh and value share the exact delegate type. Mixing
+			// The cast after Combine assumes onChangeMonitorResponse and value share the exact delegate type. Mixing
 			// delegate types in one list would make Combine throw rather than loop.
 			add
 			{
-				ThirdPartyCallControlChangeMonitorResponseHandler x1 = hh;
+				ThirdPartyCallControlChangeMonitorResponseHandler x1 = onChangeMonitorResponse;
 				ThirdPartyCallControlChangeMonitorResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					ThirdPartyCallControlChangeMonitorResponseHandler x3 = (ThirdPartyCallControlChangeMonitorResponseHandler)
 						System.Delegate.Combine(x2, value);
-					x1 = Interlocked.CompareExchange(ref hh, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onChangeMonitorResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
-				ThirdPartyCallControlChangeMonitorResponseHandler x1 = hh;
+				ThirdPartyCallControlChangeMonitorResponseHandler x1 = onChangeMonitorResponse;
 				ThirdPartyCallControlChangeMonitorResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					ThirdPartyCallControlChangeMonitorResponseHandler x3 = (ThirdPartyCallControlChangeMonitorResponseHandler)
 						System.Delegate.Remove(x2, value);
-					x1 = Interlocked.CompareExchange(ref hh, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onChangeMonitorResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 		}
@@ -296,18 +297,18 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		/// </summary>
 		public event GetAcdSplitResponseHandler OnGetAcdSplitResponse
 		{
-			// Same lock-free subscribe for hi. No lock object is needed, so subscribing from an
+			// Same lock-free subscribe for onGetAcdSplitResponse. No lock object is needed, so subscribing from an
 			// event callback cannot deadlock with code that raises the event.
 			add
 			{
-				GetAcdSplitResponseHandler x1 = hi;
+				GetAcdSplitResponseHandler x1 = onGetAcdSplitResponse;
 				GetAcdSplitResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					GetAcdSplitResponseHandler x3 = (GetAcdSplitResponseHandler)
 						System.Delegate.Combine(x2, value);
-					x1 = Interlocked.CompareExchange(ref hi, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onGetAcdSplitResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 			// Unsubscribing from inside a handler while the event is being raised is allowed. The
@@ -315,14 +316,14 @@ namespace Galdevia.ApplicationEnablement.DMCC
 			// raises.
 			remove
 			{
-				GetAcdSplitResponseHandler x1 = hi;
+				GetAcdSplitResponseHandler x1 = onGetAcdSplitResponse;
 				GetAcdSplitResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					GetAcdSplitResponseHandler x3 = (GetAcdSplitResponseHandler)
 						System.Delegate.Remove(x2, value);
-					x1 = Interlocked.CompareExchange(ref hi, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onGetAcdSplitResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 		}
@@ -334,33 +335,33 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		/// </summary>
 		public event GetAgentLoginResponseHandler OnGetAgentLoginResponse
 		{
-			// Service provider response events use the same pattern. Here hj holds the combined
+			// Service provider response events use the same pattern. Here onGetAgentLoginResponse holds the combined
 			// list for agent login replies.
 			add
 			{
-				GetAgentLoginResponseHandler x1 = hj;
+				GetAgentLoginResponseHandler x1 = onGetAgentLoginResponse;
 				GetAgentLoginResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					GetAgentLoginResponseHandler x3 = (GetAgentLoginResponseHandler)
 						System.Delegate.Combine(x2, value);
-					x1 = Interlocked.CompareExchange(ref hj, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onGetAgentLoginResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
-				GetAgentLoginResponseHandler x1 = hj;
+				GetAgentLoginResponseHandler x1 = onGetAgentLoginResponse;
 				GetAgentLoginResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					GetAgentLoginResponseHandler x3 = (GetAgentLoginResponseHandler)
 						System.Delegate.Remove(x2, value);
-					// Worked example: hj holds A then B, and value is A. Remove yields a list
+					// Worked example: onGetAgentLoginResponse holds A then B, and value is A. Remove yields a list
 					// holding only B. If a second thread adds C in between, this swap fails, x1
 					// becomes A, B, C, and the retry produces B, C.
-					x1 = Interlocked.CompareExchange(ref hj, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onGetAgentLoginResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 		}
@@ -370,29 +371,29 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		/// </summary>
 		public event GetCallLinkageDataResponseHandler OnGetCallLinkageDataResponse
 		{
-			// Same subscribe pattern for hk.
+			// Same subscribe pattern for onGetCallLinkageDataResponse.
 			add
 			{
-				GetCallLinkageDataResponseHandler x1 = hk;
+				GetCallLinkageDataResponseHandler x1 = onGetCallLinkageDataResponse;
 				GetCallLinkageDataResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					GetCallLinkageDataResponseHandler x3 = (GetCallLinkageDataResponseHandler)
 						System.Delegate.Combine(x2, value);
-					x1 = Interlocked.CompareExchange(ref hk, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onGetCallLinkageDataResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
-				GetCallLinkageDataResponseHandler x1 = hk;
+				GetCallLinkageDataResponseHandler x1 = onGetCallLinkageDataResponse;
 				GetCallLinkageDataResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					GetCallLinkageDataResponseHandler x3 = (GetCallLinkageDataResponseHandler)
 						System.Delegate.Remove(x2, value);
-					x1 = Interlocked.CompareExchange(ref hk, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onGetCallLinkageDataResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 		}
@@ -402,30 +403,30 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		/// </summary>
 		public event SelectiveListeningHoldResponseHandler OnSelectiveListeningHoldResponse
 		{
-			// Same subscribe pattern for hl. The cost of a pass grows with the number of handlers,
+			// Same subscribe pattern for onSelectiveListeningHoldResponse. The cost of a pass grows with the number of handlers,
 			// because Combine copies the whole invocation list each time.
 			add
 			{
-				SelectiveListeningHoldResponseHandler x1 = hl;
+				SelectiveListeningHoldResponseHandler x1 = onSelectiveListeningHoldResponse;
 				SelectiveListeningHoldResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					SelectiveListeningHoldResponseHandler x3 = (SelectiveListeningHoldResponseHandler)
 						System.Delegate.Combine(x2, value);
-					x1 = Interlocked.CompareExchange(ref hl, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onSelectiveListeningHoldResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
-				SelectiveListeningHoldResponseHandler x1 = hl;
+				SelectiveListeningHoldResponseHandler x1 = onSelectiveListeningHoldResponse;
 				SelectiveListeningHoldResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					SelectiveListeningHoldResponseHandler x3 = (SelectiveListeningHoldResponseHandler)
 						System.Delegate.Remove(x2, value);
-					x1 = Interlocked.CompareExchange(ref hl, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onSelectiveListeningHoldResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 		}
@@ -435,29 +436,29 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		/// </summary>
 		public event SelectiveListeningRetrieveResponseHandler OnSelectiveListeningRetrieveResponse
 		{
-			// Same subscribe pattern for hm.
+			// Same subscribe pattern for onSelectiveListeningRetrieveResponse.
 			add
 			{
-				SelectiveListeningRetrieveResponseHandler x1 = hm;
+				SelectiveListeningRetrieveResponseHandler x1 = onSelectiveListeningRetrieveResponse;
 				SelectiveListeningRetrieveResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					SelectiveListeningRetrieveResponseHandler x3 = (SelectiveListeningRetrieveResponseHandler)
 						System.Delegate.Combine(x2, value);
-					x1 = Interlocked.CompareExchange(ref hm, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onSelectiveListeningRetrieveResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
-				SelectiveListeningRetrieveResponseHandler x1 = hm;
+				SelectiveListeningRetrieveResponseHandler x1 = onSelectiveListeningRetrieveResponse;
 				SelectiveListeningRetrieveResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					SelectiveListeningRetrieveResponseHandler x3 = (SelectiveListeningRetrieveResponseHandler)
 						System.Delegate.Remove(x2, value);
-					x1 = Interlocked.CompareExchange(ref hm, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onSelectiveListeningRetrieveResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 		}
@@ -467,29 +468,29 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		/// </summary>
 		public event MakePredictiveCallResponseHandler OnMakePredictiveCallResponse
 		{
-			// Same subscribe pattern for hn.
+			// Same subscribe pattern for onMakePredictiveCallResponse.
 			add
 			{
-				MakePredictiveCallResponseHandler x1 = hn;
+				MakePredictiveCallResponseHandler x1 = onMakePredictiveCallResponse;
 				MakePredictiveCallResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					MakePredictiveCallResponseHandler x3 = (MakePredictiveCallResponseHandler)
 						System.Delegate.Combine(x2, value);
-					x1 = Interlocked.CompareExchange(ref hn, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onMakePredictiveCallResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
-				MakePredictiveCallResponseHandler x1 = hn;
+				MakePredictiveCallResponseHandler x1 = onMakePredictiveCallResponse;
 				MakePredictiveCallResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					MakePredictiveCallResponseHandler x3 = (MakePredictiveCallResponseHandler)
 						System.Delegate.Remove(x2, value);
-					x1 = Interlocked.CompareExchange(ref hn, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onMakePredictiveCallResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 		}
@@ -499,29 +500,29 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		/// </summary>
 		public event DirectedPickupResponseHandler OnDirectedPickupResponse
 		{
-			// Same subscribe pattern for ho.
+			// Same subscribe pattern for onDirectedPickupResponse.
 			add
 			{
-				DirectedPickupResponseHandler x1 = ho;
+				DirectedPickupResponseHandler x1 = onDirectedPickupResponse;
 				DirectedPickupResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					DirectedPickupResponseHandler x3 = (DirectedPickupResponseHandler)
 						System.Delegate.Combine(x2, value);
-					x1 = Interlocked.CompareExchange(ref ho, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onDirectedPickupResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
-				DirectedPickupResponseHandler x1 = ho;
+				DirectedPickupResponseHandler x1 = onDirectedPickupResponse;
 				DirectedPickupResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					DirectedPickupResponseHandler x3 = (DirectedPickupResponseHandler)
 						System.Delegate.Remove(x2, value);
-					x1 = Interlocked.CompareExchange(ref ho, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onDirectedPickupResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 		}
@@ -531,29 +532,29 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		/// </summary>
 		public event GetAgentStateResponseHandler OnGetAgentStateResponse
 		{
-			// Same subscribe pattern for hp.
+			// Same subscribe pattern for onGetAgentStateResponse.
 			add
 			{
-				GetAgentStateResponseHandler x1 = hp;
+				GetAgentStateResponseHandler x1 = onGetAgentStateResponse;
 				GetAgentStateResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					GetAgentStateResponseHandler x3 = (GetAgentStateResponseHandler)
 						System.Delegate.Combine(x2, value);
-					x1 = Interlocked.CompareExchange(ref hp, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onGetAgentStateResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
-				GetAgentStateResponseHandler x1 = hp;
+				GetAgentStateResponseHandler x1 = onGetAgentStateResponse;
 				GetAgentStateResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					GetAgentStateResponseHandler x3 = (GetAgentStateResponseHandler)
 						System.Delegate.Remove(x2, value);
-					x1 = Interlocked.CompareExchange(ref hp, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onGetAgentStateResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 		}
@@ -563,29 +564,29 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		/// </summary>
 		public event SetAgentStateResponseHandler OnSetAgentStateResponse
 		{
-			// Same subscribe pattern for hq.
+			// Same subscribe pattern for onSetAgentStateResponse.
 			add
 			{
-				SetAgentStateResponseHandler x1 = hq;
+				SetAgentStateResponseHandler x1 = onSetAgentStateResponse;
 				SetAgentStateResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					SetAgentStateResponseHandler x3 = (SetAgentStateResponseHandler)
 						System.Delegate.Combine(x2, value);
-					x1 = Interlocked.CompareExchange(ref hq, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onSetAgentStateResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
-				SetAgentStateResponseHandler x1 = hq;
+				SetAgentStateResponseHandler x1 = onSetAgentStateResponse;
 				SetAgentStateResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					SetAgentStateResponseHandler x3 = (SetAgentStateResponseHandler)
 						System.Delegate.Remove(x2, value);
-					x1 = Interlocked.CompareExchange(ref hq, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onSetAgentStateResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 		}
@@ -595,30 +596,30 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		/// </summary>
 		public event RouteRegisterResponseHandler OnRouteRegisterResponse
 		{
-			// Same subscribe pattern for hr. Subscribing to route register responses does not
+			// Same subscribe pattern for onRouteRegisterResponse. Subscribing to route register responses does not
 			// itself send any request.
 			add
 			{
-				RouteRegisterResponseHandler x1 = hr;
+				RouteRegisterResponseHandler x1 = onRouteRegisterResponse;
 				RouteRegisterResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					RouteRegisterResponseHandler x3 = (RouteRegisterResponseHandler)
 						System.Delegate.Combine(x2, value);
-					x1 = Interlocked.CompareExchange(ref hr, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onRouteRegisterResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
-				RouteRegisterResponseHandler x1 = hr;
+				RouteRegisterResponseHandler x1 = onRouteRegisterResponse;
 				RouteRegisterResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					RouteRegisterResponseHandler x3 = (RouteRegisterResponseHandler)
 						System.Delegate.Remove(x2, value);
-					x1 = Interlocked.CompareExchange(ref hr, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onRouteRegisterResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 		}
@@ -628,29 +629,29 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		/// </summary>
 		public event RouteRegisterCancelResponseHandler OnRouteRegisterCancelResponse
 		{
-			// Same subscribe pattern for hs.
+			// Same subscribe pattern for onRouteRegisterCancelResponse.
 			add
 			{
-				RouteRegisterCancelResponseHandler x1 = hs;
+				RouteRegisterCancelResponseHandler x1 = onRouteRegisterCancelResponse;
 				RouteRegisterCancelResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					RouteRegisterCancelResponseHandler x3 = (RouteRegisterCancelResponseHandler)
 						System.Delegate.Combine(x2, value);
-					x1 = Interlocked.CompareExchange(ref hs, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onRouteRegisterCancelResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
-				RouteRegisterCancelResponseHandler x1 = hs;
+				RouteRegisterCancelResponseHandler x1 = onRouteRegisterCancelResponse;
 				RouteRegisterCancelResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					RouteRegisterCancelResponseHandler x3 = (RouteRegisterCancelResponseHandler)
 						System.Delegate.Remove(x2, value);
-					x1 = Interlocked.CompareExchange(ref hs, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onRouteRegisterCancelResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 		}
@@ -660,29 +661,29 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		/// </summary>
 		public event RouteSelectResponseHandler OnRouteSelectResponse
 		{
-			// Same subscribe pattern for ht.
+			// Same subscribe pattern for onRouteSelectResponse.
 			add
 			{
-				RouteSelectResponseHandler x1 = ht;
+				RouteSelectResponseHandler x1 = onRouteSelectResponse;
 				RouteSelectResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					RouteSelectResponseHandler x3 = (RouteSelectResponseHandler)
 						System.Delegate.Combine(x2, value);
-					x1 = Interlocked.CompareExchange(ref ht, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onRouteSelectResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
-				RouteSelectResponseHandler x1 = ht;
+				RouteSelectResponseHandler x1 = onRouteSelectResponse;
 				RouteSelectResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					RouteSelectResponseHandler x3 = (RouteSelectResponseHandler)
 						System.Delegate.Remove(x2, value);
-					x1 = Interlocked.CompareExchange(ref ht, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onRouteSelectResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 		}
@@ -692,29 +693,29 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		/// </summary>
 		public event RouteEndResponseHandler OnRouteEndResponse
 		{
-			// Same subscribe pattern for hu.
+			// Same subscribe pattern for onRouteEndResponse.
 			add
 			{
-				RouteEndResponseHandler x1 = hu;
+				RouteEndResponseHandler x1 = onRouteEndResponse;
 				RouteEndResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					RouteEndResponseHandler x3 = (RouteEndResponseHandler)
 						System.Delegate.Combine(x2, value);
-					x1 = Interlocked.CompareExchange(ref hu, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onRouteEndResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
-				RouteEndResponseHandler x1 = hu;
+				RouteEndResponseHandler x1 = onRouteEndResponse;
 				RouteEndResponseHandler x2;
 				do
 				{
 					x2 = x1;
 					RouteEndResponseHandler x3 = (RouteEndResponseHandler)
 						System.Delegate.Remove(x2, value);
-					x1 = Interlocked.CompareExchange(ref hu, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onRouteEndResponse, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 		}
@@ -733,19 +734,19 @@ namespace Galdevia.ApplicationEnablement.DMCC
 			// The delegate type name is spelled as declared and must match it exactly.
 			add
 			{
-				CallClearedEventHandeler x1 = hv;
+				CallClearedEventHandeler x1 = onCallClearedEvent;
 				CallClearedEventHandeler x2;
 				do
 				{
 					x2 = x1;
 					CallClearedEventHandeler x3 = (CallClearedEventHandeler)
 						System.Delegate.Combine(x2, value);
-					x1 = Interlocked.CompareExchange(ref hv, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onCallClearedEvent, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
-				CallClearedEventHandeler x1 = hv;
+				CallClearedEventHandeler x1 = onCallClearedEvent;
 				CallClearedEventHandeler x2;
 				do
 				{
@@ -754,7 +755,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 						System.Delegate.Remove(x2, value);
 					// If value was subscribed more than once, only one copy goes per call. Callers
 					// must unsubscribe as many times as they subscribed to stop all deliveries.
-					x1 = Interlocked.CompareExchange(ref hv, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onCallClearedEvent, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 		}
@@ -768,29 +769,29 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		/// </summary>
 		public event MonitorStopEventHandeler OnMonitorStopEvent
 		{
-			// Same subscribe pattern for hw. The handler type name is spelled as declared.
+			// Same subscribe pattern for onMonitorStopEvent. The handler type name is spelled as declared.
 			add
 			{
-				MonitorStopEventHandeler x1 = hw;
+				MonitorStopEventHandeler x1 = onMonitorStopEvent;
 				MonitorStopEventHandeler x2;
 				do
 				{
 					x2 = x1;
 					MonitorStopEventHandeler x3 = (MonitorStopEventHandeler)
 						System.Delegate.Combine(x2, value);
-					x1 = Interlocked.CompareExchange(ref hw, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onMonitorStopEvent, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
-				MonitorStopEventHandeler x1 = hw;
+				MonitorStopEventHandeler x1 = onMonitorStopEvent;
 				MonitorStopEventHandeler x2;
 				do
 				{
 					x2 = x1;
 					MonitorStopEventHandeler x3 = (MonitorStopEventHandeler)
 						System.Delegate.Remove(x2, value);
-					x1 = Interlocked.CompareExchange(ref hw, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onMonitorStopEvent, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 		}
@@ -803,29 +804,29 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		/// </summary>
 		public event QueuedEventHandler OnQueuedEvent
 		{
-			// Same subscribe pattern for hx, written with the cast on one line. The behaviour is
+			// Same subscribe pattern for onQueuedEvent, written with the cast on one line. The behaviour is
 			// identical to the other accessors.
 			add
 			{
-				QueuedEventHandler x1 = hx;
+				QueuedEventHandler x1 = onQueuedEvent;
 				QueuedEventHandler x2;
 				do
 				{
 					x2 = x1;
 					QueuedEventHandler x3 = (QueuedEventHandler)System.Delegate.Combine(x2, value);
-					// The swap fails and the loop retries whenever hx moved since the snapshot.
-					x1 = Interlocked.CompareExchange(ref hx, x3, x2);
+					// The swap fails and the loop retries whenever onQueuedEvent moved since the snapshot.
+					x1 = Interlocked.CompareExchange(ref onQueuedEvent, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
-				QueuedEventHandler x1 = hx;
+				QueuedEventHandler x1 = onQueuedEvent;
 				QueuedEventHandler x2;
 				do
 				{
 					x2 = x1;
 					QueuedEventHandler x3 = (QueuedEventHandler)System.Delegate.Remove(x2, value);
-					x1 = Interlocked.CompareExchange(ref hx, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onQueuedEvent, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 		}
@@ -837,29 +838,29 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		/// </summary>
 		public event NetworkReachedEventHandler OnNetworkReachedEvent
 		{
-			// Same subscribe pattern for hy.
+			// Same subscribe pattern for onNetworkReachedEvent.
 			add
 			{
-				NetworkReachedEventHandler x1 = hy;
+				NetworkReachedEventHandler x1 = onNetworkReachedEvent;
 				NetworkReachedEventHandler x2;
 				do
 				{
 					x2 = x1;
 					NetworkReachedEventHandler x3 = (NetworkReachedEventHandler)
 						System.Delegate.Combine(x2, value);
-					x1 = Interlocked.CompareExchange(ref hy, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onNetworkReachedEvent, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
-				NetworkReachedEventHandler x1 = hy;
+				NetworkReachedEventHandler x1 = onNetworkReachedEvent;
 				NetworkReachedEventHandler x2;
 				do
 				{
 					x2 = x1;
 					NetworkReachedEventHandler x3 = (NetworkReachedEventHandler)
 						System.Delegate.Remove(x2, value);
-					x1 = Interlocked.CompareExchange(ref hy, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onNetworkReachedEvent, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 		}
@@ -872,29 +873,29 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		/// </summary>
 		public event ServiceInitiatedEventHandler OnServiceInitiatedEvent
 		{
-			// Same subscribe pattern for hz.
+			// Same subscribe pattern for onServiceInitiatedEvent.
 			add
 			{
-				ServiceInitiatedEventHandler x1 = hz;
+				ServiceInitiatedEventHandler x1 = onServiceInitiatedEvent;
 				ServiceInitiatedEventHandler x2;
 				do
 				{
 					x2 = x1;
 					ServiceInitiatedEventHandler x3 = (ServiceInitiatedEventHandler)
 						System.Delegate.Combine(x2, value);
-					x1 = Interlocked.CompareExchange(ref hz, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onServiceInitiatedEvent, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
-				ServiceInitiatedEventHandler x1 = hz;
+				ServiceInitiatedEventHandler x1 = onServiceInitiatedEvent;
 				ServiceInitiatedEventHandler x2;
 				do
 				{
 					x2 = x1;
 					ServiceInitiatedEventHandler x3 = (ServiceInitiatedEventHandler)
 						System.Delegate.Remove(x2, value);
-					x1 = Interlocked.CompareExchange(ref hz, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onServiceInitiatedEvent, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 		}
@@ -907,29 +908,29 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		/// </summary>
 		public event EnteredDigitsEventHandler OnEnteredDigitsEvent
 		{
-			// Same subscribe pattern for ia.
+			// Same subscribe pattern for onEnteredDigitsEvent.
 			add
 			{
-				EnteredDigitsEventHandler x1 = ia;
+				EnteredDigitsEventHandler x1 = onEnteredDigitsEvent;
 				EnteredDigitsEventHandler x2;
 				do
 				{
 					x2 = x1;
 					EnteredDigitsEventHandler x3 = (EnteredDigitsEventHandler)
 						System.Delegate.Combine(x2, value);
-					x1 = Interlocked.CompareExchange(ref ia, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onEnteredDigitsEvent, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
-				EnteredDigitsEventHandler x1 = ia;
+				EnteredDigitsEventHandler x1 = onEnteredDigitsEvent;
 				EnteredDigitsEventHandler x2;
 				do
 				{
 					x2 = x1;
 					EnteredDigitsEventHandler x3 = (EnteredDigitsEventHandler)
 						System.Delegate.Remove(x2, value);
-					x1 = Interlocked.CompareExchange(ref ia, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onEnteredDigitsEvent, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 		}
@@ -944,29 +945,29 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		/// </summary>
 		public event AgentLoggedOffEventHandler OnAgentLoggedOffEvent
 		{
-			// ACD agent events use the same pattern, starting with ib.
+			// ACD agent events use the same pattern, starting with onAgentLoggedOffEvent.
 			add
 			{
-				AgentLoggedOffEventHandler x1 = ib;
+				AgentLoggedOffEventHandler x1 = onAgentLoggedOffEvent;
 				AgentLoggedOffEventHandler x2;
 				do
 				{
 					x2 = x1;
 					AgentLoggedOffEventHandler x3 = (AgentLoggedOffEventHandler)
 						System.Delegate.Combine(x2, value);
-					x1 = Interlocked.CompareExchange(ref ib, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onAgentLoggedOffEvent, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
-				AgentLoggedOffEventHandler x1 = ib;
+				AgentLoggedOffEventHandler x1 = onAgentLoggedOffEvent;
 				AgentLoggedOffEventHandler x2;
 				do
 				{
 					x2 = x1;
 					AgentLoggedOffEventHandler x3 = (AgentLoggedOffEventHandler)
 						System.Delegate.Remove(x2, value);
-					x1 = Interlocked.CompareExchange(ref ib, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onAgentLoggedOffEvent, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 		}
@@ -979,29 +980,29 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		/// </summary>
 		public event AgentLoggedOnEventHandler OnAgentLoggedOnEvent
 		{
-			// Same subscribe pattern for ic.
+			// Same subscribe pattern for onAgentLoggedOnEvent.
 			add
 			{
-				AgentLoggedOnEventHandler x1 = ic;
+				AgentLoggedOnEventHandler x1 = onAgentLoggedOnEvent;
 				AgentLoggedOnEventHandler x2;
 				do
 				{
 					x2 = x1;
 					AgentLoggedOnEventHandler x3 = (AgentLoggedOnEventHandler)
 						System.Delegate.Combine(x2, value);
-					x1 = Interlocked.CompareExchange(ref ic, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onAgentLoggedOnEvent, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
-				AgentLoggedOnEventHandler x1 = ic;
+				AgentLoggedOnEventHandler x1 = onAgentLoggedOnEvent;
 				AgentLoggedOnEventHandler x2;
 				do
 				{
 					x2 = x1;
 					AgentLoggedOnEventHandler x3 = (AgentLoggedOnEventHandler)
 						System.Delegate.Remove(x2, value);
-					x1 = Interlocked.CompareExchange(ref ic, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onAgentLoggedOnEvent, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 		}
@@ -1014,29 +1015,29 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		/// </summary>
 		public event AgentNotReadyEventHandler OnAgentNotReadyEvent
 		{
-			// Same subscribe pattern for id.
+			// Same subscribe pattern for onAgentNotReadyEvent.
 			add
 			{
-				AgentNotReadyEventHandler x1 = id;
+				AgentNotReadyEventHandler x1 = onAgentNotReadyEvent;
 				AgentNotReadyEventHandler x2;
 				do
 				{
 					x2 = x1;
 					AgentNotReadyEventHandler x3 = (AgentNotReadyEventHandler)
 						System.Delegate.Combine(x2, value);
-					x1 = Interlocked.CompareExchange(ref id, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onAgentNotReadyEvent, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
-				AgentNotReadyEventHandler x1 = id;
+				AgentNotReadyEventHandler x1 = onAgentNotReadyEvent;
 				AgentNotReadyEventHandler x2;
 				do
 				{
 					x2 = x1;
 					AgentNotReadyEventHandler x3 = (AgentNotReadyEventHandler)
 						System.Delegate.Remove(x2, value);
-					x1 = Interlocked.CompareExchange(ref id, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onAgentNotReadyEvent, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 		}
@@ -1049,29 +1050,29 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		/// </summary>
 		public event AgentReadyEventHandler OnAgentReadyEvent
 		{
-			// Same subscribe pattern for ie.
+			// Same subscribe pattern for onAgentReadyEvent.
 			add
 			{
-				AgentReadyEventHandler x1 = ie;
+				AgentReadyEventHandler x1 = onAgentReadyEvent;
 				AgentReadyEventHandler x2;
 				do
 				{
 					x2 = x1;
 					AgentReadyEventHandler x3 = (AgentReadyEventHandler)
 						System.Delegate.Combine(x2, value);
-					x1 = Interlocked.CompareExchange(ref ie, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onAgentReadyEvent, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
-				AgentReadyEventHandler x1 = ie;
+				AgentReadyEventHandler x1 = onAgentReadyEvent;
 				AgentReadyEventHandler x2;
 				do
 				{
 					x2 = x1;
 					AgentReadyEventHandler x3 = (AgentReadyEventHandler)
 						System.Delegate.Remove(x2, value);
-					x1 = Interlocked.CompareExchange(ref ie, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onAgentReadyEvent, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 		}
@@ -1084,30 +1085,30 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		/// </summary>
 		public event AgentWorkingAfterCallEventHandler OnAgentWorkingAfterCallEvent
 		{
-			// Same subscribe pattern, but backed by ig. Keep this pairing when editing, because
+			// Same subscribe pattern, but backed by onAgentWorkingAfterCallEvent. Keep this pairing when editing, because
 			// the backing fields here do not follow a strict sequence.
 			add
 			{
-				AgentWorkingAfterCallEventHandler x1 = ig;
+				AgentWorkingAfterCallEventHandler x1 = onAgentWorkingAfterCallEvent;
 				AgentWorkingAfterCallEventHandler x2;
 				do
 				{
 					x2 = x1;
 					AgentWorkingAfterCallEventHandler x3 = (AgentWorkingAfterCallEventHandler)
 						System.Delegate.Combine(x2, value);
-					x1 = Interlocked.CompareExchange(ref ig, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onAgentWorkingAfterCallEvent, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
-				AgentWorkingAfterCallEventHandler x1 = ig;
+				AgentWorkingAfterCallEventHandler x1 = onAgentWorkingAfterCallEvent;
 				AgentWorkingAfterCallEventHandler x2;
 				do
 				{
 					x2 = x1;
 					AgentWorkingAfterCallEventHandler x3 = (AgentWorkingAfterCallEventHandler)
 						System.Delegate.Remove(x2, value);
-					x1 = Interlocked.CompareExchange(ref ig, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onAgentWorkingAfterCallEvent, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 		}
@@ -1122,31 +1123,31 @@ namespace Galdevia.ApplicationEnablement.DMCC
 		/// </summary>
 		public event RouteRequestEventHandler OnRouteRequestEvent
 		{
-			// Same subscribe pattern for ih, which backs route request notifications.
+			// Same subscribe pattern for onRouteRequestEvent, which backs route request notifications.
 			add
 			{
-				RouteRequestEventHandler x1 = ih;
+				RouteRequestEventHandler x1 = onRouteRequestEvent;
 				RouteRequestEventHandler x2;
 				do
 				{
 					x2 = x1;
 					RouteRequestEventHandler x3 = (RouteRequestEventHandler)
 						System.Delegate.Combine(x2, value);
-					x1 = Interlocked.CompareExchange(ref ih, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onRouteRequestEvent, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 			remove
 			{
-				RouteRequestEventHandler x1 = ih;
+				RouteRequestEventHandler x1 = onRouteRequestEvent;
 				RouteRequestEventHandler x2;
 				do
 				{
 					x2 = x1;
 					RouteRequestEventHandler x3 = (RouteRequestEventHandler)
 						System.Delegate.Remove(x2, value);
-					// After the last handler is removed, ih is null until someone subscribes
+					// After the last handler is removed, onRouteRequestEvent is null until someone subscribes
 					// again, and Combine starts a fresh list from null.
-					x1 = Interlocked.CompareExchange(ref ih, x3, x2);
+					x1 = Interlocked.CompareExchange(ref onRouteRequestEvent, x3, x2);
 				} while ((object)x1 != (object)x2);
 			}
 		}

@@ -39,201 +39,201 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 // subscribed. A message with no subscriber still counts as handled.
                 if (xmlDocument.DocumentElement.Name == "ConferencedEvent")
                 {
-                    if (io != null)
+                    if (onConferencedEvent != null)
                     {
-                        io(this, new ThirdPartyCallController.ConferencedEventArgs(xmlDocument, this));
+                        onConferencedEvent(this, new ThirdPartyCallController.ConferencedEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "RouteRequest")
                 {
-                    if (ih != null)
+                    if (onRouteRequestEvent != null)
                     {
-                        ih(this, new RouteRequestEventArgs(xmlDocument, this));
+                        onRouteRequestEvent(this, new RouteRequestEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "RouteUsed")
                 {
-                    if (ij != null)
+                    if (onRouteUsedEvent != null)
                     {
-                        ij(this, new RouteUsedEventArgs(xmlDocument, this));
+                        onRouteUsedEvent(this, new RouteUsedEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "RouteEnd")
                 {
-                    if (ik != null)
+                    if (onRouteEndEvent != null)
                     {
-                        ik(this, new RouteEndEventArgs(xmlDocument, this));
+                        onRouteEndEvent(this, new RouteEndEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "RouteRegisterAbort")
                 {
-                    if (il != null)
+                    if (onRouteRegisterAbortEvent != null)
                     {
-                        il(this, new RouteRegisterAbortEventArgs(xmlDocument, this));
+                        onRouteRegisterAbortEvent(this, new RouteRegisterAbortEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "ConnectionClearedEvent")
                 {
-                    if (ip != null)
+                    if (onConnectionClearedEvent != null)
                     {
-                        ip(this, new ConnectionClearedEventArgs(xmlDocument, this));
+                        onConnectionClearedEvent(this, new ConnectionClearedEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "DeliveredEvent")
                 {
-                    if (iq != null)
+                    if (onDeliveredEvent != null)
                     {
-                        iq(this, new DeliveredEventEventArgs(xmlDocument, this));
+                        onDeliveredEvent(this, new DeliveredEventEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "DivertedEvent")
                 {
-                    if (ir != null)
+                    if (onDivertedEvent != null)
                     {
-                        ir(this, new DivertedEventEventArgs(xmlDocument, this));
+                        onDivertedEvent(this, new DivertedEventEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "DoNotDisturbEvent")
                 {
-                    if (it != null)
+                    if (onDoNotDisturbEvent != null)
                     {
-                        it(this, new DoNotDisturbEventArgs(xmlDocument, this));
+                        onDoNotDisturbEvent(this, new DoNotDisturbEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "EstablishedEvent")
                 {
-                    if (iu != null)
+                    if (onEstablishedEvent != null)
                     {
-                        iu(this, new EstablishedEventArgs(xmlDocument, this));
+                        onEstablishedEvent(this, new EstablishedEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "FailedEvent")
                 {
-                    if (iv != null)
+                    if (onFailedEvent != null)
                     {
-                        iv(this, new FailedEventArgs(xmlDocument, this));
+                        onFailedEvent(this, new FailedEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "ForwardingEvent")
                 {
-                    if (iw != null)
+                    if (onForwardingEvent != null)
                     {
-                        iw(this, new ForwardingEventArgs(xmlDocument, this));
+                        onForwardingEvent(this, new ForwardingEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "HeldEvent")
                 {
-                    if (ix != null)
+                    if (onHeldEvent != null)
                     {
-                        ix(this, new HeldEventArgs(xmlDocument, this));
+                        onHeldEvent(this, new HeldEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "OriginatedEvent")
                 {
-                    if (iy != null)
+                    if (onOriginatedEvent != null)
                     {
-                        iy(this, new OriginatedEventArgs(xmlDocument, this));
+                        onOriginatedEvent(this, new OriginatedEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "RetrievedEvent")
                 {
-                    if (iz != null)
+                    if (onRetrievedEvent != null)
                     {
-                        iz(this, new RetrievedEventArgs(xmlDocument, this));
+                        onRetrievedEvent(this, new RetrievedEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "TransferedEvent")
                 {
-                    if (ja != null)
+                    if (onTransferredEvent != null)
                     {
-                        ja(this, new ThirdPartyCallController.TransferredEventArgs(xmlDocument, this));
+                        onTransferredEvent(this, new ThirdPartyCallController.TransferredEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "AgentLoggedOnEvent")
                 {
-                    if (ic != null)
+                    if (onAgentLoggedOnEvent != null)
                     {
-                        ic(this, new ThirdPartyCallController.AgentLoggedOnEventArgs(xmlDocument, this));
+                        onAgentLoggedOnEvent(this, new ThirdPartyCallController.AgentLoggedOnEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "AgentLoggedOffEvent")
                 {
-                    if (ib != null)
+                    if (onAgentLoggedOffEvent != null)
                     {
-                        ib(this, new ThirdPartyCallController.AgentLoggedOffEventArgs(xmlDocument, this));
+                        onAgentLoggedOffEvent(this, new ThirdPartyCallController.AgentLoggedOffEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "AgentLoginExtensionEvent")
                 {
-                    if (ii != null)
+                    if (onAgentLoginExtensionEvent != null)
                     {
-                        ii(this, new AgentLoginExtensionEventArgs(xmlDocument, this));
+                        onAgentLoginExtensionEvent(this, new AgentLoginExtensionEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "AgentNotReadyEvent")
                 {
-                    if (id != null)
+                    if (onAgentNotReadyEvent != null)
                     {
-                        id(this, new AgentNotReadyEventArgs(xmlDocument, this));
+                        onAgentNotReadyEvent(this, new AgentNotReadyEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "AgentReadyEvent")
                 {
-                    if (ie != null)
+                    if (onAgentReadyEvent != null)
                     {
-                        ie(this, new AgentReadyEventArgs(xmlDocument, this));
+                        onAgentReadyEvent(this, new AgentReadyEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "AgentWorkingAfterCallEvent")
                 {
-                    if (ig != null)
+                    if (onAgentWorkingAfterCallEvent != null)
                     {
-                        ig(this, new AgentWorkingAfterCallEventArgs(xmlDocument, this));
+                        onAgentWorkingAfterCallEvent(this, new AgentWorkingAfterCallEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "ServiceInitiatedEvent")
                 {
-                    if (hz != null)
+                    if (onServiceInitiatedEvent != null)
                     {
-                        hz(this, new ServiceInitiatedEventArgs(xmlDocument, this));
+                        onServiceInitiatedEvent(this, new ServiceInitiatedEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "CallClearedEvent")
                 {
-                    if (hv != null)
+                    if (onCallClearedEvent != null)
                     {
-                        hv(this, new CallClearedEventArgs(xmlDocument, this));
+                        onCallClearedEvent(this, new CallClearedEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "MonitorStop")
                 {
-                    if (hw != null)
+                    if (onMonitorStopEvent != null)
                     {
-                        hw(this, new MonitorStopEventArgs(xmlDocument, this));
+                        onMonitorStopEvent(this, new MonitorStopEventArgs(xmlDocument, this));
                     }
                     // The cross-reference id is dropped from ValidMonitors after subscribers have
                     // seen the stop event. A missing or non-numeric id is ignored, and the message
@@ -250,89 +250,89 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 }
                 else if (xmlDocument.DocumentElement.Name == "QueuedEvent")
                 {
-                    if (hx != null)
+                    if (onQueuedEvent != null)
                     {
-                        hx(this, new QueueEventArgs(xmlDocument, this));
+                        onQueuedEvent(this, new QueueEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "NetworkReachedEvent")
                 {
-                    if (hy != null)
+                    if (onNetworkReachedEvent != null)
                     {
-                        hy(this, new NetworkReachedEventArgs(xmlDocument, this));
+                        onNetworkReachedEvent(this, new NetworkReachedEventArgs(xmlDocument, this));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "GetAgentStateResponse")
                 {
-                    if (hp != null)
+                    if (onGetAgentStateResponse != null)
                     {
                         // The empty string in the last argument marks a successful reply. The
                         // failure branches further down pass the raw XML in that position instead.
-                        hp(this, new GetAgentStateResponseArgs(invokeId, this, xmlDocument, userState, ""));
+                        onGetAgentStateResponse(this, new GetAgentStateResponseArgs(invokeId, this, xmlDocument, userState, ""));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "GetAgentLoginResponse")
                 {
-                    if (hj != null)
+                    if (onGetAgentLoginResponse != null)
                     {
-                        hj(this, new GetAgentLoginResponseArgs(invokeId, userState, ""));
+                        onGetAgentLoginResponse(this, new GetAgentLoginResponseArgs(invokeId, userState, ""));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "SetAgentStateResponse")
                 {
-                    if (hq != null)
+                    if (onSetAgentStateResponse != null)
                     {
-                        hq(this, new SetAgentStateResponseArgs(invokeId, this, xmlDocument, userState, ""));
+                        onSetAgentStateResponse(this, new SetAgentStateResponseArgs(invokeId, this, xmlDocument, userState, ""));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "RouteRegisterResponse")
                 {
-                    if (hr != null)
+                    if (onRouteRegisterResponse != null)
                     {
-                        hr(this, new RouteRegiserResponseArgs(invokeId, this, xmlDocument, userState, ""));
+                        onRouteRegisterResponse(this, new RouteRegiserResponseArgs(invokeId, this, xmlDocument, userState, ""));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "RouteRegisterCancelResponse")
                 {
-                    if (hs != null)
+                    if (onRouteRegisterCancelResponse != null)
                     {
-                        hs(this, new RouteRegisterCancelResponseArgs(invokeId, this, xmlDocument, userState, ""));
+                        onRouteRegisterCancelResponse(this, new RouteRegisterCancelResponseArgs(invokeId, this, xmlDocument, userState, ""));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "SelectiveListeningHoldResponse")
                 {
-                    if (hl != null)
+                    if (onSelectiveListeningHoldResponse != null)
                     {
-                        hl(this, new ThirdPartyCallController.SelectiveListeningHoldResponseArgs(invokeId, userState, ""));
+                        onSelectiveListeningHoldResponse(this, new ThirdPartyCallController.SelectiveListeningHoldResponseArgs(invokeId, userState, ""));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "SelectiveListeningRetrieveResponse")
                 {
-                    if (hm != null)
+                    if (onSelectiveListeningRetrieveResponse != null)
                     {
-                        hm(this, new ThirdPartyCallController.SelectiveListeningRetrieveResponseArgs(invokeId, userState, ""));
+                        onSelectiveListeningRetrieveResponse(this, new ThirdPartyCallController.SelectiveListeningRetrieveResponseArgs(invokeId, userState, ""));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "GetCallLinkageDataResponse")
                 {
-                    if (hk != null)
+                    if (onGetCallLinkageDataResponse != null)
                     {
-                        hk(this, new GetCallLinkageDataResponseArgs(invokeId, this, xmlDocument, userState, ""));
+                        onGetCallLinkageDataResponse(this, new GetCallLinkageDataResponseArgs(invokeId, this, xmlDocument, userState, ""));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "GetAcdSplitResponse")
                 {
-                    if (hi != null)
+                    if (onGetAcdSplitResponse != null)
                     {
                         // Counts absent from the reply stay 0 here. The GetACDSplitRequest branch
                         // uses -1 for absent counts, and the failure branch passes -1 for all
@@ -356,7 +356,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                         {
                             acdAgentsLoggedIn = int.Parse(tempString);
                         }
-                        hi(this, new ThirdPartyCallController.GetAcdSplitResponseArgs(invokeId, acdAvalAgents, acdCallsInQueue, acdAgentsLoggedIn, userState, ""));
+                        onGetAcdSplitResponse(this, new ThirdPartyCallController.GetAcdSplitResponseArgs(invokeId, acdAvalAgents, acdCallsInQueue, acdAgentsLoggedIn, userState, ""));
                     }
                     return 1;
                 }
@@ -402,7 +402,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 }
                 else if (xmlDocument.DocumentElement.Name == "SingleStepConferenceCallResponse")
                 {
-                    if (hg != null)
+                    if (onSingleStepConferenceCallResponse != null)
                     {
                         XmlDocument data = new XmlDocument();
                         tempNodes = xmlDocument.GetElementsByTagName("SingleStepConferenceCallResponsePrivateData");
@@ -440,7 +440,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                                 // difference matters.
                                 CallIdentifier firstCallIdent = new CallIdentifier(this.ServiceProvider.getXmlProcessor.getXmlInfo("deviceId", itemCall),
                                    this.ServiceProvider.getXmlProcessor.getXmlInfo("callID", itemCall));
-                                         hg(this, new ThirdPartyCallController.SingleStepConferenceCallResponseArgs(firstCallIdent,
+                                         onSingleStepConferenceCallResponse(this, new ThirdPartyCallController.SingleStepConferenceCallResponseArgs(firstCallIdent,
                                             invokeId, userState, "", this.ServiceProvider.getXmlProcessor.getXmlInfo("globallyUniqueCallLinkageID", xmlDocument), singleStepConferenceDevices));
                             }
                         }
@@ -458,7 +458,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 }
                 else if (xmlDocument.DocumentElement.Name == "SnapshotCallResponse")
                 {
-                    if (hf != null)
+                    if (onSnapshotCallResponse != null)
                     {
                         // The null assignment is immediately replaced by the next lookup.
                         tempNodes = null;
@@ -482,7 +482,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                             callInfo.localConnectionInfo = this.ServiceProvider.getXmlProcessor.getXmlInfo("localConnectionInfo", itemDoc);
                             info.Add(callInfo);
                         }
-                        this.hf(this, new ThirdPartyCallController.SnapshotCallResponseArgs(deviceId, invokeId, userState, info, ""));
+                        this.onSnapshotCallResponse(this, new ThirdPartyCallController.SnapshotCallResponseArgs(deviceId, invokeId, userState, info, ""));
                     }
                     return 1;
                 }
@@ -513,7 +513,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     }
                     return 1;
                 }
-                else if (xmlDocument.DocumentElement.Name == "ChangeMonitorFilterResponse" && responseHandler == hh)
+                else if (xmlDocument.DocumentElement.Name == "ChangeMonitorFilterResponse" && responseHandler == onChangeMonitorResponse)
                 {
 
                     // Remove both checks and consumes the pending entry, so a second reply with
@@ -523,9 +523,9 @@ namespace Galdevia.ApplicationEnablement.DMCC
                         return 0;
                     }
 
-                    if (hh != null)
+                    if (onChangeMonitorResponse != null)
                     {
-                        hh(this, new ThirdPartyCallController.ChangeMonitorResponseArgs(this, deviceId, invokeId, userState, "", xmlDocument));
+                        onChangeMonitorResponse(this, new ThirdPartyCallController.ChangeMonitorResponseArgs(this, deviceId, invokeId, userState, "", xmlDocument));
                     }
                     return 1;
                 }
@@ -654,12 +654,12 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 }
                 else if (xmlDocument.DocumentElement.Name == "MakePredictiveCallResponse")
                 {
-                    if (hn != null)
+                    if (onMakePredictiveCallResponse != null)
                     {
                         string callID = this.ServiceProvider.getXmlProcessor.getXmlInfo("callID", xmlDocument);
                         string deviceIdentifier = this.ServiceProvider.getXmlProcessor.getXmlInfo("deviceID", xmlDocument);
                         ThirdPartyCallController.CallLinkageData tempCallLinkageData = new CallLinkageData(xmlDocument, this);
-                        hn(this, new ThirdPartyCallController.MakePredictiveCallResponseArgs(invokeId,
+                        onMakePredictiveCallResponse(this, new ThirdPartyCallController.MakePredictiveCallResponseArgs(invokeId,
                                 new CallIdentifier(deviceIdentifier, callID), tempCallLinkageData, userState, ""));
 
                     }
@@ -667,7 +667,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 }
                 else if (xmlDocument.DocumentElement.Name == "GetACDSplitRequest")
                 {
-                    if (hi != null)
+                    if (onGetAcdSplitResponse != null)
                     {
                         // This branch is keyed on the request element name but raises the
                         // split-response event. Absent counts default to -1 here, not to the 0
@@ -688,16 +688,16 @@ namespace Galdevia.ApplicationEnablement.DMCC
                         {
                             acdAgentsLoggedIn = int.Parse(tempString);
                         }
-                        hi(this, new ThirdPartyCallController.GetAcdSplitResponseArgs(invokeId, acdAvalAgents, acdCallsInQueue, acdAgentsLoggedIn, userState, ""));
+                        onGetAcdSplitResponse(this, new ThirdPartyCallController.GetAcdSplitResponseArgs(invokeId, acdAvalAgents, acdCallsInQueue, acdAgentsLoggedIn, userState, ""));
 
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "DirectedPickupCallResponse")
                 {
-                    if (ho != null)
+                    if (onDirectedPickupResponse != null)
                     {
-                        ho(this, new ThirdPartyCallController.DirectedPickupResponseArgs(invokeId, userState, ""));
+                        onDirectedPickupResponse(this, new ThirdPartyCallController.DirectedPickupResponseArgs(invokeId, userState, ""));
                     }
                     return 1;
                 }
@@ -743,26 +743,26 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 }
                 else if (xmlDocument.DocumentElement.Name == "GetDoNotDisturbResponse")
                 {
-                    if (hb != null)
+                    if (onGetDoNotDisturbResponse != null)
                     {
                         tempString = this.ServiceProvider.getXmlProcessor.getXmlInfo("doNotDisturbOn", xmlDocument);
                         // Only the exact lowercase text "true" turns do-not-disturb on. Any other
                         // value, including an empty one or "True", counts as off.
-                        hb(this, new ThirdPartyCallController.GetDoNotDisturbResponseArgs(invokeId, (tempString == "true"), userState, ""));
+                        onGetDoNotDisturbResponse(this, new ThirdPartyCallController.GetDoNotDisturbResponseArgs(invokeId, (tempString == "true"), userState, ""));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "SetDoNotDisturbResponse")
                 {
-                    if (hd != null)
+                    if (onSetDoNotDisturbResponse != null)
                     {
-                        hd(this, new ThirdPartyCallController.SetDoNotDisturbResponseArgs(invokeId, userState, ""));
+                        onSetDoNotDisturbResponse(this, new ThirdPartyCallController.SetDoNotDisturbResponseArgs(invokeId, userState, ""));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "GetForwardingResponse")
                 {
-                    if (hc != null)
+                    if (onGetForwardingResponse != null)
                     {
                         List<GetForwardingResponseArgs.ThirdPartyCallControlForwardingListItem> forwardingList = new List<GetForwardingResponseArgs.ThirdPartyCallControlForwardingListItem>();
 
@@ -792,64 +792,64 @@ namespace Galdevia.ApplicationEnablement.DMCC
                             newInfo.forwardDNField = tempString;
                             forwardingList.Add(newInfo);
                         }
-                        hc(this, new ThirdPartyCallController.GetForwardingResponseArgs(invokeId, userState, forwardingList, ""));
+                        onGetForwardingResponse(this, new ThirdPartyCallController.GetForwardingResponseArgs(invokeId, userState, forwardingList, ""));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "SetForwardingResponse")
                 {
-                    if (he != null)
+                    if (onSetForwardingResponse != null)
                     {
-                        he(this, new ThirdPartyCallController.SetForwardingResponseArgs(invokeId, userState, ""));
+                        onSetForwardingResponse(this, new ThirdPartyCallController.SetForwardingResponseArgs(invokeId, userState, ""));
 
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "EndpointUnregisteredEvent")
                 {
-                    if (jc != null)
+                    if (onEndpointUnregisteredEvent != null)
                     {
-                        jc(this, new EndpointUnregisteredEventArgs(this, xmlDocument));
+                        onEndpointUnregisteredEvent(this, new EndpointUnregisteredEventArgs(this, xmlDocument));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "EndpointRegisteredEvent")
                 {
-                    if (jb != null)
+                    if (onEndpointRegisteredEvent != null)
                     {
-                        jb(this, new EndpointRegisteredEventArgs(this, xmlDocument));
+                        onEndpointRegisteredEvent(this, new EndpointRegisteredEventArgs(this, xmlDocument));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "EndpointRegistrationInfoResponse")
                 {
-                    if (jd != null)
+                    if (onEndpointRegistrationInfoResponse != null)
                     {
-                        jd(this, new EndpointRegistrationInfoResponseArgs(this, xmlDocument, invokeId, userState, ""));
+                        onEndpointRegistrationInfoResponse(this, new EndpointRegistrationInfoResponseArgs(this, xmlDocument, invokeId, userState, ""));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "MessageWaitingEvent")
                 {
-                    if (je != null)
+                    if (onMessageWaitingEvent != null)
                     {
-                        je(this, new MessageWaitingEventArgs(this, xmlDocument));
+                        onMessageWaitingEvent(this, new MessageWaitingEventArgs(this, xmlDocument));
                     }
                     return 1;
                 }
                 else if (xmlDocument.DocumentElement.Name == "SetMessageWaitingIndicatorResponse")
                 {
-                    if (jf != null)
+                    if (onSetMessageWaitingIndicatorResponse != null)
                     {
-                        jf(this, new SetMessageWaitingIndicatorResponseArgs(this, xmlDocument, invokeId, userState, ""));
+                        onSetMessageWaitingIndicatorResponse(this, new SetMessageWaitingIndicatorResponseArgs(this, xmlDocument, invokeId, userState, ""));
                     }
                     return 1;
                 }
-                else if (xmlDocument.DocumentElement.Name == "GetMessageWaitingIndicatorResponse" && responseHandler == jg)
+                else if (xmlDocument.DocumentElement.Name == "GetMessageWaitingIndicatorResponse" && responseHandler == onGetMessageWaitingIndicatorResponse)
                 {
-                    if (jg != null)
+                    if (onGetMessageWaitingIndicatorResponse != null)
                     {
-                        jg(this, new GetMessageWaitingIndicatorResponseArgs(this, xmlDocument, invokeId, userState, ""));
+                        onGetMessageWaitingIndicatorResponse(this, new GetMessageWaitingIndicatorResponseArgs(this, xmlDocument, invokeId, userState, ""));
                     }
                     return 1;
                 }
@@ -882,13 +882,13 @@ namespace Galdevia.ApplicationEnablement.DMCC
                                 invokeId, userState, xmlDocument.OuterXml, ""));
                     return 1;
                 }
-                else if (responseHandler == hh)
+                else if (responseHandler == onChangeMonitorResponse)
                 {
                     // This branch has no return of its own, so after raising the event it falls
                     // through to the final return 0.
-                    if (hh != null)
+                    if (onChangeMonitorResponse != null)
                     {
-                        hh(this, new ThirdPartyCallController.ChangeMonitorResponseArgs(this, deviceId, invokeId, userState, xmlDocument.OuterXml, xmlDocument));
+                        onChangeMonitorResponse(this, new ThirdPartyCallController.ChangeMonitorResponseArgs(this, deviceId, invokeId, userState, xmlDocument.OuterXml, xmlDocument));
                     }
                 }
                 else if (responseHandler == OnStopMonitorResponse)
@@ -900,14 +900,14 @@ namespace Galdevia.ApplicationEnablement.DMCC
                              userState, xmlDocument.OuterXml));
                     }
                 }
-                else if (responseHandler == this.hf)
+                else if (responseHandler == this.onSnapshotCallResponse)
                 {
-                    this.hf(this, new ThirdPartyCallController.SnapshotCallResponseArgs(deviceId, invokeId, userState, null, xmlDocument.OuterXml));
+                    this.onSnapshotCallResponse(this, new ThirdPartyCallController.SnapshotCallResponseArgs(deviceId, invokeId, userState, null, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == hg)
+                else if (responseHandler == onSingleStepConferenceCallResponse)
                 {
-                    hg(this, new ThirdPartyCallController.SingleStepConferenceCallResponseArgs(null,
+                    onSingleStepConferenceCallResponse(this, new ThirdPartyCallController.SingleStepConferenceCallResponseArgs(null,
                             invokeId, userState, xmlDocument.OuterXml, "", null));
                     return 1;
                 }
@@ -948,52 +948,52 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     OnDeflectCallResponse(this, new ThirdPartyCallController.DeflectCallResponseArgs(invokeId, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == hi)
+                else if (responseHandler == onGetAcdSplitResponse)
                 {
                     // -1 in each count marks that no figures were obtained.
-                    hi(this, new ThirdPartyCallController.GetAcdSplitResponseArgs(invokeId, -1, -1, -1, userState, xmlDocument.OuterXml));
+                    onGetAcdSplitResponse(this, new ThirdPartyCallController.GetAcdSplitResponseArgs(invokeId, -1, -1, -1, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == hp)
+                else if (responseHandler == onGetAgentStateResponse)
                 {
                     // The failure branch still passes the document, so the argument class receives
                     // the error reply as its data source.
-                    hp(this, new ThirdPartyCallController.GetAgentStateResponseArgs(invokeId, this, xmlDocument, userState, xmlDocument.OuterXml));
+                    onGetAgentStateResponse(this, new ThirdPartyCallController.GetAgentStateResponseArgs(invokeId, this, xmlDocument, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == hj)
+                else if (responseHandler == onGetAgentLoginResponse)
                 {
-                    hj(this, new ThirdPartyCallController.GetAgentLoginResponseArgs(invokeId, userState, xmlDocument.OuterXml));
+                    onGetAgentLoginResponse(this, new ThirdPartyCallController.GetAgentLoginResponseArgs(invokeId, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == hq)
+                else if (responseHandler == onSetAgentStateResponse)
                 {
-                    hq(this, new ThirdPartyCallController.SetAgentStateResponseArgs(invokeId, this, xmlDocument, userState, xmlDocument.OuterXml));
+                    onSetAgentStateResponse(this, new ThirdPartyCallController.SetAgentStateResponseArgs(invokeId, this, xmlDocument, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == hr)
+                else if (responseHandler == onRouteRegisterResponse)
                 {
-                    hr(this, new ThirdPartyCallController.RouteRegiserResponseArgs(invokeId, this, xmlDocument, userState, xmlDocument.OuterXml));
+                    onRouteRegisterResponse(this, new ThirdPartyCallController.RouteRegiserResponseArgs(invokeId, this, xmlDocument, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == hs)
+                else if (responseHandler == onRouteRegisterCancelResponse)
                 {
-                    hs(this, new ThirdPartyCallController.RouteRegisterCancelResponseArgs(invokeId, this, xmlDocument, userState, xmlDocument.OuterXml));
+                    onRouteRegisterCancelResponse(this, new ThirdPartyCallController.RouteRegisterCancelResponseArgs(invokeId, this, xmlDocument, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == hl)
+                else if (responseHandler == onSelectiveListeningHoldResponse)
                 {
-                    hl(this, new ThirdPartyCallController.SelectiveListeningHoldResponseArgs(invokeId, userState, xmlDocument.OuterXml));
+                    onSelectiveListeningHoldResponse(this, new ThirdPartyCallController.SelectiveListeningHoldResponseArgs(invokeId, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == hm)
+                else if (responseHandler == onSelectiveListeningRetrieveResponse)
                 {
-                    hm(this, new ThirdPartyCallController.SelectiveListeningRetrieveResponseArgs(invokeId, userState, xmlDocument.OuterXml));
+                    onSelectiveListeningRetrieveResponse(this, new ThirdPartyCallController.SelectiveListeningRetrieveResponseArgs(invokeId, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == hk)
+                else if (responseHandler == onGetCallLinkageDataResponse)
                 {
-                    hk(this, new ThirdPartyCallController.GetCallLinkageDataResponseArgs(invokeId, this, xmlDocument, userState, xmlDocument.OuterXml));
+                    onGetCallLinkageDataResponse(this, new ThirdPartyCallController.GetCallLinkageDataResponseArgs(invokeId, this, xmlDocument, userState, xmlDocument.OuterXml));
                     return 1;
                 }
                 else if (responseHandler == OnGenerateDigitsResponse)
@@ -1001,17 +1001,17 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     OnGenerateDigitsResponse(this, new ThirdPartyCallController.GenerateDigitsResponseArgs(invokeId, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == hb)
+                else if (responseHandler == onGetDoNotDisturbResponse)
                 {
                     // On failure, do-not-disturb is reported as off; the error text is what tells
                     // it apart from a real "off".
-                    hb(this, new ThirdPartyCallController.GetDoNotDisturbResponseArgs(invokeId, false, userState, xmlDocument.OuterXml));
+                    onGetDoNotDisturbResponse(this, new ThirdPartyCallController.GetDoNotDisturbResponseArgs(invokeId, false, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == hc)
+                else if (responseHandler == onGetForwardingResponse)
                 {
                     // The forwarding list is null on failure, not empty.
-                    hc(this, new ThirdPartyCallController.GetForwardingResponseArgs(invokeId, userState, null, xmlDocument.OuterXml));
+                    onGetForwardingResponse(this, new ThirdPartyCallController.GetForwardingResponseArgs(invokeId, userState, null, xmlDocument.OuterXml));
                     return 1;
                 }
                 else if (responseHandler == OnHoldCallResponse)
@@ -1024,9 +1024,9 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     OnMakeCallResponse(this, new ThirdPartyCallController.MakeCallResponseArgs(invokeId, null, null, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == hn)
+                else if (responseHandler == onMakePredictiveCallResponse)
                 {
-                    hn(this, new ThirdPartyCallController.MakePredictiveCallResponseArgs(invokeId, null, null, userState, xmlDocument.OuterXml));
+                    onMakePredictiveCallResponse(this, new ThirdPartyCallController.MakePredictiveCallResponseArgs(invokeId, null, null, userState, xmlDocument.OuterXml));
                     return 1;
                 }
                 else if (responseHandler == OnReconnectCallResponse)
@@ -1034,9 +1034,9 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     OnReconnectCallResponse(this, new ThirdPartyCallController.ReconnectCallResponseArgs(invokeId, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == ho)
+                else if (responseHandler == onDirectedPickupResponse)
                 {
-                    ho(this, new ThirdPartyCallController.DirectedPickupResponseArgs(invokeId, userState, xmlDocument.OuterXml));
+                    onDirectedPickupResponse(this, new ThirdPartyCallController.DirectedPickupResponseArgs(invokeId, userState, xmlDocument.OuterXml));
                     return 1;
                 }
                 else if (responseHandler == OnRetrieveCallResponse)
@@ -1044,14 +1044,14 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     OnRetrieveCallResponse(this, new ThirdPartyCallController.RetrieveCallResponseArgs(invokeId, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == hd)
+                else if (responseHandler == onSetDoNotDisturbResponse)
                 {
-                    hd(this, new ThirdPartyCallController.SetDoNotDisturbResponseArgs(invokeId, userState, xmlDocument.OuterXml));
+                    onSetDoNotDisturbResponse(this, new ThirdPartyCallController.SetDoNotDisturbResponseArgs(invokeId, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == he)
+                else if (responseHandler == onSetForwardingResponse)
                 {
-                    he(this, new ThirdPartyCallController.SetForwardingResponseArgs(invokeId, userState, xmlDocument.OuterXml));
+                    onSetForwardingResponse(this, new ThirdPartyCallController.SetForwardingResponseArgs(invokeId, userState, xmlDocument.OuterXml));
                     return 1;
                 }
                 else if (responseHandler == OnSingleStepTransferCallResponse)
@@ -1064,30 +1064,30 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     OnTransferCallResponse(this, new ThirdPartyCallController.TransferCallResponseArgs(invokeId, null, null, null, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == this.hu)
+                else if (responseHandler == this.onRouteEndResponse)
                 {
-                    this.hu(this, new RouteEndResponseArgs(invokeId, userState, xmlDocument.OuterXml));
+                    this.onRouteEndResponse(this, new RouteEndResponseArgs(invokeId, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == this.ht)
+                else if (responseHandler == this.onRouteSelectResponse)
                 {
-                    this.ht(this, new RouteSelectResponseArgs(invokeId, userState, xmlDocument.OuterXml));
+                    this.onRouteSelectResponse(this, new RouteSelectResponseArgs(invokeId, userState, xmlDocument.OuterXml));
                     return 1;
                 }
 
-                else if (responseHandler == this.jd)
+                else if (responseHandler == this.onEndpointRegistrationInfoResponse)
                 {
-                    jd(this, new EndpointRegistrationInfoResponseArgs(this, xmlDocument, invokeId, userState, xmlDocument.OuterXml));
+                    onEndpointRegistrationInfoResponse(this, new EndpointRegistrationInfoResponseArgs(this, xmlDocument, invokeId, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == this.jf)
+                else if (responseHandler == this.onSetMessageWaitingIndicatorResponse)
                 {
-                    jf(this, new SetMessageWaitingIndicatorResponseArgs(this, xmlDocument, invokeId, userState, xmlDocument.OuterXml));
+                    onSetMessageWaitingIndicatorResponse(this, new SetMessageWaitingIndicatorResponseArgs(this, xmlDocument, invokeId, userState, xmlDocument.OuterXml));
                     return 1;
                 }
-                else if (responseHandler == this.jg)
+                else if (responseHandler == this.onGetMessageWaitingIndicatorResponse)
                 {
-                    jg(this, new GetMessageWaitingIndicatorResponseArgs(this, xmlDocument, invokeId, userState, xmlDocument.OuterXml));
+                    onGetMessageWaitingIndicatorResponse(this, new GetMessageWaitingIndicatorResponseArgs(this, xmlDocument, invokeId, userState, xmlDocument.OuterXml));
                     return 1;
                 }
 

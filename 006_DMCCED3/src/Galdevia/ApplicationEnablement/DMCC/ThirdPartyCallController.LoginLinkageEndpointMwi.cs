@@ -27,7 +27,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
         string request = ServiceProvider.cxg.getGetAgentLoginXmlString(deviceId);
         // The returned invoke ID is what the caller uses to match the later asynchronous response,
         // which carries userState back with it.
-        return ServiceProvider.getXmlProcessor.internalInjectXml(request, null, userState, hj);
+        return ServiceProvider.getXmlProcessor.internalInjectXml(request, null, userState, onGetAgentLoginResponse);
       }
       catch (Exception ex)
       {
@@ -57,7 +57,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
       try
       {
         string request = ServiceProvider.cxg.getGetCallLinkageDataXmlString(activeCall);
-        return ServiceProvider.getXmlProcessor.internalInjectXml(request, null, userState, hk);
+        return ServiceProvider.getXmlProcessor.internalInjectXml(request, null, userState, onGetCallLinkageDataResponse);
       }
       catch (Exception ex)
       {
@@ -104,7 +104,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     string request = ServiceProvider.cxg.getEndpointRegistrationInfoXmlString(deviceId);
                     // deviceId is passed as the second argument here, whereas the agent login and
                     // call linkage requests pass null in that position.
-                    int invokeID = ServiceProvider.getXmlProcessor.internalInjectXml(request, deviceId, userState, jd);
+                    int invokeID = ServiceProvider.getXmlProcessor.internalInjectXml(request, deviceId, userState, onEndpointRegistrationInfoResponse);
 
                     return invokeID;
                 }
@@ -168,7 +168,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     string request = ServiceProvider.cxg.getSetMessageWaitingIndicator(deviceId, messageWaitingOn);
                     // The returned invoke ID matches the later asynchronous response, which
                     // carries userState back to the caller.
-                    return ServiceProvider.getXmlProcessor.internalInjectXml(request, deviceId, userState, jf);
+                    return ServiceProvider.getXmlProcessor.internalInjectXml(request, deviceId, userState, onSetMessageWaitingIndicatorResponse);
                 }
                 catch (Exception ex)
                 {
@@ -225,7 +225,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                         ServiceProvider.Log.Debug("ThirdPartyCallController.GetMessageWaitingIndicator waited too long to aquire lock \r\n");
 
                     string request = ServiceProvider.cxg.getGetMessageWaitingIndicator(deviceId);
-                    return ServiceProvider.getXmlProcessor.internalInjectXml(request, deviceId, userState, jg);
+                    return ServiceProvider.getXmlProcessor.internalInjectXml(request, deviceId, userState, onGetMessageWaitingIndicatorResponse);
                 }
                 catch (Exception ex)
                 {

@@ -284,7 +284,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             try
             {
                 string messageString = ServiceProvider.cxg.getGetDoNotDisturb(deviceId);
-                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, "", userState, hb);
+                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, "", userState, onGetDoNotDisturbResponse);
             }
             catch (Exception e)
             {
@@ -307,7 +307,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             try
             {
                 string messageString = ServiceProvider.cxg.getGetForwarding(deviceId);
-                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, "", userState, hc);
+                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, "", userState, onGetForwardingResponse);
             }
             catch (Exception e)
             {
@@ -331,7 +331,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             try
             {
                 string messageString = ServiceProvider.cxg.getSetDoNotDisturb(deviceId, doNotDisturbOn);
-                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, "", userState, hd);
+                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, "", userState, onSetDoNotDisturbResponse);
             }
             catch (Exception e)
             {
@@ -357,7 +357,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             try
             {
                 string messageString = ServiceProvider.cxg.getSetForwarding(deviceId, forwardingType, activateForward, forwardDN);
-                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, "", userState, he);
+                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, "", userState, onSetForwardingResponse);
             }
             catch (Exception e)
             {
@@ -400,7 +400,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 // The device id is also passed as the second argument here. The per-call and
                 // calls-via-device overloads pass null in that position.
                 int monitorId = ServiceProvider.getXmlProcessor.internalInjectXml(ServiceProvider.cxg.getCallControlMonitorChange(
-                monitorRefId, deviceId, events), deviceId, userState, hh);
+                monitorRefId, deviceId, events), deviceId, userState, onChangeMonitorResponse);
                 // A non-negative id is recorded as true and a negative id as false in
                 // PendingMonitorIds. This records whether the request was accepted for sending,
                 // while the monitor itself stays pending until the switch replies.
@@ -458,7 +458,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 // A per-call monitor change carries no device, so null is passed where the device
                 // overload passes deviceId.
                 int monitorId = ServiceProvider.getXmlProcessor.internalInjectXml(ServiceProvider.cxg.getPerCallControlMonitorChange(
-                    monitorRefId, events), null, userState, hh);
+                    monitorRefId, events), null, userState, onChangeMonitorResponse);
                 // Same bookkeeping as the device overload: a non-negative id is marked true, a
                 // negative id is marked false.
                 if (monitorId >= 0)
@@ -512,7 +512,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 // A calls-via-device change is addressed only by monitorRefId, so null is passed
                 // in the device position.
                 int monitorId = ServiceProvider.getXmlProcessor.internalInjectXml(ServiceProvider.cxg.getCallsViaDeviceCallControlMonitorChange(
-                    monitorRefId, events), null, userState, hh);
+                    monitorRefId, events), null, userState, onChangeMonitorResponse);
                 if (monitorId >= 0)
                 {
                     PendingMonitorIds[monitorId] = true;
@@ -846,7 +846,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             {
                 // Null is passed in the device position, so the snapshot request is tied to no
                 // device.
-                return ServiceProvider.getXmlProcessor.internalInjectXml( ServiceProvider.cxg.getSnapshotCallXmlString( callId), null, userState, hf);
+                return ServiceProvider.getXmlProcessor.internalInjectXml( ServiceProvider.cxg.getSnapshotCallXmlString( callId), null, userState, onSnapshotCallResponse);
             }
             catch (Exception e)
             {
@@ -899,7 +899,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                    messageString           = ServiceProvider.cxg.getSingleStepConferenceCallXmlString(activeCall,DeviceToJoin,participationTypeString);
                    // The device being joined is passed as the second argument, the same position
                    // the monitor methods use for the device id.
-                   outgoingXMLMessageID    = ServiceProvider.getXmlProcessor.internalInjectXml( messageString, DeviceToJoin, userState, hg);
+                   outgoingXMLMessageID    = ServiceProvider.getXmlProcessor.internalInjectXml( messageString, DeviceToJoin, userState, onSingleStepConferenceCallResponse);
             }
             catch (Exception e)
             {
@@ -929,7 +929,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             try
             {
                 string messageString = ServiceProvider.cxg.getSelectiveListeningHoldXmlString(param);
-                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, hl);
+                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, onSelectiveListeningHoldResponse);
             }
             catch (Exception e)
             {
@@ -954,7 +954,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             try
             {
                 string messageString = ServiceProvider.cxg.getSelectiveListeningRetrieveXmlString(param);
-                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, hm);
+                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, onSelectiveListeningRetrieveResponse);
             }
             catch (Exception e)
             {
@@ -979,7 +979,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             try
             {
                 string messageString = ServiceProvider.cxg.getRouteSelectXmlString(param);
-                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, ht);
+                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, onRouteSelectResponse);
             }
             catch (Exception e)
             {
@@ -1005,7 +1005,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             try
             {
                 string messageString = ServiceProvider.cxg.getRouteRegisterXmlString(param);
-                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, hr);
+                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, onRouteRegisterResponse);
             }
             catch (Exception e)
             {
@@ -1031,7 +1031,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             try
             {
                 string messageString = ServiceProvider.cxg.getRouteRegisterCancelXmlString(routeRegisterRequestId);
-                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, hs);
+                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, onRouteRegisterCancelResponse);
             }
             catch (Exception e)
             {
@@ -1056,7 +1056,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             try
             {
                 string messageString = ServiceProvider.cxg.getRouteEndXmlString(param);
-                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, hu);
+                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, onRouteEndResponse);
             }
             catch (Exception e)
             {
@@ -1080,7 +1080,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             try
             {
                 string messageString = ServiceProvider.cxg.getMakePredictiveCallXmlString(param);
-                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, hn);
+                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, onMakePredictiveCallResponse);
             }
             catch (Exception e)
             {
@@ -1133,7 +1133,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 // acdGroup may be null when this is reached through the two-argument overload. The
                 // builder must accept that.
                 string messageString = ServiceProvider.cxg.getGetAgentStateXmlString(device, acdGroup);
-                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, hp);
+                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, onGetAgentStateResponse);
             }
             catch (Exception e)
             {
@@ -1157,7 +1157,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             try
             {
                 string messageString = ServiceProvider.cxg.getSetAgentStateXmlString(param);
-                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, hq);
+                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, onSetAgentStateResponse);
             }
             catch (Exception e)
             {
@@ -1182,7 +1182,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             try
             {
                 string messageString = ServiceProvider.cxg.getDirectedPickupXmlString(param);
-                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, ho);
+                return ServiceProvider.getXmlProcessor.internalInjectXml(messageString, null, userState, onDirectedPickupResponse);
             }
             catch (Exception e)
             {
@@ -1207,7 +1207,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
             try
             {
                 string messageString = ServiceProvider.cxg.getGetAcdSplitXmlString( deviceId );
-                return ServiceProvider.getXmlProcessor.internalInjectXml( messageString, null, userState, hi );
+                return ServiceProvider.getXmlProcessor.internalInjectXml( messageString, null, userState, onGetAcdSplitResponse );
             }
             catch (Exception e)
             {

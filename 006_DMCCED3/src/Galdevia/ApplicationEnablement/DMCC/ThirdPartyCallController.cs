@@ -77,9 +77,9 @@ namespace Galdevia.ApplicationEnablement.DMCC
             {
                 // Raising the event directly after the null check can still fail if the last
                 // handler is removed in between; any such exception lands in the catch below.
-                if (jh != null)
+                if (onObjectDeactivatedEvent != null)
                 {
-                    jh(this, new ThirdPartyCallControlObjectDeactivatedEventArgs(this, reason, moreInfo));
+                    onObjectDeactivatedEvent(this, new ThirdPartyCallControlObjectDeactivatedEventArgs(this, reason, moreInfo));
                 }
                 PendingMonitorIds.Clear();
                 ValidMonitors.Clear();
