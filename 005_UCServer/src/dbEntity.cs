@@ -55,14 +55,12 @@ namespace UCServer
 			catch (KeyNotFoundException ex)
 			{
 				ProjectData.SetProjectError(ex);
-				KeyNotFoundException e = ex;
 				ProjectData.ClearProjectError();
 			}
 			catch (Exception e)
 			{
 				ProjectData.SetProjectError(e);
-				Exception exc = e;
-				modUCServer.DealErrorSvr(exc.Message + "  @  dbEntityArray.GetEntity");
+				modUCServer.DealErrorSvr(e.Message + "  @  dbEntityArray.GetEntity");
 				ProjectData.ClearProjectError();
 			}
 			return objEntity;
@@ -92,14 +90,12 @@ namespace UCServer
 			catch (KeyNotFoundException ex)
 			{
 				ProjectData.SetProjectError(ex);
-				KeyNotFoundException e = ex;
 				ProjectData.ClearProjectError();
 			}
 			catch (Exception e)
 			{
 				ProjectData.SetProjectError(e);
-				Exception exc = e;
-				modUCServer.DealErrorSvr(exc.Message + "  @  dbEntityArray.GetEntity2");
+				modUCServer.DealErrorSvr(e.Message + "  @  dbEntityArray.GetEntity2");
 				ProjectData.ClearProjectError();
 			}
 			return objEntity;
@@ -129,14 +125,12 @@ namespace UCServer
 			catch (KeyNotFoundException ex)
 			{
 				ProjectData.SetProjectError(ex);
-				KeyNotFoundException e = ex;
 				ProjectData.ClearProjectError();
 			}
 			catch (Exception e)
 			{
 				ProjectData.SetProjectError(e);
-				Exception exc = e;
-				modUCServer.DealErrorSvr(exc.Message + "  @  dbEntityArray.GetItem2");
+				modUCServer.DealErrorSvr(e.Message + "  @  dbEntityArray.GetItem2");
 				ProjectData.ClearProjectError();
 			}
 			return objEntity;

@@ -209,7 +209,6 @@ namespace UCServer
 			{
 				// Any failure is swallowed and the packet keeps its previous order.
 				ProjectData.SetProjectError(ex);
-				Exception e = ex;
 				ProjectData.ClearProjectError();
 			}
 		}
