@@ -14,11 +14,11 @@ namespace UCServer
 		public const int Revision = 7;
 		public static string GetVersion()
 		{
-			return "4.0." + Conversions.ToString(Minor);
+			return Major + "." + Conversions.ToString(Minor);
 		}
 		public static string GetVersionFull()
 		{
-			return "4.0." + Conversions.ToString(Minor) + "." + Conversions.ToString(Revision);
+			return Major + "." + Conversions.ToString(Minor) + "." + Conversions.ToString(Revision);
 		}
 	}
 }
