@@ -11,10 +11,10 @@ namespace AesAgentPolling
 		/// </summary>
 		readonly public Guid      PendingGUID;
 
-		public UserState(params object[] agrs)
+		public UserState(params object[] args)
 		{
 			this.CreateDTS  = DateTime.UtcNow;
-			this.Args       = agrs;
+			this.Args       = args;
 			this.PendingGUID = Guid.NewGuid();
 		}
 
