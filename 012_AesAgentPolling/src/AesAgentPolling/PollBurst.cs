@@ -46,7 +46,7 @@ namespace AesAgentPolling
         private int minPollsOK = 0;
         private int maxPollsDropOk = 0;
         private bool burstIsComplete = false;
-        private System.Threading.Thread killThradObject = null;
+        private System.Threading.Thread killThreadObject = null;
 
         // *******************
         // * API: PollBurst  *
@@ -96,8 +96,8 @@ namespace AesAgentPolling
             minPollsOK = dropedPollsTolerance == 0 ? agentProxiesCount : ComputeMinPolls();
             // Ends the burst after targetResponseTime milliseconds, whether or not enough replies
             // came in.
-            killThradObject = new System.Threading.Thread(new System.Threading.ThreadStart(KillThread));
-            killThradObject.Start();
+            killThreadObject = new System.Threading.Thread(new System.Threading.ThreadStart(KillThread));
+            killThreadObject.Start();
             burstCounter++;
         }
         public void IncBurstSentPolls()
