@@ -121,11 +121,11 @@ namespace AesAgentPolling
                     burstIsComplete = true;
                     TimeSpan took = DateTime.UtcNow - this.BurstStart;
                     // ticks per poll
-                    long sPP = took.Ticks / burstRecvPolls;
+                    long ticksPerPoll = took.Ticks / burstRecvPolls;
                     // Projects the time the allowed dropped replies would have taken. For example,
                     // 300 ms for 100 replies is 3 ms each. Adding one dropped reply gives 303 ms,
                     // so with a 500 ms target the next delay is 197 ms.
-                    long extraTicksForDropped = sPP * maxPollsDropOk;
+                    long extraTicksForDropped = ticksPerPoll * maxPollsDropOk;
                     TimeSpan newTook = new TimeSpan(took.Ticks + extraTicksForDropped);
                     int tookMs = (int)newTook.TotalMilliseconds;
                     if (tookMs <= targetResponseTime)
