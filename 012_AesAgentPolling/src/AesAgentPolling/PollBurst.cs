@@ -169,8 +169,8 @@ namespace AesAgentPolling
         {
 
 
-            decimal tol = ((decimal)dropedPollsTolerance) / 100m;
-            decimal numDrop = ((decimal)agentProxiesCount) * tol;
+            decimal tol = dropedPollsTolerance / 100m;
+            decimal numDrop = agentProxiesCount * tol;
             // if we got a 0 droppable amount.. lets force it to 1 - at least
             maxPollsDropOk = numDrop < 1 ? 1 : (int)Math.Floor(numDrop); // floor because "<="
             return agentProxiesCount - maxPollsDropOk;

@@ -99,7 +99,7 @@ namespace AesAgentPolling
 				}
 				else			// pendingPerc: 0.35 eq. Percentage of AgentDevices.Proxies.Count
 				{
-					double tmpPendPolls = (double)AesPollingExe.AgentDevs.Proxies.Count * pendingPerc;
+					double tmpPendPolls = AesPollingExe.AgentDevs.Proxies.Count * pendingPerc;
 					// Rounded up: 0.5 with 201 agents gives 101.
 					maxPendingPollsQueueSize = (int)Math.Ceiling(tmpPendPolls);
 				}
@@ -366,7 +366,7 @@ namespace AesAgentPolling
 				
 				// Example: 200 sent and 190 received gives 10 / 200 * 100 = 5 (%).
 				dropRate = ((decimal)pollDiff / pollBurst.BurstSentPollsCount) * 100;
-				if(dropRate < (decimal)PollBurst.dropedPollsTolerance)
+				if(dropRate < PollBurst.dropedPollsTolerance)
 					return;
 				
 				// It can not happen at the same time that the system is rebooting

@@ -49,7 +49,7 @@ namespace AesAgentPolling
 			TimeSpan diff   = DateTime.UtcNow - this.startPoll;
 			this.totalPollingMS += (uint)diff.TotalMilliseconds;
 			this.pollCounter++;
-			this.avgPollTimeMS = (uint)(this.totalPollingMS / this.pollCounter);
+			this.avgPollTimeMS = this.totalPollingMS / this.pollCounter;
 		}
 		public void StartPoll ()
 		{
