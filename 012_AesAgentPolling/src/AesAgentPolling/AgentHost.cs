@@ -185,9 +185,9 @@ namespace AesAgentPolling
         {
             proxies = new List<AgentProxy>();
             equipmentConfig = new EquipmentConfig("Galdevia");
-            string timeOtStr = equipmentConfig.GetEquKeyValue("maxInitAgentIDsScanTimeout");
+            string timeoutStr = equipmentConfig.GetEquKeyValue("maxInitAgentIDsScanTimeout");
             // Falls back to 60 seconds when the key is missing or is not an integer.
-            if (!int.TryParse(timeOtStr, out maxInitAgentIDsScanTimeout))
+            if (!int.TryParse(timeoutStr, out maxInitAgentIDsScanTimeout))
                 maxInitAgentIDsScanTimeout = 60;// <-- 1 min def. timeout
             // Created here but started only by FirstAesScan.
             firstAgentScanMonitorThreadObject = new Thread(new ThreadStart(FirstAgentScanMonitorThread));
