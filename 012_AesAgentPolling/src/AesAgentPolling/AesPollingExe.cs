@@ -371,7 +371,7 @@ namespace AesAgentPolling
 
                 skillDevice.OnGetDeviceIdResponse += OnGetSkillDeviceIDResponse;
 
-                int invokeId = skillDevice.GetDeviceId(monitorTheseSkills, aesCmSwitch, null, false, skillDevice);
+                skillDevice.GetDeviceId(monitorTheseSkills, aesCmSwitch, null, false, skillDevice);
             }
             catch (Exception e)
             {

@@ -274,8 +274,7 @@ namespace AesAgentPolling
         /// </summary>
         public void ScanDeviceOnAes(string agentID, bool isSync = false)
         {
-            Device dev = null;
-            dev = AesPollingExe.This.DMCC.GetNewDevice();
+            Device dev = AesPollingExe.This.DMCC.GetNewDevice();
             dev.OnGetDeviceIdResponse += OnGetDeviceID;
 
             AgentProxy proxy = new AgentProxy(agentID, dev);
@@ -289,7 +288,7 @@ namespace AesAgentPolling
             proxies.Add(proxy);
             Monitor.Exit(_lockForAgentProxies);
             //---
-            int res = dev.GetDeviceId(agentID, AesPollingExe.This.CmSwitchID, null, false, proxy);
+            dev.GetDeviceId(agentID, AesPollingExe.This.CmSwitchID, null, false, proxy);
             // here "false" is for "overlap of association" feature you can turn it on.
         }
         /// <summary>
@@ -426,8 +425,7 @@ namespace AesAgentPolling
                 proxies.RemoveAll(i => i.AgentID == id);
             }
             Monitor.Exit(_lockForAgentProxies);
-            bool success = true;
-            return success;
+            return true;
         }
         /// <summary>
         /// Only the argument is trimmed. Stored IDs are compared as they are.
