@@ -348,7 +348,7 @@ namespace AesAgentPolling
                                 $"\n\tProtocolVersionUrl: {v}\n";
             Console.WriteLine(consoleMsg);
 
-            consoleMsg = (runDatabaseOverrideMode == 1) ? "\tRunning: ConnSettingsOverrideMode" : "\tRunning: DatabaseMode\n\n";
+            consoleMsg = (runDatabaseOverrideMode == (int)EquipmentConfigModes.Override) ? "\tRunning: ConnSettingsOverrideMode" : "\tRunning: DatabaseMode\n\n";
             Console.WriteLine(consoleMsg);
 
             Console.WriteLine("\n\tMax 8s delay...");

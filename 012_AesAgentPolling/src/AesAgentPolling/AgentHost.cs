@@ -588,7 +588,7 @@ namespace AesAgentPolling
         public string GetAgentsAsStringWithHash(out List<string> lastAgentsIDs)
         {
             List<string> overrideIDs = null;
-            if (runDatabaseOverrideMode == 1)
+            if (runDatabaseOverrideMode == (int)EquipmentConfigModes.Override)
                 overrideIDs = LoadOverrideList();
 
             // A non-null override list replaces the database query, even when empty.
