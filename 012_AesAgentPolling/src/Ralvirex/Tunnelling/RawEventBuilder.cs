@@ -82,10 +82,10 @@ namespace Ralvirex.Tunnelling
 
                 string msgSeq = Utils.iSeqWithMarker("AABB");
                 // Uses local time, not UTC, in yy-MM-dd-HH-mm-ss.fff form.
-                string nowUtcString = DateTime.Now.ToString("yy-MM-dd-HH-mm-ss.fff");
+                string nowLocalString = DateTime.Now.ToString("yy-MM-dd-HH-mm-ss.fff");
                 string rawMsg = $"AGEN\\t{strAgentID}\\t{remappedState}\\t{strGroupID}\\t{reasonCode}";
 
-                return $"{nowUtcString} - {msgSeq}\\t{rawMsg}";
+                return $"{nowLocalString} - {msgSeq}\\t{rawMsg}";
 
             }
             catch (Exception e)
