@@ -49,8 +49,8 @@ namespace Ralvirex.Tunnelling
 
                     case "AgentLoggedOffEvent":
                         // Only checks that acdGroup exists; agent ID, group and reason stay empty.
-                        XmlNode xnLOffAgentId = xmlDoc.DocumentElement.SelectSingleNode("acdGroup");
-                        if (xnLOffAgentId == null)
+                        XmlNode xnLOffAcdGroup = xmlDoc.DocumentElement.SelectSingleNode("acdGroup");
+                        if (xnLOffAcdGroup == null)
                             throw new NullReferenceException();
 
                         newAgentState = "agentNull";
