@@ -21,9 +21,9 @@ namespace AesAgentPolling
 		private Logger pollingWarningsLogger = new Logger(Logger.PollingWarningsLog);
 		
 
-		public TPCallControllerCallbacks(AesPollingExe aesPollingBot = null)
+		public TPCallControllerCallbacks(AesPollingExe aesPollingExe = null)
 		{
-			this.aesPollingExeRef = aesPollingBot;
+			this.aesPollingExeRef = aesPollingExe;
 
 			this.stationsToCloudUpdate = new ConcurrentQueue<StationProxy>();
 
