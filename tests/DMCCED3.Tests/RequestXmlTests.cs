@@ -8,7 +8,8 @@ using Xunit;
 namespace DMCCED3.Tests
 {
     // The request XML that 003_avdmcc and 012_AesAgentPolling send, built the way the library
-    // builds it (ServiceProvider.cxg) for the priv9 protocol 003 asks for.
+    // builds it (ServiceProvider.cxg) for the priv9 protocol 003 asks for; the ed2/ed3 cases
+    // set the 3.x/4.x protocol instead.
     public class RequestXmlTests
     {
         const string Csta = "http://www.ecma-international.org/standards/ecma-323/csta/ed3";
@@ -33,6 +34,14 @@ namespace DMCCED3.Tests
                     return cxg.getCallControlMonitorStart("2001:cm1::0", new ThirdPartyCallController.ThirdPartyCallControlEvents(true));
                 case "MonitorStart/media":
                     return cxg.getMediaMonitorStart("3001:cm1::0", new Media.MediaEvents(true));
+                case "MonitorStart/phone":
+                    return cxg.getPhoneMonitorStart("3001:cm1::0", new Phone.PhoneEvents(true));
+                case "MonitorStart/callcontrol/ed2":
+                    cxg.CstaProtocol = CmapiXmlGenerator.AesVersion.VERSION3X;
+                    return cxg.getCallControlMonitorStart("2001:cm1::0", new ThirdPartyCallController.ThirdPartyCallControlEvents(true));
+                case "MonitorStart/callcontrol/ed3":
+                    cxg.CstaProtocol = CmapiXmlGenerator.AesVersion.VERSION4X;
+                    return cxg.getCallControlMonitorStart("2001:cm1::0", new ThirdPartyCallController.ThirdPartyCallControlEvents(true));
                 case "RegisterTerminal":
                     Phone.MediaInfo media = new Phone.MediaInfo();
                     media.RequestedDependencyMode = Phone.MediaInfo.DependencyMode.Dependent;
@@ -77,6 +86,9 @@ namespace DMCCED3.Tests
         [InlineData("GetDeviceId", "GetDeviceId", Galdevia, new[] { "2001", "cm1" })]
         [InlineData("MonitorStart/callcontrol", "MonitorStart", Csta, new[] { "2001:cm1::0", "established", "connectionCleared" })]
         [InlineData("MonitorStart/media", "MonitorStart", Csta, new[] { "3001:cm1::0" })]
+        [InlineData("MonitorStart/phone", "MonitorStart", Csta, new[] { "3001:cm1::0" })]
+        [InlineData("MonitorStart/callcontrol/ed2", "MonitorStart", Csta, new[] { "2001:cm1::0", "<invertFilter>true</invertFilter>" })]
+        [InlineData("MonitorStart/callcontrol/ed3", "MonitorStart", Csta, new[] { "2001:cm1::0", "<invertFilter>true</invertFilter>" })]
         [InlineData("RegisterTerminal", "RegisterTerminalRequest", Galdevia, new[] { "3001:cm1::0", "3001pw", "g711U", "127.0.0.1", "20000" })]
         [InlineData("SingleStepConferenceCall", "SingleStepConferenceCall", Csta, new[] { "3001:cm1::0", "2001", "417", "silent" })]
         [InlineData("SnapshotCall", "SnapshotCall", Csta, new[] { "2001", "417" })]

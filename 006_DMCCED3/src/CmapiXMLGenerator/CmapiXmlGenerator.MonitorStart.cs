@@ -311,10 +311,10 @@ namespace CmapiXMLGenerator
                 XmlSerializer xs = null;
                 UTF8Encoding encoding = null;
 
-                // Protocol 4X builds unprefixed message classes and patches in the private data as
+                // Protocol 3X builds unprefixed message classes and patches in the private data as
                 // text afterwards. Version 6X and later use the DMCCED5 classes with IXVATRO
                 // vendor events embedded as XML. Every other version falls to the DMCCED3 branch.
-                if (CstaProtocol == AesVersion.VERSION4X)
+                if (CstaProtocol == AesVersion.VERSION3X)
                 {
                     MonitorStart monitorStartReq = new MonitorStart();
 
@@ -359,7 +359,7 @@ namespace CmapiXMLGenerator
                     monitorStartReq.requestedMonitorFilter.callcontrol.transferredSpecified = true;
 
 
-                    // The 4X filter carries do-not-disturb and forwarding in the logical device
+                    // The 3X filter carries do-not-disturb and forwarding in the logical device
                     // feature filter.
                     monitorStartReq.requestedMonitorFilter.logicalDeviceFeature = new LogicalDeviceFeatureEvents();
                     monitorStartReq.requestedMonitorFilter.logicalDeviceFeature.doNotDisturb = eventsToMonitor.DoNotDisturbEvent;
@@ -551,8 +551,8 @@ namespace CmapiXMLGenerator
                 }
                 else
                 {
-                    // This path covers versions below 6X that are not 4X. It uses the DMCCED3
-                    // classes and the same text swap for private data as 4X.
+                    // This path covers versions below 6X that are not 3X. It uses the DMCCED3
+                    // classes and the same text swap for private data as 3X.
                     DMCCED3.MonitorStart monitorStartReq = new DMCCED3.MonitorStart();
 
                     // Setup the device the application wishes to monitor
