@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Reflection;
 using System.Xml;
 using Galdevia.ApplicationEnablement.DMCC;
 using Xunit;
@@ -68,6 +70,56 @@ namespace DMCCED3.Tests
 
             Assert.NotNull(seen);
             Assert.Equal(ServiceProvider.GetPhysicalDeviceInformationResponseArgs.DeviceCategory.station, seen.getDeviceCategory);
+        }
+
+        static void SetProtocolVersion(ServiceProvider sp, string protocolVersion)
+        {
+            typeof(ServiceProvider).GetField("ProtocolVersion", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(sp, protocolVersion);
+        }
+
+        // A monitor in the list (or handed over from another session) whose start response carries
+        // its filters but no private data extensions, for the edition 3 ("3.0"), edition 5 (priv4)
+        // and version 6 and later (priv9) readings.
+        [Theory]
+        [InlineData("GetMonitorListEvent", "3.0")]
+        [InlineData("GetMonitorListEvent", "http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv4")]
+        [InlineData("GetMonitorListEvent", "http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv9")]
+        [InlineData("TransferMonitorObjectsEvent", "3.0")]
+        [InlineData("TransferMonitorObjectsEvent", "http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv4")]
+        [InlineData("TransferMonitorObjectsEvent", "http://www.ecma-international.org/standards/ecma-323/csta/ed3/priv9")]
+        public void Monitor_start_response_without_extensions_is_listed(string root, string protocolVersion)
+        {
+            ServiceProvider sp = new ServiceProvider();
+            SetProtocolVersion(sp, protocolVersion);
+            List<string> seen = null;
+            sp.OnGetMonitorListEvent += (sender, e) =>
+            {
+                seen = new List<string>();
+                foreach (ServiceProvider.GetMonitorListEventArgs.MonitorListResponseEntry entry in e.getMonitorResponseList)
+                    if (entry.getMonitorCrossRefID != null) seen.Add(entry.getMonitorCrossRefID + " " + entry.getDeviceIdAsString + " " + entry.getThirdPartyCallControlEvents.DeliveredEvent + " " + entry.getPhoneEvents.DisplayUpdatedEvent);
+            };
+            sp.OnTransferMonitorObjectsEvent += (sender, e) =>
+            {
+                seen = new List<string>();
+                foreach (ServiceProvider.TransferMonitorObjectsEventArgs.TransferMonitorObjectsEventEntry entry in e.getTransferObjectsResponseList)
+                    if (entry.getMonitorCrossRefID != null) seen.Add(entry.getMonitorCrossRefID + " " + entry.getDeviceIdAsString + " " + entry.getThirdPartyCallControlEvents.DeliveredEvent + " " + entry.getPhoneEvents.DisplayUpdatedEvent);
+            };
+
+            string header = root == "GetMonitorListEvent"
+                ? "<sequenceNumber>0</sequenceNumber><sessionID>S1</sessionID>"
+                : "<sequenceNumber>0</sequenceNumber><fromSessionID>S0</fromSessionID><toSessionID>S1</toSessionID>";
+            Deliver(sp, "<" + root + " xmlns=\"http://www.galdevia.com/csta\" xmlns:csta=\"http://www.ecma-international.org/standards/ecma-323/csta/ed3\">"
+                + header + "<isFinalResponse>true</isFinalResponse><csta:monitorCrossRefID>1</csta:monitorCrossRefID>"
+                + "<monitorObjectDataList><monitorObjectData>"
+                + "<monitorObject><csta:deviceObject>2001:S8800::0</csta:deviceObject></monitorObject><monitorType>device</monitorType>"
+                + "<csta:MonitorStartResponse><csta:monitorCrossRefID>2</csta:monitorCrossRefID>"
+                + "<csta:actualMonitorFilter><csta:callcontrol><csta:delivered>true</csta:delivered></csta:callcontrol>"
+                + "<csta:physicalDeviceFeature><csta:displayUpdated>true</csta:displayUpdated></csta:physicalDeviceFeature></csta:actualMonitorFilter>"
+                + "</csta:MonitorStartResponse>"
+                + "</monitorObjectData></monitorObjectDataList></" + root + ">", 9999);
+
+            Assert.NotNull(seen);
+            Assert.Equal(new[] { "2 2001:S8800::0 True True" }, seen);
         }
     }
 }

@@ -130,10 +130,10 @@ namespace Galdevia.ApplicationEnablement.DMCC
                                         if (Items[i] is DMCCED5.LocalDeviceID) { mle.deviceIdAsString = ((DMCCED5.LocalDeviceID)Items[i]).Value; break; } // In case of this return a ConnectionID class
                                     }
                                 }
-                                // Only the first element of the private data is read. This step
-                                // needs extensions, privateData and Any to be present, or it
-                                // throws before the entry is added.
-                                string extensions = ((DMCCED8_0_1.CSTAPrivateDataPrivate)monrtStartRes.extensions.privateData.Item).Any[0].InnerXml;
+                                // Only the first element of the private data is read, null when
+                                // there are no extensions. Extensions without privateData or Any
+                                // throw before the entry is added.
+                                string extensions = monrtStartRes.extensions == null ? null : ((DMCCED8_0_1.CSTAPrivateDataPrivate)monrtStartRes.extensions.privateData.Item).Any[0].InnerXml;
                                 DMCCED5.PhysicalDeviceFeatureEvents phonefeatures = getMontrLstEvnt.monitorObjectDataList[outlp].MonitorStartResponse[inrlp].actualMonitorFilter.physicalDeviceFeature;
                                 
                                 if (phonefeatures != null)
@@ -432,9 +432,9 @@ namespace Galdevia.ApplicationEnablement.DMCC
                             // ED3 handles only DeviceID monitor objects. Any other type makes this
                             // cast throw.
                             mle.deviceIdAsString = ((DMCCED5.DeviceID)(getMonListEvent.monitorObjectDataList[outlp].monitorObject.Item)).Value; // In case of this return a DeviceID type
-                            // As in the ED5 pass, the private data and its first Any element must
-                            // exist.
-                            string extensions = ((DMCCED8_0_1.CSTAPrivateDataPrivate)monrtStartRes.extensions.privateData.Item).Any[0].InnerXml;
+                            // As in the ED5 pass, no extensions leave this null, and present
+                            // extensions need the private data and its first Any element.
+                            string extensions = monrtStartRes.extensions == null ? null : ((DMCCED8_0_1.CSTAPrivateDataPrivate)monrtStartRes.extensions.privateData.Item).Any[0].InnerXml;
                             // In ED3, media and call information events are always created, even
                             // when neither voice nor private data is present. They are then filled
                             // in below.
@@ -450,7 +450,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                                 mle.phoneEvents.RingerStatusEvent = phonefeatures.ringerStatus;
                                 // This reparses the same first private element already held in
                                 // extensions. Only the unregistered flag is taken from it.
-                                string extensions1 = ((DMCCED8_0_1.CSTAPrivateDataPrivate)monrtStartRes.extensions.privateData.Item).Any[0].InnerXml;
+                                string extensions1 = monrtStartRes.extensions == null ? null : ((DMCCED8_0_1.CSTAPrivateDataPrivate)monrtStartRes.extensions.privateData.Item).Any[0].InnerXml;
                                 XmlDocument xDoc1 = new XmlDocument();
                                 extensions1 = "<root>" + extensions1 + "</root>";
                                 xDoc1.LoadXml(extensions1);

@@ -177,9 +177,9 @@ namespace Galdevia.ApplicationEnablement.DMCC
                                     }
                                 }
                                 // Only the first private-data element of the start response is
-                                // consulted. Its contents drive the proprietary flags further
-                                // down.
-                                string extraInfo = ((DMCCED8_0_1.CSTAPrivateDataPrivate)startResponse.extensions.privateData.Item).Any[0].InnerXml;
+                                // consulted (null without extensions). Its contents drive the
+                                // proprietary flags further down.
+                                string extraInfo = startResponse.extensions == null ? null : ((DMCCED8_0_1.CSTAPrivateDataPrivate)startResponse.extensions.privateData.Item).Any[0].InnerXml;
 
                                 //Physical Device Feature
                                 DMCCED5.PhysicalDeviceFeatureEvents physicalDeviceFeature = TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].MonitorStartResponse[j].actualMonitorFilter.physicalDeviceFeature;
@@ -431,7 +431,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                                 // The monitored object is read as a DeviceID only. This path has
                                 // no ConnectionID handling.
                                 transferObjectsResponse.deviceIdAsString = ((DMCCED5.DeviceID)(TransferMonitorObjectsEventMessageBodyClass.monitorObjectDataList[contents].monitorObject).Item).Value;
-                                string extraInfo = ((DMCCED8_0_1.CSTAPrivateDataPrivate)startResponse.extensions.privateData.Item).Any[0].InnerXml;
+                                string extraInfo = startResponse.extensions == null ? null : ((DMCCED8_0_1.CSTAPrivateDataPrivate)startResponse.extensions.privateData.Item).Any[0].InnerXml;
                                 // Both groups are created up front, all false. That is why the
                                 // voice and private-data assignments below can write to them
                                 // without null checks.
@@ -453,7 +453,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                                     // This re-reads the same first private-data element as
                                     // extraInfo, but parses it without checking for empty content
                                     // first.
-                                    string individualInfo = ((DMCCED8_0_1.CSTAPrivateDataPrivate)startResponse.extensions.privateData.Item).Any[0].InnerXml;
+                                    string individualInfo = startResponse.extensions == null ? null : ((DMCCED8_0_1.CSTAPrivateDataPrivate)startResponse.extensions.privateData.Item).Any[0].InnerXml;
                                     XmlDocument individualXmlDoc = new XmlDocument();
                                     individualInfo = "<root>" + individualInfo + "</root>";
                                     individualXmlDoc.LoadXml(individualInfo);
