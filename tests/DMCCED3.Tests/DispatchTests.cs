@@ -1,5 +1,9 @@
 using System.Collections.Generic;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
+using System.Threading;
 using System.Xml;
 using Galdevia.ApplicationEnablement.DMCC;
 using Xunit;
@@ -120,6 +124,63 @@ namespace DMCCED3.Tests
 
             Assert.NotNull(seen);
             Assert.Equal(new[] { "2 2001:S8800::0 True True" }, seen);
+        }
+
+        // An error reply to a number conversion reaches the conversion's own response event, not
+        // the transfer-monitor-objects one. The reply comes over a connection as from the server,
+        // under the invoke id of the request.
+        [Theory]
+        [InlineData("E164ToDialString")]
+        [InlineData("DialStringToE164")]
+        public void Conversion_error_reply_reaches_the_conversion_event(string conversion)
+        {
+            TcpListener server = new TcpListener(IPAddress.Loopback, 0);
+            server.Start();
+            ServiceProvider sp = new ServiceProvider();
+            try
+            {
+                Assert.True(sp.socketUtilInstance.init("127.0.0.1", ((IPEndPoint)server.LocalEndpoint).Port, false, "test", false, null));
+                TcpClient client = server.AcceptTcpClient();
+                NetworkStream stream = client.GetStream();
+
+                ManualResetEvent answered = new ManualResetEvent(false);
+                string conversionError = null, transferError = null;
+                sp.OnConvertE164ToDialStringResponse += (sender, e) => { if (conversion == "E164ToDialString") conversionError = e.getError; answered.Set(); };
+                sp.OnConvertDialStringToE164Response += (sender, e) => { if (conversion == "DialStringToE164") conversionError = e.getError; answered.Set(); };
+                sp.OnTransferMonitorObjectsResponse += (sender, e) => { transferError = e.getError; answered.Set(); };
+
+                int invokeId = conversion == "E164ToDialString"
+                    ? sp.ConvertE164ToDialString("S8800", new List<string> { "+15551234" }, null)
+                    : sp.ConvertDialStringToE164("S8800", new List<string> { "5551234" }, null);
+                Assert.True(invokeId > 0);
+
+                byte[] requestHeader = new byte[8];
+                int read = 0;
+                while (read < 8) read += stream.Read(requestHeader, read, 8 - read);
+                byte[] requestBody = new byte[((requestHeader[2] << 8) | requestHeader[3]) - 8];
+                read = 0;
+                while (read < requestBody.Length) read += stream.Read(requestBody, read, requestBody.Length - read);
+                Assert.Contains("Convert" + conversion, Encoding.UTF8.GetString(requestBody));
+
+                byte[] body = Encoding.UTF8.GetBytes("<CSTAErrorCode xmlns=\"http://www.ecma-international.org/standards/ecma-323/csta/ed3\">"
+                    + "<operation>invalidParameterValue</operation></CSTAErrorCode>");
+                byte[] reply = new byte[8 + body.Length];
+                reply[2] = (byte)(reply.Length >> 8);
+                reply[3] = (byte)reply.Length;
+                Encoding.ASCII.GetBytes(invokeId.ToString("D4"), 0, 4, reply, 4);
+                body.CopyTo(reply, 8);
+                stream.Write(reply, 0, reply.Length);
+
+                Assert.True(answered.WaitOne(5000));
+                Assert.Null(transferError);
+                Assert.Contains("invalidParameterValue", conversionError);
+                client.Close();
+            }
+            finally
+            {
+                sp.socketUtilInstance.shutDown();
+                server.Stop();
+            }
         }
     }
 }

@@ -520,7 +520,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 }
 
                 return XmlProc.internalInjectXml(cxg.getConvertE164ToDialString(e164List, switchName), ""
-                                   , userState, OnTransferMonitorObjectsResponse);
+                                   , userState, OnConvertE164ToDialStringResponse);
             }
 
             catch (Exception e)
@@ -562,7 +562,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
                 }
 
                 return XmlProc.internalInjectXml(cxg.getConvertDialStringToE164(diaStringList, switchName), ""
-                                   , userState, OnTransferMonitorObjectsResponse);
+                                   , userState, OnConvertDialStringToE164Response);
             }
 
             catch (Exception e)
