@@ -76,6 +76,27 @@ namespace DMCCED3.Tests
             Assert.Equal(ServiceProvider.GetPhysicalDeviceInformationResponseArgs.DeviceCategory.station, seen.getDeviceCategory);
         }
 
+        [Fact]
+        public void SingleStepConference_reply_gives_the_conferenced_device()
+        {
+            ServiceProvider sp = new ServiceProvider();
+            ThirdPartyCallController.SingleStepConferenceCallResponseArgs seen = null;
+            sp.getThirdPartyCallController.OnSingleStepConferenceCallResponse += (sender, e) => seen = e;
+
+            Deliver(sp, "<SingleStepConferenceCallResponse xmlns=\"http://www.ecma-international.org/standards/ecma-323/csta/ed3\">"
+                + "<conferencedCall><callID>1001</callID><deviceID>3001:S8800::0</deviceID></conferencedCall>"
+                + "<extensions><privateData><private><SingleStepConferenceCallResponsePrivateData xmlns=\"http://www.galdevia.com/csta\">"
+                + "<globallyUniqueCallLinkageID>00010010001</globallyUniqueCallLinkageID><resultingConnections>"
+                + "<connection><callID>1001</callID><deviceID>2001:S8800::0</deviceID></connection>"
+                + "<connection><callID>1001</callID><deviceID>3001:S8800::0</deviceID></connection>"
+                + "</resultingConnections></SingleStepConferenceCallResponsePrivateData></private></privateData></extensions>"
+                + "</SingleStepConferenceCallResponse>", 17);
+
+            Assert.NotNull(seen);
+            Assert.Equal("1001", seen.getConferencedCall.getCallId);
+            Assert.Equal("3001:S8800::0", seen.getConferencedCall.getDeviceIdAsString);
+        }
+
         static void SetProtocolVersion(ServiceProvider sp, string protocolVersion)
         {
             typeof(ServiceProvider).GetField("ProtocolVersion", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(sp, protocolVersion);

@@ -435,10 +435,9 @@ namespace Galdevia.ApplicationEnablement.DMCC
                             {
                                 XmlDocument itemCall = new XmlDocument();
                                 itemCall.LoadXml(tempNodes[0].OuterXml);
-                                // The device id is looked up under "deviceId", while the
-                                // connection items use "deviceID". getXmlInfo decides whether that
-                                // difference matters.
-                                CallIdentifier firstCallIdent = new CallIdentifier(this.ServiceProvider.getXmlProcessor.getXmlInfo("deviceId", itemCall),
+                                // The device id is looked up under "deviceID", as in the
+                                // connection items; getXmlInfo matches the name case-sensitively.
+                                CallIdentifier firstCallIdent = new CallIdentifier(this.ServiceProvider.getXmlProcessor.getXmlInfo("deviceID", itemCall),
                                    this.ServiceProvider.getXmlProcessor.getXmlInfo("callID", itemCall));
                                          onSingleStepConferenceCallResponse(this, new ThirdPartyCallController.SingleStepConferenceCallResponseArgs(firstCallIdent,
                                             invokeId, userState, "", this.ServiceProvider.getXmlProcessor.getXmlInfo("globallyUniqueCallLinkageID", xmlDocument), singleStepConferenceDevices));
