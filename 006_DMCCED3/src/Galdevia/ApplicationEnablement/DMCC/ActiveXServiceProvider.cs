@@ -144,7 +144,7 @@ namespace Galdevia.ApplicationEnablement.DMCC
 
         /// <summary>
         /// The flush character is built from the first character of flushCharacter only. For
-        /// example "#*" sends '#'.
+        /// example "#*" sends '#'; an empty or null one sends none.
         /// </summary>
         public int MediaSetToneRetrievalCriteria(string deviceId, int numberOfTones, string flushCharacter, int initialTimeout, int interDigitTimeout)
         {
@@ -158,7 +158,8 @@ namespace Galdevia.ApplicationEnablement.DMCC
                     criteria.NumberOfTones = numberOfTones;
                     criteria.InitialTimeout = initialTimeout;
                     criteria.InterDigitTimeout = interDigitTimeout;
-                    criteria.FlushCharacter = flushCharacter.ToCharArray(0, 1)[0];
+                    if (flushCharacter != "")
+                        criteria.FlushCharacter = flushCharacter.ToCharArray(0, 1)[0];
                     return m.SetToneRetrievalCriteria(criteria, null);
                 }
             }
