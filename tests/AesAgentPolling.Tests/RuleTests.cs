@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -107,6 +108,21 @@ namespace AesAgentPolling.Tests
             Assert.False(burst.BurstIsComplete);
             burst.IncBurstRecvPolls();
             Assert.True(burst.BurstIsComplete);
+        }
+
+        [Fact]
+        public void AFailedPollLeavesTheAgentListFree()
+        {
+            SetAgents(1); // a scanned agent without a DMCC device: its poll throws in the burst
+            AesPollingExe.AgentDevs.Proxies[0].ScannedCategory = ServiceProvider.GetPhysicalDeviceInformationResponseArgs.DeviceCategory.station;
+            var polling = new PollingThreads();
+            Assert.Equal("StationDeviceNullOrBadType", Assert.Throws<Exception>(() => polling.AgentStatusThread()).Message);
+            while (PollingThreads.PendingPollsGUIDs.TryTake(out Guid _)) { }
+            var sync = new System.Threading.Thread(() => AesPollingExe.AgentDevs.SyncAgentIDs(new List<string>(), new List<string> { "5001" }))
+            { IsBackground = true };
+            sync.Start();
+            Assert.True(sync.Join(2000), "the sync's removal waited on the agent list after the failed burst");
+            Assert.Empty(AesPollingExe.AgentDevs.Proxies);
         }
 
         [Fact]

@@ -167,7 +167,8 @@ namespace AesAgentPolling
 				// Message: "Collection was modified; enumeration operation may not execute."
 				var lockingObj = AgentDevices._lockForAgentProxies;
 				Monitor.Enter(lockingObj);
-				
+				try
+				{
 				foreach(var agentProxy in AesPollingExe.AgentDevs.Proxies)
 				{
 					// check if device type is connected
@@ -215,9 +216,12 @@ namespace AesAgentPolling
 					// get no pause.
 					SpinWait.SpinUntil(() => pollStopwatch.ElapsedMilliseconds > 1, waitTimeSpan);
 				}
-				
-				// Also reached when a stalled pending queue breaks out of the loop early.
+				}
+				finally
+				{
+				// Also reached when a stalled pending queue breaks out of the loop early, or a poll throws.
 				Monitor.Exit(lockingObj);
+				}
 				
 				var timerCount = 0;
 				// Blocks until the burst reports completion. The message appears every 21 passes,
