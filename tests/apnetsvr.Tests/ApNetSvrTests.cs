@@ -82,7 +82,7 @@ namespace apnetsvr.Tests
                 var stop = new ManualResetEventSlim();
                 var churn = Enumerable.Range(0, 4).Select(_ => new Thread(() =>
                 {
-                    try { while (!stop.IsSet) new TcpClient("127.0.0.1", 9004).Close(); } catch (SocketException) { }
+                    try { while (!stop.IsSet) new TcpClient("127.0.0.1", 9004) { LingerState = new LingerOption(true, 0) }.Close(); } catch (SocketException) { }
                 })).ToList();
                 churn.ForEach(t => t.Start());
                 for (int i = 0; i < 20; i++)

@@ -29,8 +29,6 @@ namespace apnetsvr
         {
             client = tcpClient;
             stream = client.GetStream();
-            remoteEndPoint = client.Client.RemoteEndPoint.ToString();
-            log.InfoFormat("Client connected from {0}", remoteEndPoint);
             thread = new Thread(ReadPackets);
             thread.Start();
         }
@@ -82,6 +80,9 @@ namespace apnetsvr
             byte[] sizeBytes = new byte[4];
             try
             {
+                // read here: a client that has already left throws, and only its own task ends
+                remoteEndPoint = client.Client.RemoteEndPoint.ToString();
+                log.InfoFormat("Client connected from {0}", remoteEndPoint);
                 while (!stopping && ReadFully(sizeBytes, 4))
                 {
                     int packetSize = BitConverter.ToInt32(sizeBytes, 0) - 4;
